@@ -1,0 +1,49 @@
+using System;
+using System.Windows.Forms;
+using Neo.ApplicationFramework.Interfaces;
+
+namespace Neo.ApplicationFramework.Generated
+{
+    public partial class Diagnostic
+    {
+        #region User Code
+        /// <summary>
+        /// Static, so it is shared by every Diagnostic instance and only the first opening in the
+        /// process creates the timer; later openings reuse it.
+        /// </summary>
+        private static bool firstTime = true;
+        #endregion
+        /// <summary>
+        /// This event handler is executed when the screen opens.
+        /// </summary>
+        /// <param name="sender">Source of the event.</param>
+        /// <param name="e">Event that triggered the handler.</param>
+        private void Diagnostic_Opened(System.Object sender, System.EventArgs e)
+        {
+            // Recorded on every opening, not only the first.
+            Globals.Tags.Global_CurrentScreen.Value = 6;
+            if (firstTime)
+            {
+                firstTime = false;
+                g_Timer = new Timer();
+                g_Timer.Tick += this.TimerEvent;
+                g_Timer.Interval = 500;
+                g_Timer.Enabled = true;
+            }
+        }
+
+        private void TimerEvent(Object sender, EventArgs myEventArgs)
+        {
+            Timer myTimer = (Timer)sender;
+            // Disabled while the displays are written so ticks cannot stack if an update is slow;
+            // re-enabled at the end, restarting the 500 ms interval.
+            myTimer.Enabled = false;
+
+            AnalogNumeric1.Value = Globals.Tags.Global_CalculatedDensityError.Value;
+            AnalogNumeric2.Value = Globals.Tags.Global_MeasuredDensityError.Value;
+            AnalogNumeric3.Value = Globals.Tags.Global_TargetSandRate.Value;
+
+            myTimer.Enabled = true;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Peldevio.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF
+{
+    /// <summary>
+    /// Global constants
+    /// </summary>
+    public static class IntegratorSwapActiveProjectConstants
+    {
+        /// <summary>
+        /// Looked up in the active project folder, where its presence decides which swap is
+        /// allowed.
+        /// </summary>
+        public const string TemplateProjectZipFilename = "tem_TemplateProject.zip";
+
+        public const string DotNetZipAssembly = "Ionic.Zip.dll";
+
+        /// <summary>
+        /// Only this CF name is copied to output by the service's attribute.
+        /// </summary>
+        public const string DotNetZipAssemblyCF = "Ionic.Zip.CF.dll";
+    }
+
+    /// <summary>
+    /// Action related constants
+    /// </summary>
+    public static class IntegratorSwapActiveProjectActionConstants
+    {
+        public const string RunTemplateProjectActionResourceKey = "RunTemplateProject";
+        public const string RunTemplateProjectActionName = "Run Template Project";
+
+        public const string RunExtensionProjectActionResourceKey = "RunExtensionProject";
+        public const string RunExtensionProjectActionName = "Run Extension Project";
+    }
+}
