@@ -1,10 +1,10 @@
 using Core.Api.Service;
-using Peldevio.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF.Resources;
-using Peldevio.ApplicationFramework.Features;
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools;
+using Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF.Resources;
+using Neo.ApplicationFramework.Features;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Tools;
 
-namespace Peldevio.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF
+namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF
 {
     /// <summary>
     /// Custom service for available extra actions/commands

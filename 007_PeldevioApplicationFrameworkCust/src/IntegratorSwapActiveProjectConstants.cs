@@ -1,4 +1,4 @@
-namespace Peldevio.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF
+namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF
 {
     /// <summary>
     /// Global constants

@@ -2,10 +2,10 @@ using System;
 using System.Threading;
 using Core.Api.Service;
 using log4net;
-using Peldevio.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF.Resources;
-using Peldevio.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF.Resources;
+using Neo.ApplicationFramework.Interfaces;
 
-namespace Peldevio.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF
+namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF
 {
     public abstract partial class IntegratorSwapActiveProjectServiceBase
     {

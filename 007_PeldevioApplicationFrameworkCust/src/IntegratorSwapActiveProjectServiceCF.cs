@@ -4,13 +4,13 @@ using Core.Api.Service;
 using Ionic.Zip;
 using log4net;
 using System.IO;
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Common.Utilities;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Common.Utilities;
 using Core.Api.Utilities;
-using Peldevio.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF.Resources;
+using Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF.Resources;
 using Core.Api.DI.PlatformFactory;
 
-namespace Peldevio.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF
+namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF
 {
     /// <summary>
     /// Created by the platform factory on both WindowsCE and Windows. The CF zip assembly goes to

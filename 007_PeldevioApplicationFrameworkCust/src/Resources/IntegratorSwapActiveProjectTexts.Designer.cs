@@ -1,4 +1,4 @@
-namespace Peldevio.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF.Resources {
+namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjectCF.Resources {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>

@@ -33,7 +33,7 @@ namespace Neo.ApplicationFramework.Generated
 	#endregion
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-    public class Audit_Trail : Neo.ApplicationFramework.Controls.Controls.Background
+    public class Audit_Trail : Background
 	{
         private Neo.ApplicationFramework.Controls.AuditTrail.AuditTrailViewerCF m_AuditTrailViewer1;
         private Neo.ApplicationFramework.Controls.Controls.Button m_Button1;

@@ -1,7 +1,6 @@
 namespace Neo.ApplicationFramework.Generated
 {
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class Auger_Control : Neo.ApplicationFramework.Controls.Controls.Background
+    public partial class Auger_Control : Background
     {
         private void InitializeComponent()
         {

@@ -30,7 +30,7 @@ namespace Neo.ApplicationFramework.Generated
 	/// Summary description for Auger_PID.
 	/// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-	public class Auger_PID : Neo.ApplicationFramework.Controls.Controls.Background
+	public class Auger_PID : Background
 	{
 		#region Instance Fields
 		

@@ -17,7 +17,6 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Form designer class for screen : Background
     /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Background : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>

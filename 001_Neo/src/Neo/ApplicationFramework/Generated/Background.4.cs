@@ -17,75 +17,9 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Tools.Trend;
     using Neo.ApplicationFramework.UILibrary.WebImageCF;
     
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public class Background : Neo.ApplicationFramework.Controls.Controls.Form
+    public partial class Background : Neo.ApplicationFramework.Controls.Controls.Form
     {
         
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnStart;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnNext;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnHold;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnAbort;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnLogout;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnSpanish;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnFrench;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnTurkish;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnChinese;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnIndo;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnHindi;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnPolish;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnResume;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnHomeWhite;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnJobWhite;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnAugersWhite;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnTubWhite;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnTrendWhite;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Button m_btnHammerWhite;
-        
-        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric30;
-        
-        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric1;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Label m_Text2;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Label m_Text38;
-        
-        private Neo.ApplicationFramework.Controls.Symbol.SymbolCF m_MultiPicture1;
-        
-        private Neo.ApplicationFramework.Controls.Controls.Label m_txtCalc;
-        
-        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf1;
-        
-        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf2;
-        
-        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf3;
-        
-        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf4;
-        
-        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf5;
-        
-        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf6;
-        
-        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf7;
-        
-        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf8;
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public override void ConnectDataBindings()

@@ -17,7 +17,6 @@ using Neo.ApplicationFramework.Interfaces;
 
 namespace Neo.ApplicationFramework.Generated
 {
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Chemical_Setup : Background
     {
         #region Component Designer generated code 

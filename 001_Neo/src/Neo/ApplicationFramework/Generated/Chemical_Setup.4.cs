@@ -17,7 +17,6 @@ using Neo.ApplicationFramework.Scripting;
 #region BACKGROUND GENERATED SCRIPT
 namespace Neo.ApplicationFramework.Generated
 {
-  [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   public partial class Chemical_Setup : Background
   {
     // Script definition(s) specified for Chemical_Setup.Opened

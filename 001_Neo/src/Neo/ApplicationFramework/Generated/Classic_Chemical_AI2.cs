@@ -27,7 +27,7 @@ namespace Neo.ApplicationFramework.Generated
 	/// the low and high limits for the channel held in Ain2_Channel_Acc.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class Classic_Chemical_AI2 : Neo.ApplicationFramework.Controls.Content.Background
+	public class Classic_Chemical_AI2 : Background
 	{
 		private Neo.ApplicationFramework.Controls.Controls.Button m_btnNext;
 		private Neo.ApplicationFramework.Controls.Controls.Button m_btnPrevious;

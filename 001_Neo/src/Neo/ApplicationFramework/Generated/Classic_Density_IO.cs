@@ -20,7 +20,7 @@ namespace Neo.ApplicationFramework.Generated
    /// Contains the form Classic_Density_IO.
    /// </summary>
       [EditorBrowsable(EditorBrowsableState.Never)]
-   public class Classic_Density_IO : Neo.ApplicationFramework.Controls.Background
+   public class Classic_Density_IO : Background
    {
       #region Constructors
 

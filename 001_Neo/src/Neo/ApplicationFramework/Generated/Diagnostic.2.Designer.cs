@@ -10,7 +10,6 @@ using Neo.ApplicationFramework.Common.Dynamics;
 
 namespace Neo.ApplicationFramework.Generated
 {
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Diagnostic : Background
     {
         private void InitializeComponentPart2()

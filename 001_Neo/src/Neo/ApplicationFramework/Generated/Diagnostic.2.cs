@@ -40,7 +40,6 @@ namespace Neo.ApplicationFramework.Generated
 	using Neo.ApplicationFramework.Tools.Reports;
 	using NeoHmi;
 	
-[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 public
 	partial class Diagnostic : Background
 {

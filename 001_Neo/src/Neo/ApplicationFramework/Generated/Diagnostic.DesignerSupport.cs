@@ -1,6 +1,6 @@
 namespace Neo.ApplicationFramework.Generated
 {
-    public partial class Diagnostic : Neo.ApplicationFramework.Controls.Controls.Background
+    public partial class Diagnostic : Background
     {
         /// <summary>
         /// Suspends layout and starts control init; Part2 through Part8 continue the setup in

@@ -20,7 +20,6 @@ namespace Neo.ApplicationFramework.Generated
 	/// <summary>
 	/// This is the generated class for object Diagnostic.
 	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class Diagnostic : Neo.ApplicationFramework.Generated.Background
 	{
 		#region Control generated fields

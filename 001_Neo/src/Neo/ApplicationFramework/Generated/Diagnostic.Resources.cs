@@ -2,8 +2,7 @@ namespace Neo.ApplicationFramework.Generated
 {
 #pragma warning disable 1591
 	
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public partial class Diagnostic : Neo.ApplicationFramework.Controls.Background 
+	public partial class Diagnostic : Background 
 	{
 		
 		/// <summary>

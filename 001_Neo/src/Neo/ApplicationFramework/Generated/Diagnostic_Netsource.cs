@@ -4,8 +4,7 @@ namespace Neo.ApplicationFramework.Generated
 {
    #pragma warning disable 1591
 
-      [EditorBrowsable(EditorBrowsableState.Never)]
-	  public partial class Diagnostic : Neo.ApplicationFramework.Controls.Background
+	  public partial class Diagnostic : Background
       {
 	   #region Component Designer generated code
 		 /// <summary>

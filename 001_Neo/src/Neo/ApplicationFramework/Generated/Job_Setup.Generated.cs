@@ -15,7 +15,7 @@ using System.Drawing.Drawing2D;
 namespace Neo.ApplicationFramework.Generated
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public partial class Job_Setup : Neo.ApplicationFramework.Common.Background
+    public partial class Job_Setup : Background
     {
 
         /// <summary>

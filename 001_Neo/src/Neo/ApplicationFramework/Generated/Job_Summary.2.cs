@@ -16,7 +16,6 @@ namespace Neo.ApplicationFramework.Generated
     /// Class Job_Summary.
     /// </summary>
     /// <seealso cref="Neo.ApplicationFramework.Generated.Background" />
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Job_Summary : Background
     {
         /// <summary>

@@ -9,7 +9,6 @@ namespace Neo.ApplicationFramework.Generated
 
 #pragma warning disable 219, 162
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Job_Summary : Background
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace Neo.ApplicationFramework.Generated
 
     using Neo.ApplicationFramework.Common.Alias;using Neo.ApplicationFramework.Common.MultiLanguage;
     using Neo.ApplicationFramework.Tools.MultiLanguage;
-    public partial class Job_Totals : Neo.ApplicationFramework.Controls.Base.Background
+    public partial class Job_Totals : Background
     {
 
         /// <summary>

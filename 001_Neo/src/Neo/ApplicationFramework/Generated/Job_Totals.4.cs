@@ -5,7 +5,6 @@ namespace Neo.ApplicationFramework.Generated {
     /// <summary>
     /// Data class for the background: Job_Totals
     /// </summary>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Job_Totals : Background {
         private void btnReset_Click(object sender, System.EventArgs e)
         {

@@ -14,7 +14,6 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Summary for Main_Screen
     /// </summary>
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class Main_Screen : Background
     {
 

@@ -19,8 +19,7 @@ using Neo.ApplicationFramework.Tools.TagProcessing;
 
 namespace Neo.ApplicationFramework.Generated
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public partial class Main_Screen : Neo.ApplicationFramework.Controls.Background
+	public partial class Main_Screen : Background
 	{
 		#region component creation
 

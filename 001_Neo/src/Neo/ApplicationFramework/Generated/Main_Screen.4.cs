@@ -33,7 +33,6 @@ namespace Neo.ApplicationFramework.Generated {
     /// <summary>
     /// Class MainScreen
     /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Main_Screen : Background {
         
         // Boolean Expressions

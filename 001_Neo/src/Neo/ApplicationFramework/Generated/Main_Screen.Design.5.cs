@@ -10,7 +10,6 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Represents the Screen's class
     /// </summary>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Main_Screen : Neo.ApplicationFramework.Generated.Background
     {
 

@@ -8,8 +8,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Interfaces;
     using Neo.ApplicationFramework.Interfaces;
 
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class Main_Screen : Neo.ApplicationFramework.Controls.Controls.Background
+    public partial class Main_Screen : Background
     {
         /// <summary>
         /// Fixed pixel layout: labels at Left 18 with width 202 end at x=220, left of the divider

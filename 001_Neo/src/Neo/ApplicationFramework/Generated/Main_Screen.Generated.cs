@@ -7,8 +7,7 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Represents the derived screen class from the screen Main_Screen
     /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class Main_Screen : global::Neo.ApplicationFramework.Controls.Background
+    public partial class Main_Screen : Background
     {
         /// <summary>
         /// Method to create the instance data.

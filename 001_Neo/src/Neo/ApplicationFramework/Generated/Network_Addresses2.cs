@@ -24,7 +24,7 @@ namespace Neo.ApplicationFramework.Generated
     /// 16-bit tag, plus a maintenance-only button that opens station settings.
     /// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public class Network_Addresses2 : Neo.ApplicationFramework.Common.CustomClasses.Background
+    public class Network_Addresses2 : Background
     {
         
         /// <summary>

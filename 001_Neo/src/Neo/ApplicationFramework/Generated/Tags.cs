@@ -8,7 +8,7 @@ namespace Neo.ApplicationFramework.Generated
 	/// appear: GlobalDataItem, LightweightTag and SystemDataItem. Related fields do not always
 	/// share a type, so code that reads them must use each field's declared type.
 	/// </summary>
-	public class Tags : GlobalController
+	public partial class Tags : GlobalController
 	{
 		/// <summary>
 		/// A LightweightTag, while most alarm-related fields further down mix both tag types. Check

@@ -4,27 +4,27 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Core.Controls.Api.Bindings.PropertyBinders;
-using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Common.Dynamics;
+using Neo.ApplicationFramework.Controls;
+using Neo.ApplicationFramework.Common.Dynamics;
 using System.Linq;
 using System.Collections.Concurrent;
-using Peldevio.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Common;
 
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
 	/// <summary>
 	/// The generated screen for the alarm list: a viewer of up to 100 rows in all states, a title
 	/// banner, and a button that opens Alarm_Setup.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-	public class Alarms : Peldevio.ApplicationFramework.Controls.Background
+	public class Alarms : Background
 	{
 
-		private Peldevio.ApplicationFramework.Controls.Alarm.AlarmViewer m_AlarmViewer1;
-		private Peldevio.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle1;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text3;
-		private Peldevio.ApplicationFramework.Controls.Controls.Button m_Button1;
+		private Neo.ApplicationFramework.Controls.Alarm.AlarmViewer m_AlarmViewer1;
+		private Neo.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle1;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text3;
+		private Neo.ApplicationFramework.Controls.Controls.Button m_Button1;
 
 		bool m_Initialized_Alarms = false;
 
@@ -43,28 +43,28 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// Each access builds an adapter over the control field rather than returning the control
 		/// itself.
 		/// </summary>
-		public Peldevio.ApplicationFramework.Controls.Script.AlarmViewerCFAdapter AlarmViewer1 { get { return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AlarmViewerCFAdapter>(m_AlarmViewer1); } }
-        protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1 { get { return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle1); } }
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text3 { get { return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text3); } }
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1 { get { return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button1); } }
+		public Neo.ApplicationFramework.Controls.Script.AlarmViewerCFAdapter AlarmViewer1 { get { return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AlarmViewerCFAdapter>(m_AlarmViewer1); } }
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1 { get { return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle1); } }
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text3 { get { return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text3); } }
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1 { get { return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button1); } }
         
         private void InitializeComponent()
 		{
-			Peldevio.ApplicationFramework.Controls.Logic.AlarmEventFilter AlarmEventFilter1 = new Peldevio.ApplicationFramework.Controls.Logic.AlarmEventFilter();
-			Peldevio.ApplicationFramework.Controls.Logic.AlarmEventFilterGroup AlarmEventFilterGroup1 = new Peldevio.ApplicationFramework.Controls.Logic.AlarmEventFilterGroup();
-			Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo AlarmColumnInfo1 = new Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo();
-			Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo AlarmColumnInfo2 = new Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo();
-			Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo AlarmColumnInfo3 = new Peldevio.ApplicationFramework.Controls.Logic.AlarmColumnInfo();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolIntervalMapper1 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			m_AlarmViewer1 = new Peldevio.ApplicationFramework.Controls.Alarm.AlarmViewer();
-			m_Rectangle1 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-			m_Text3 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			m_Button1 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
+			Neo.ApplicationFramework.Controls.Logic.AlarmEventFilter AlarmEventFilter1 = new Neo.ApplicationFramework.Controls.Logic.AlarmEventFilter();
+			Neo.ApplicationFramework.Controls.Logic.AlarmEventFilterGroup AlarmEventFilterGroup1 = new Neo.ApplicationFramework.Controls.Logic.AlarmEventFilterGroup();
+			Neo.ApplicationFramework.Controls.Logic.AlarmColumnInfo AlarmColumnInfo1 = new Neo.ApplicationFramework.Controls.Logic.AlarmColumnInfo();
+			Neo.ApplicationFramework.Controls.Logic.AlarmColumnInfo AlarmColumnInfo2 = new Neo.ApplicationFramework.Controls.Logic.AlarmColumnInfo();
+			Neo.ApplicationFramework.Controls.Logic.AlarmColumnInfo AlarmColumnInfo3 = new Neo.ApplicationFramework.Controls.Logic.AlarmColumnInfo();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolIntervalMapper1 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			m_AlarmViewer1 = new Neo.ApplicationFramework.Controls.Alarm.AlarmViewer();
+			m_Rectangle1 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+			m_Text3 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			m_Button1 = new Neo.ApplicationFramework.Controls.Controls.Button();
 			((System.ComponentModel.ISupportInitialize)(m_AlarmViewer1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(m_Text3)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(m_Button1)).BeginInit();
 			this.SuspendLayout();
-			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+			this.BorderStyle = Neo.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
 			this.ControlBox = false;
 			// AlarmViewer1
 			this.m_AlarmViewer1.AcknowledgeSelectedButtonIsVisible = false;
@@ -77,19 +77,19 @@ namespace Peldevio.ApplicationFramework.Generated
 			AlarmEventFilter1.Groups.Add(AlarmEventFilterGroup1);
 			AlarmEventFilter1.MaximumAlarmRows = ((ushort)(100));
 			this.m_AlarmViewer1.AlarmEventFilter = AlarmEventFilter1;
-			this.m_AlarmViewer1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
+			this.m_AlarmViewer1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
 			this.m_AlarmViewer1.Bold = true;
-			this.m_AlarmViewer1.ButtonBackground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(226, 226, 226), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
+			this.m_AlarmViewer1.ButtonBackground = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(226, 226, 226), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
 			this.m_AlarmViewer1.ButtonHeight = 40;
 			this.m_AlarmViewer1.ButtonPosition = System.Windows.Forms.AnchorStyles.Bottom;
 			this.m_AlarmViewer1.ButtonWidth = 150;
-			this.m_AlarmViewer1.ColumnHeaderBackground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(211, 211, 211), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
+			this.m_AlarmViewer1.ColumnHeaderBackground = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(211, 211, 211), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
 			this.m_AlarmViewer1.EnabledDynamicsValue = true;
 			this.m_AlarmViewer1.FilterButtonIsVisible = false;
 			this.m_AlarmViewer1.FontFamily = "Arial Unicode MS";
 			this.m_AlarmViewer1.FontSizePixels = 16;
-			this.m_AlarmViewer1.Foreground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
-			this.m_AlarmViewer1.GridBackground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
+			this.m_AlarmViewer1.Foreground = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
+			this.m_AlarmViewer1.GridBackground = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
 			this.m_AlarmViewer1.InfoButtonIsVisible = false;
 			this.m_AlarmViewer1.Input = false;
 			this.m_AlarmViewer1.Location = new System.Drawing.Point(26, 139);
@@ -107,22 +107,22 @@ namespace Peldevio.ApplicationFramework.Generated
 			AlarmColumnInfo3.ColumnWidth = 800D;
 			AlarmColumnInfo3.HeaderName = "Text";
 			AlarmColumnInfo3.MappingName = "DisplayText";
-			this.m_AlarmViewer1.VisibleColumns = new Peldevio.ApplicationFramework.Interfaces.IColumnInfo[] {
+			this.m_AlarmViewer1.VisibleColumns = new Neo.ApplicationFramework.Interfaces.IColumnInfo[] {
         AlarmColumnInfo1,
         AlarmColumnInfo2,
         AlarmColumnInfo3};
 			this.m_AlarmViewer1.VisibleDynamicsValue = true;
 			// Rectangle1
-			this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+			this.m_Rectangle1.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle1.BlinkDynamicsValue = false;
 			this.m_Rectangle1.DelayMouseInputPeriod = 0;
 			this.m_Rectangle1.EnabledDynamicsValue = true;
-			this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62, 101, 178), System.Drawing.Color.FromArgb(0, 0, 0), Interfaces.FillDirection.BottomToTop);
+			this.m_Rectangle1.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62, 101, 178), System.Drawing.Color.FromArgb(0, 0, 0), Interfaces.FillDirection.BottomToTop);
 			this.m_Rectangle1.Height = 38;
 			this.m_Rectangle1.Left = 25;
 			this.m_Rectangle1.Name = "m_Rectangle1";
 			this.m_Rectangle1.ScreenOwnerName = "Alarms";
-			this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
+			this.m_Rectangle1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
 			this.m_Rectangle1.Top = 86;
 			this.m_Rectangle1.VisibleDynamicsValue = true;
 			this.m_Rectangle1.Width = 515;
@@ -147,11 +147,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text3.Width = 515;
 			this.m_Text3.WordWrap = true;
 			// Button1
-			this.m_Button1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 249, 249), System.Drawing.Color.FromArgb(212, 208, 200), Interfaces.FillDirection.BottomToTop);
+			this.m_Button1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 249, 249), System.Drawing.Color.FromArgb(212, 208, 200), Interfaces.FillDirection.BottomToTop);
 			this.m_Button1.BlinkDynamicsValue = false;
 			this.m_Button1.Bold = true;
-			this.m_Button1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
-			this.m_Button1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+			this.m_Button1.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Solid);
+			this.m_Button1.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_Button1.DelayMouseInputPeriod = 0;
 			this.m_Button1.EnabledDynamicsValue = true;
 			this.m_Button1.FontFamily = "Arial Unicode MS";
@@ -190,27 +190,27 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.ResumeLayout(false);
 		}
 
-		protected override Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF CreateInstanceData()
+		protected override Neo.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF CreateInstanceData()
 		{
-			List<Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF> instances = new List<Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF>(1);
+			List<Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF> instances = new List<Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF>(1);
 
 			// The screen has one alias instance, "Default", with no values, matching the empty
 			// BindAliases.
 			instances.Add(CreateInstanceData_Default());
 
-			return new Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF()
+			return new Neo.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF()
 			{
 				Instances = instances.ToArray()
 			};
 
 		}
 
-		private Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF CreateInstanceData_Default()
+		private Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF CreateInstanceData_Default()
 		{
-			return new Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF()
+			return new Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF()
 			{
 				Name = "Default",
-				Values = new Peldevio.ApplicationFramework.Common.Alias.Entities.AliasValueCF[]
+				Values = new Neo.ApplicationFramework.Common.Alias.Entities.AliasValueCF[]
 				{
 				}
 			};
@@ -276,14 +276,14 @@ namespace Peldevio.ApplicationFramework.Generated
 		void ApplyLanguageInternal()
 		{
             // Explicitly create the ResourceManager for this Screen, due to inheritance.
-            global::Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager resourceManager = new global::Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Alarms));
+            global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager resourceManager = new global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Alarms));
 
 			// The second argument is the fallback text used when no translation for the key is
 			// found.
 			m_Text3.Text = resourceManager.GetText("Alarms.Text3.Text", @"Alarm Viewer");
 			m_Button1.Text = resourceManager.GetText("Alarms.Button1.Text", @"Setup");
 
-            Peldevio.ApplicationFramework.Common.MultiLanguage.MultiLanguageCFExtension.ApplyResourcesOnForm(this);
+            Neo.ApplicationFramework.Common.MultiLanguage.MultiLanguageCFExtension.ApplyResourcesOnForm(this);
 		}
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -291,7 +291,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			// A cached screen that is deactivated skips relabelling; ApplyLanguageInitialize has
 			// no such check and always relabels once initialized.
-			if(((Peldevio.ApplicationFramework.Interfaces.IScreen)this).IsCachedDeactivated)
+			if(((Neo.ApplicationFramework.Interfaces.IScreen)this).IsCachedDeactivated)
 			{
 				return;
 			}
@@ -322,13 +322,13 @@ namespace Peldevio.ApplicationFramework.Generated
 			// Font size comes from the controller tag one-way: DataSourceUpdateMode.Never means
 			// the screen never writes back; the 11 px set in InitializeComponent only holds until
 			// the tag delivers a value.
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding_m_Button1_2 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AlarmsButtonFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding_m_Button1_2 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AlarmsButtonFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			m_Button1.DataBindings.Add(binding_m_Button1_2);
 			// Kept in m_DynamicBindings as well as on the control so the base class can find the
 			// binding later.
 			m_DynamicBindings.Add(binding_m_Button1_2);
 
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding_m_Text3_4 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AlarmsTitleFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding_m_Text3_4 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AlarmsTitleFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			m_Text3.DataBindings.Add(binding_m_Text3_4);
 			m_DynamicBindings.Add(binding_m_Text3_4);
 		}

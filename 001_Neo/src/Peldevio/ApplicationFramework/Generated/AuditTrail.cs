@@ -1,25 +1,25 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     using System;
-    using Peldevio.ApplicationFramework;
-    using Peldevio.ApplicationFramework.Tools.AuditTrail;
-    using Peldevio.ApplicationFramework.Tools.DataHandling;
-    using Peldevio.ApplicationFramework.Tools.Expression;
-    using Peldevio.ApplicationFramework.Tools.General;
-    using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-    using Peldevio.ApplicationFramework.Tools.RecipeManagement;
-    using Peldevio.ApplicationFramework.Tools.Security;
-    using Peldevio.ApplicationFramework.Tools.Serial;
-    using Peldevio.ApplicationFramework.Tools.Smtp;
-    using Peldevio.ApplicationFramework.Tools.Text;
-    using Peldevio.ApplicationFramework.Tools.Alarms;
-    using Peldevio.ApplicationFramework.Common.Beep;
-    using Peldevio.ApplicationFramework.Common.Settings;
+    using Neo.ApplicationFramework;
+    using Neo.ApplicationFramework.Tools.AuditTrail;
+    using Neo.ApplicationFramework.Tools.DataHandling;
+    using Neo.ApplicationFramework.Tools.Expression;
+    using Neo.ApplicationFramework.Tools.General;
+    using Neo.ApplicationFramework.Tools.MultiLanguage;
+    using Neo.ApplicationFramework.Tools.RecipeManagement;
+    using Neo.ApplicationFramework.Tools.Security;
+    using Neo.ApplicationFramework.Tools.Serial;
+    using Neo.ApplicationFramework.Tools.Smtp;
+    using Neo.ApplicationFramework.Tools.Text;
+    using Neo.ApplicationFramework.Tools.Alarms;
+    using Neo.ApplicationFramework.Common.Beep;
+    using Neo.ApplicationFramework.Common.Settings;
 
 	/// <summary>
 	/// AuditTrail
 	/// </summary>
-	public class AuditTrail : Peldevio.ApplicationFramework.Tools.AuditTrail.AuditTrail
+	public class AuditTrail : Neo.ApplicationFramework.Tools.AuditTrail.AuditTrail
 	{
 		/// <summary>
         /// Default Constructor.

@@ -1,17 +1,16 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-	using Peldevio.ApplicationFramework.Common.Dynamics;
-	using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-	using Peldevio.ApplicationFramework.Common.Skins;
-	using Peldevio.ApplicationFramework.Controls.Controls;
-	using Peldevio.ApplicationFramework.Controls.Primitives;
-	using Peldevio.ApplicationFramework.Interfaces;
+	using Neo.ApplicationFramework.Common.Dynamics;
+	using Neo.ApplicationFramework.Common.Graphics.Logic;
+	using Neo.ApplicationFramework.Common.Skins;
+	using Neo.ApplicationFramework.Controls.Controls;
+	using Neo.ApplicationFramework.Controls.Primitives;
+	using Neo.ApplicationFramework.Interfaces;
 	using System.ComponentModel;
 	using System.Drawing;
 	using Common.Primitives;
 	
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
+	public partial class Background : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 
 

@@ -1,11 +1,11 @@
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Controls.Controls;
-using Peldevio.ApplicationFramework.Common.Graphics.Logic;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Controls;
+using Neo.ApplicationFramework.Controls.Controls;
+using Neo.ApplicationFramework.Common.Graphics.Logic;
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class Background : Neo.ApplicationFramework.Controls.Controls.Form
     {
 		/// <summary>
 		/// Begins init and suspends layout before setting properties, then finishes through three
@@ -13,71 +13,71 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.brushdynamicsconvertercf8 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-			this.brushdynamicsconvertercf7 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-			this.brushdynamicsconvertercf6 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-			this.brushdynamicsconvertercf5 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-			this.brushdynamicsconvertercf4 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-			this.brushdynamicsconvertercf3 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-			this.brushdynamicsconvertercf2 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-			this.brushdynamicsconvertercf1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-			var symbolintervalmapper1 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper2 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper3 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper4 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper5 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper6 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper7 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper8 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper9 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper10 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper11 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper12 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper13 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper14 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			var symbolintervalmapper15 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			this.m_SymbolControl1 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
-			this.m_btnBlank = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnHome = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnJob = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnAugers = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnTub = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnTrend = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnHammer = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnStart = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnNext = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnHold = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnAbort = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_DigitalClock3 = new Peldevio.ApplicationFramework.Controls.Controls.DigitalClockCF();
-			this.m_Button16 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_Button18 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnLogout = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnSpanish = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnFrench = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnTurkish = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnChinese = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnIndo = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnHindi = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnPolish = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnResume = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_SymbolControl2 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
-			this.m_btnHomeWhite = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnJobWhite = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnAugersWhite = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnTubWhite = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnTrendWhite = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnHammerWhite = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_AnalogNumeric30 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_AnalogNumeric1 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text2 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text38 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_picLogo = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
-			this.m_Picture1 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
-			this.m_MultiPicture1 = new Peldevio.ApplicationFramework.Controls.Symbol.SymbolCF();
-			this.m_txtCalc = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_btnEnglish = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_btnRussian = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_RebootButton = new Peldevio.ApplicationFramework.Controls.Controls.Button();
+			this.brushdynamicsconvertercf8 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+			this.brushdynamicsconvertercf7 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+			this.brushdynamicsconvertercf6 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+			this.brushdynamicsconvertercf5 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+			this.brushdynamicsconvertercf4 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+			this.brushdynamicsconvertercf3 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+			this.brushdynamicsconvertercf2 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+			this.brushdynamicsconvertercf1 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+			var symbolintervalmapper1 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper2 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper3 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper4 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper5 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper6 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper7 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper8 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper9 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper10 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper11 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper12 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper13 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper14 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			var symbolintervalmapper15 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			this.m_SymbolControl1 = new Neo.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+			this.m_btnBlank = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnHome = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnJob = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnAugers = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnTub = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnTrend = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnHammer = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnStart = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnNext = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnHold = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnAbort = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_DigitalClock3 = new Neo.ApplicationFramework.Controls.Controls.DigitalClockCF();
+			this.m_Button16 = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_Button18 = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnLogout = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnSpanish = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnFrench = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnTurkish = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnChinese = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnIndo = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnHindi = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnPolish = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnResume = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_SymbolControl2 = new Neo.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+			this.m_btnHomeWhite = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnJobWhite = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnAugersWhite = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnTubWhite = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnTrendWhite = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnHammerWhite = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_AnalogNumeric30 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_AnalogNumeric1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text2 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text38 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_picLogo = new Neo.ApplicationFramework.Controls.Symbol.PictureCF();
+			this.m_Picture1 = new Neo.ApplicationFramework.Controls.Symbol.PictureCF();
+			this.m_MultiPicture1 = new Neo.ApplicationFramework.Controls.Symbol.SymbolCF();
+			this.m_txtCalc = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_btnEnglish = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_btnRussian = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_RebootButton = new Neo.ApplicationFramework.Controls.Controls.Button();
 			((System.ComponentModel.ISupportInitialize)(this.m_btnBlank)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_btnHome)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_btnJob)).BeginInit();
@@ -122,13 +122,13 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// Background
 			// 
-			base.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.BorderStyle = (Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle)(2);
+			base.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.BorderStyle = (Neo.ApplicationFramework.Interfaces.ScreenBorderStyle)(2);
 			base.ControlBox = false;
 			// 
 			// m_SymbolControl1
 			// 
-			this.m_SymbolControl1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_SymbolControl1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_SymbolControl1.BlinkDynamicsValue = false;
 			this.m_SymbolControl1.DelayMouseInputPeriod = ((int)(0));
 			this.m_SymbolControl1.EnabledDynamicsValue = true;
@@ -146,11 +146,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnBlank
 			// 
-			this.m_btnBlank.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(192, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnBlank.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(192, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnBlank.BlinkDynamicsValue = false;
 			this.m_btnBlank.Bold = true;
-			this.m_btnBlank.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnBlank.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
+			this.m_btnBlank.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnBlank.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
 			this.m_btnBlank.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnBlank.EnabledDynamicsValue = true;
 			this.m_btnBlank.FontFamily = "Arial Unicode MS";
@@ -178,18 +178,18 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnHome
 			// 
-			this.m_btnHome.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(114, 202, 19), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnHome.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(114, 202, 19), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnHome.BlinkDynamicsValue = false;
 			this.m_btnHome.Bold = true;
-			this.m_btnHome.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnHome.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
+			this.m_btnHome.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnHome.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
 			this.m_btnHome.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnHome.EnabledDynamicsValue = true;
 			this.m_btnHome.FontSizePixels = ((int)(18));
 			this.m_btnHome.ForceTransparency = true;
 			this.m_btnHome.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
 			this.m_btnHome.Height = ((int)(60));
-			this.m_btnHome.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(0, 1, 6, 1);
+			this.m_btnHome.ImageMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(0, 1, 6, 1);
 			this.m_btnHome.ImageStretch = true;
 			this.m_btnHome.IndicatorMargin = null;
 			this.m_btnHome.Left = ((int)(103));
@@ -213,18 +213,18 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnJob
 			// 
-			this.m_btnJob.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(192, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnJob.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(192, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnJob.BlinkDynamicsValue = false;
 			this.m_btnJob.Bold = true;
-			this.m_btnJob.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnJob.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
+			this.m_btnJob.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnJob.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
 			this.m_btnJob.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnJob.EnabledDynamicsValue = true;
 			this.m_btnJob.FontSizePixels = ((int)(18));
 			this.m_btnJob.ForceTransparency = true;
 			this.m_btnJob.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
 			this.m_btnJob.Height = ((int)(60));
-			this.m_btnJob.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(20, 5, 20, 5);
+			this.m_btnJob.ImageMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(20, 5, 20, 5);
 			this.m_btnJob.ImageStretch = true;
 			this.m_btnJob.IndicatorMargin = null;
 			this.m_btnJob.Left = ((int)(192));
@@ -249,18 +249,18 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnAugers
 			// 
-			this.m_btnAugers.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 183, 239), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnAugers.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 183, 239), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnAugers.BlinkDynamicsValue = false;
 			this.m_btnAugers.Bold = true;
-			this.m_btnAugers.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnAugers.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
+			this.m_btnAugers.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnAugers.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
 			this.m_btnAugers.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnAugers.EnabledDynamicsValue = true;
 			this.m_btnAugers.FontSizePixels = ((int)(18));
 			this.m_btnAugers.ForceTransparency = true;
 			this.m_btnAugers.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
 			this.m_btnAugers.Height = ((int)(60));
-			this.m_btnAugers.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(12, 4, 14, 5);
+			this.m_btnAugers.ImageMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(12, 4, 14, 5);
 			this.m_btnAugers.IndicatorMargin = null;
 			this.m_btnAugers.Left = ((int)(281));
 			this.m_btnAugers.LockAspectRatio = false;
@@ -285,18 +285,18 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnTub
 			// 
-			this.m_btnTub.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 114, 188), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnTub.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 114, 188), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnTub.BlinkDynamicsValue = false;
 			this.m_btnTub.Bold = true;
-			this.m_btnTub.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnTub.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
+			this.m_btnTub.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnTub.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
 			this.m_btnTub.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnTub.EnabledDynamicsValue = true;
 			this.m_btnTub.FontSizePixels = ((int)(18));
 			this.m_btnTub.ForceTransparency = true;
 			this.m_btnTub.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
 			this.m_btnTub.Height = ((int)(60));
-			this.m_btnTub.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(20, 4, 20, 6);
+			this.m_btnTub.ImageMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(20, 4, 20, 6);
 			this.m_btnTub.IndicatorMargin = null;
 			this.m_btnTub.Left = ((int)(370));
 			this.m_btnTub.MultiLine = true;
@@ -320,18 +320,18 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnTrend
 			// 
-			this.m_btnTrend.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(47, 54, 153), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnTrend.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(47, 54, 153), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnTrend.BlinkDynamicsValue = false;
 			this.m_btnTrend.Bold = true;
-			this.m_btnTrend.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnTrend.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
+			this.m_btnTrend.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnTrend.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
 			this.m_btnTrend.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnTrend.EnabledDynamicsValue = true;
 			this.m_btnTrend.FontSizePixels = ((int)(18));
 			this.m_btnTrend.ForceTransparency = true;
 			this.m_btnTrend.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
 			this.m_btnTrend.Height = ((int)(60));
-			this.m_btnTrend.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2, 3, 2, 3);
+			this.m_btnTrend.ImageMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2, 3, 2, 3);
 			this.m_btnTrend.IndicatorMargin = null;
 			this.m_btnTrend.Left = ((int)(459));
 			this.m_btnTrend.MultiLine = true;
@@ -354,18 +354,18 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnHammer
 			// 
-			this.m_btnHammer.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnHammer.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnHammer.BlinkDynamicsValue = false;
 			this.m_btnHammer.Bold = true;
-			this.m_btnHammer.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnHammer.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
+			this.m_btnHammer.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnHammer.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 0);
 			this.m_btnHammer.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnHammer.EnabledDynamicsValue = true;
 			this.m_btnHammer.FontSizePixels = ((int)(18));
 			this.m_btnHammer.ForceTransparency = true;
 			this.m_btnHammer.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
 			this.m_btnHammer.Height = ((int)(60));
-			this.m_btnHammer.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(8, 4, 12, 4);
+			this.m_btnHammer.ImageMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(8, 4, 12, 4);
 			this.m_btnHammer.IndicatorMargin = null;
 			this.m_btnHammer.Left = ((int)(548));
 			this.m_btnHammer.MultiLine = true;
@@ -389,11 +389,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnStart
 			// 
-			this.m_btnStart.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnStart.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnStart.BlinkDynamicsValue = false;
 			this.m_btnStart.Bold = true;
-			this.m_btnStart.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnStart.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
+			this.m_btnStart.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnStart.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
 			this.m_btnStart.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnStart.EnabledDynamicsValue = true;
 			this.m_btnStart.FontFamily = "Arial Unicode MS";
@@ -421,11 +421,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnNext
 			// 
-			this.m_btnNext.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnNext.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnNext.BlinkDynamicsValue = false;
 			this.m_btnNext.Bold = true;
-			this.m_btnNext.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnNext.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
+			this.m_btnNext.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnNext.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
 			this.m_btnNext.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnNext.EnabledDynamicsValue = true;
 			this.m_btnNext.FontFamily = "Arial Unicode MS";
@@ -442,7 +442,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_btnNext.StyleName = "Chrome";
 			this.m_btnNext.SymbolIntervalMapper = symbolintervalmapper9;
 			this.m_btnNext.TextHeight = ((int)(48));
-			this.m_btnNext.TextMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(4, 2, 2, 2);
+			this.m_btnNext.TextMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(4, 2, 2, 2);
 			this.m_btnNext.TextValue = 0;
 			this.m_btnNext.TextWidth = ((int)(119));
 			this.m_btnNext.Top = ((int)(173));
@@ -454,11 +454,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnHold
 			// 
-			this.m_btnHold.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(192, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnHold.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(192, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnHold.BlinkDynamicsValue = false;
 			this.m_btnHold.Bold = true;
-			this.m_btnHold.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnHold.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
+			this.m_btnHold.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnHold.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
 			this.m_btnHold.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnHold.EnabledDynamicsValue = true;
 			this.m_btnHold.FontFamily = "Arial Unicode MS";
@@ -486,11 +486,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnAbort
 			// 
-			this.m_btnAbort.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(192, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnAbort.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(192, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnAbort.BlinkDynamicsValue = false;
 			this.m_btnAbort.Bold = true;
-			this.m_btnAbort.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnAbort.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
+			this.m_btnAbort.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnAbort.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
 			this.m_btnAbort.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnAbort.EnabledDynamicsValue = true;
 			this.m_btnAbort.FontFamily = "Arial Unicode MS";
@@ -520,7 +520,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			this.m_DigitalClock3.BlinkDynamicsValue = false;
 			this.m_DigitalClock3.DelayMouseInputPeriod = ((int)(0));
-			this.m_DigitalClock3.DisplayFormat = (Peldevio.ApplicationFramework.Interfaces.DateTimeDisplayFormat)(2);
+			this.m_DigitalClock3.DisplayFormat = (Neo.ApplicationFramework.Interfaces.DateTimeDisplayFormat)(2);
 			this.m_DigitalClock3.EnabledDynamicsValue = true;
 			this.m_DigitalClock3.FontFamily = "Arial Unicode MS";
 			this.m_DigitalClock3.FontSizePixels = ((int)(18));
@@ -537,9 +537,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Button16
 			// 
-			this.m_Button16.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button16.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Button16.BlinkDynamicsValue = false;
-			this.m_Button16.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button16.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Button16.DelayMouseInputPeriod = ((int)(0));
 			this.m_Button16.EnabledDynamicsValue = true;
 			this.m_Button16.FontSizePixels = ((int)(10));
@@ -568,9 +568,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Button18
 			// 
-			this.m_Button18.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button18.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Button18.BlinkDynamicsValue = false;
-			this.m_Button18.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button18.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Button18.DelayMouseInputPeriod = ((int)(0));
 			this.m_Button18.EnabledDynamicsValue = true;
 			this.m_Button18.FontSizePixels = ((int)(10));
@@ -599,11 +599,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_btnLogout
 			// 
-			this.m_btnLogout.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(192, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnLogout.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(192, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_btnLogout.BlinkDynamicsValue = false;
 			this.m_btnLogout.Bold = true;
-			this.m_btnLogout.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_btnLogout.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 1, 3, 3);
+			this.m_btnLogout.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_btnLogout.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 1, 3, 3);
 			this.m_btnLogout.DelayMouseInputPeriod = ((int)(0));
 			this.m_btnLogout.EnabledDynamicsValue = true;
 			this.m_btnLogout.FontFamily = "Arial Unicode MS";

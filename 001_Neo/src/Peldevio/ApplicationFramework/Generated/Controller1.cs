@@ -1,10 +1,10 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    using Peldevio.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Interfaces;
 
 #pragma warning disable
 
-    public partial class Controller1 : Peldevio.ApplicationFramework.Tools.OpcClient.DataSourceContainer
+    public partial class Controller1 : Neo.ApplicationFramework.Tools.OpcClient.DataSourceContainer
     {
        
         private void InitializeBeginInits()

@@ -1,13 +1,13 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    using Peldevio.ApplicationFramework.Common.Logging.Analysis.Coverage;
-    using Peldevio.ApplicationFramework.Common.Logging.Analysis.TraceDebug;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Trending;
-    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Common.Logging.Analysis.Coverage;
+    using Neo.ApplicationFramework.Common.Logging.Analysis.TraceDebug;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Controls.Trending;
+    using Neo.ApplicationFramework.Common.Graphics.Logic;
+    using Neo.ApplicationFramework.Common.Dynamics;
 
     public partial class Diagnostic
     {
@@ -17,12 +17,12 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void InitializeComponentPart8()
         {
-            global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver18 = new global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            global::Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver18 = new global::Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
             this.m_Text55.WordWrap = true;
-            this.m_AnalogNumeric95.BitmapEffect = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
+            this.m_AnalogNumeric95.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
             this.m_AnalogNumeric95.BlinkDynamicsValue = false;
             this.m_AnalogNumeric95.Bold = true;
-            this.m_AnalogNumeric95.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric95.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric95.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric95.EnabledDynamicsValue = true;
             this.m_AnalogNumeric95.FontSizePixels = 12;
@@ -59,12 +59,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text56.VisibleDynamicsValue = true;
             this.m_Text56.Width = 89;
             this.m_Text56.WordWrap = true;
-            this.m_AnalogNumeric96.BitmapEffect = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
+            this.m_AnalogNumeric96.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
             this.m_AnalogNumeric96.BlinkDynamicsValue = false;
             this.m_AnalogNumeric96.Bold = true;
-            this.m_AnalogNumeric96.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric96.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric96.DelayMouseInputPeriod = 0;
-            this.m_AnalogNumeric96.DisplayFormat = global::Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.XXXXYY;
+            this.m_AnalogNumeric96.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.XXXXYY;
             this.m_AnalogNumeric96.EnabledDynamicsValue = true;
             this.m_AnalogNumeric96.FontSizePixels = 12;
             this.m_AnalogNumeric96.Height = 32;
@@ -78,12 +78,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric96.ValidateValueOnDisplay = true;
             this.m_AnalogNumeric96.VisibleDynamicsValue = true;
             this.m_AnalogNumeric96.Width = 66;
-            this.m_AnalogNumeric97.BitmapEffect = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
+            this.m_AnalogNumeric97.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
             this.m_AnalogNumeric97.BlinkDynamicsValue = false;
             this.m_AnalogNumeric97.Bold = true;
-            this.m_AnalogNumeric97.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric97.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric97.DelayMouseInputPeriod = 0;
-            this.m_AnalogNumeric97.DisplayFormat = global::Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.XXXXYY;
+            this.m_AnalogNumeric97.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.XXXXYY;
             this.m_AnalogNumeric97.EnabledDynamicsValue = true;
             this.m_AnalogNumeric97.FontSizePixels = 12;
             this.m_AnalogNumeric97.Height = 32;
@@ -96,12 +96,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric97.Transparent = true;
             this.m_AnalogNumeric97.VisibleDynamicsValue = true;
             this.m_AnalogNumeric97.Width = 66;
-            this.m_AnalogNumeric98.BitmapEffect = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
+            this.m_AnalogNumeric98.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
             this.m_AnalogNumeric98.BlinkDynamicsValue = false;
             this.m_AnalogNumeric98.Bold = true;
-            this.m_AnalogNumeric98.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric98.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric98.DelayMouseInputPeriod = 0;
-            this.m_AnalogNumeric98.DisplayFormat = global::Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.XXXXYY;
+            this.m_AnalogNumeric98.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.XXXXYY;
             this.m_AnalogNumeric98.EnabledDynamicsValue = true;
             this.m_AnalogNumeric98.FontSizePixels = 12;
             this.m_AnalogNumeric98.Height = 32;
@@ -114,12 +114,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric98.Transparent = true;
             this.m_AnalogNumeric98.VisibleDynamicsValue = true;
             this.m_AnalogNumeric98.Width = 70;
-            this.m_AnalogNumeric99.BitmapEffect = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
+            this.m_AnalogNumeric99.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
             this.m_AnalogNumeric99.BlinkDynamicsValue = false;
             this.m_AnalogNumeric99.Bold = true;
-            this.m_AnalogNumeric99.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric99.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric99.DelayMouseInputPeriod = 0;
-            this.m_AnalogNumeric99.DisplayFormat = global::Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.XXXXYY;
+            this.m_AnalogNumeric99.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.XXXXYY;
             this.m_AnalogNumeric99.EnabledDynamicsValue = true;
             this.m_AnalogNumeric99.FontSizePixels = 12;
             this.m_AnalogNumeric99.Height = 32;
@@ -132,12 +132,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric99.Transparent = true;
             this.m_AnalogNumeric99.VisibleDynamicsValue = true;
             this.m_AnalogNumeric99.Width = 70;
-            this.m_AnalogNumeric100.BitmapEffect = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
+            this.m_AnalogNumeric100.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectMode.Outline, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.DefaultLightDirection);
             this.m_AnalogNumeric100.BlinkDynamicsValue = false;
             this.m_AnalogNumeric100.Bold = true;
-            this.m_AnalogNumeric100.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric100.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric100.DelayMouseInputPeriod = 0;
-            this.m_AnalogNumeric100.DisplayFormat = global::Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.XXXXYY;
+            this.m_AnalogNumeric100.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.XXXXYY;
             this.m_AnalogNumeric100.EnabledDynamicsValue = true;
             this.m_AnalogNumeric100.FontSizePixels = 12;
             this.m_AnalogNumeric100.Height = 32;

@@ -1,35 +1,34 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     #region Using Directives
     
     using System;
     using System.Collections.Generic;
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Common.Legacy;
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Tools;
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Common.Legacy;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Tools;
     
     #endregion
 
     
-   [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class Diagnostic : Peldevio.ApplicationFramework.Generated.Background
+    public partial class Diagnostic : Neo.ApplicationFramework.Generated.Background
     {
         
                
-        protected override global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF CreateInstanceData()
+        protected override global::Neo.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF CreateInstanceData()
 		{
 			// The list is sized for exactly one entry because only the Default instance is
 			// created; raise the capacity if more instances are added.
-			List<global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF> instances = new List<global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF>(1);
+			List<global::Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF> instances = new List<global::Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF>(1);
 
             // The Default instance is the only alias instance this screen provides.
             instances.Add(CreateInstanceData_Default());
                 
             // The array handed out is a copy taken by ToArray, so the local list is not shared
             // with the caller.
-            return new global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF
+            return new global::Neo.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF
             {
                 Instances = instances.ToArray()
             };
@@ -39,14 +38,14 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Builds the instance named "Default" with an empty value array; this screen defines no
         /// alias values, which matches BindAliases having nothing to bind.
         /// </summary>
-        private global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF CreateInstanceData_Default()
+        private global::Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF CreateInstanceData_Default()
         {
-            return new global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF
+            return new global::Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF
             {
                 // The name "Default" is the key of the only instance, so anything looking the
                 // instance up by name must use this exact string.
                 Name = "Default",
-                Values = new global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasValueCF[]
+                Values = new global::Neo.ApplicationFramework.Common.Alias.Entities.AliasValueCF[]
                 {
                     
                 }
@@ -538,4 +537,4 @@ namespace Peldevio.ApplicationFramework.Generated
            Globals.More.Show();
        }// m_Text50_Action_MouseUp() ends here
     }// global partial class Diagnostic ends here
-}// namespace Peldevio.ApplicationFramework.Generated ends here
+}// namespace Neo.ApplicationFramework.Generated ends here

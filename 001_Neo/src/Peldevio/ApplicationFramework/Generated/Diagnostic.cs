@@ -1,13 +1,13 @@
-using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Controls.ControlsSchema;
-using Peldevio.ApplicationFramework.Controls.Script;
-using Peldevio.ApplicationFramework.Generated;
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools.WindowFrameworkUtility;
-using Peldevio.ApplicationFramework.Tools.WindowsManagement;
+using Neo.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Controls;
+using Neo.ApplicationFramework.Controls.ControlsSchema;
+using Neo.ApplicationFramework.Controls.Script;
+using Neo.ApplicationFramework.Generated;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Tools.WindowFrameworkUtility;
+using Neo.ApplicationFramework.Tools.WindowsManagement;
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
   public partial class Diagnostic : Background
   {

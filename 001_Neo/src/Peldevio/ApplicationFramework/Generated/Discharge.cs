@@ -1,169 +1,169 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
    using System;
    using System.ComponentModel;
    using System.Collections.Generic;
    using System.Drawing;
-   using Peldevio.ApplicationFramework.Common;
-   using Peldevio.ApplicationFramework.Common.Dynamics;
-   using Peldevio.ApplicationFramework.Common.Alias.Entities;
-   using Peldevio.ApplicationFramework.Common.Data;
-   using Peldevio.ApplicationFramework.Common.TemplateBase;
-   using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-   using Peldevio.ApplicationFramework.Common.Logging;
-   using Peldevio.ApplicationFramework.Common.MultiLanguage;
-   using Peldevio.ApplicationFramework.Interfaces;
-   using Peldevio.ApplicationFramework.Controls.Script;
-   using Peldevio.ApplicationFramework.Tools.MultiLanguage;
+   using Neo.ApplicationFramework.Common;
+   using Neo.ApplicationFramework.Common.Dynamics;
+   using Neo.ApplicationFramework.Common.Alias.Entities;
+   using Neo.ApplicationFramework.Common.Data;
+   using Neo.ApplicationFramework.Common.TemplateBase;
+   using Neo.ApplicationFramework.Common.Graphics.Logic;
+   using Neo.ApplicationFramework.Common.Logging;
+   using Neo.ApplicationFramework.Common.MultiLanguage;
+   using Neo.ApplicationFramework.Interfaces;
+   using Neo.ApplicationFramework.Controls.Script;
+   using Neo.ApplicationFramework.Tools.MultiLanguage;
    
    [EditorBrowsable(EditorBrowsableState.Never)]
    public class Discharge : Background
    {
       #region Control Declarations
                      
-      private Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF m_SymbolControl3
+      private Neo.ApplicationFramework.Controls.Controls.SymbolViewboxCF m_SymbolControl3
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl3
+      protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl3
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_SymbolControl3); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_SymbolControl3); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture1
+      private Neo.ApplicationFramework.Controls.Symbol.PictureCF m_Picture1
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture1
+      protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture1
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_Picture1); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_Picture1); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle1
+      private Neo.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle1
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
+      protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle1); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle1); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text3
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text3
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text3
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text3
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text3); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text3); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text1
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text1
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text1
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text1
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text1); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text1); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric2
+      private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric2
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric2
+      protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric2
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text2
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text2
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text2
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text2
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text2); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text2); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture3
+      private Neo.ApplicationFramework.Controls.Symbol.PictureCF m_Picture3
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture3
+      protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture3
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_Picture3); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_Picture3); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text6
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text6
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text6
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text6
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text6); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text6); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric1
+      private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric1
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric1
+      protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric1
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric1); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric1); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text4
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text4
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text4
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text4
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text4); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text4); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric3
+      private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric3
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric3
+      protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric3
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric3); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric3); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text5
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text5
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text5
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text5
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text5); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text5); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnAuto2
+      private Neo.ApplicationFramework.Controls.Controls.Button m_btnAuto2
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter btnAuto2
+      protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter btnAuto2
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnAuto2); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnAuto2); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric4
+      private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric4
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric4
+      protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric4
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric4); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric4); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text7
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text7
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text7
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text7
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text7); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text7); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnAuto1
+      private Neo.ApplicationFramework.Controls.Controls.Button m_btnAuto1
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter btnAuto1
+      protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter btnAuto1
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnAuto1); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnAuto1); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric5
+      private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric5
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric5
+      protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric5
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric5); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric5); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text8
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text8
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text8
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text8
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text8); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text8); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnAuto3
+      private Neo.ApplicationFramework.Controls.Controls.Button m_btnAuto3
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter btnAuto3
+      protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter btnAuto3
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnAuto3); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnAuto3); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text9
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text9
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text9
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text9
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text9); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text9); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text10
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text10
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text10
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text10
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text10); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text10); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text11
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text11
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text11
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text11
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text11); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text11); }
       }          
-      private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text25
+      private Neo.ApplicationFramework.Controls.Controls.Label m_Text25
       ;
-      protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text25
+      protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text25
       {
-		 get { return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text25); }
+		 get { return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text25); }
       }          
       #endregion
    
@@ -208,30 +208,30 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             this.messagelibrarydynamicsconvertercf2 = new MessageLibraryDynamicsConverterCF();
             this.messagelibrarydynamicsconvertercf1 = new MessageLibraryDynamicsConverterCF();
-            this.m_SymbolControl3 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
-            this.m_Picture1 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
-            this.m_Rectangle1 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-            this.m_Text3 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Text1 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_AnalogNumeric2 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Text2 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Picture3 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
-            this.m_Text6 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_AnalogNumeric1 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Text4 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_AnalogNumeric3 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Text5 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_btnAuto2 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-            this.m_AnalogNumeric4 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Text7 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_btnAuto1 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-            this.m_AnalogNumeric5 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Text8 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_btnAuto3 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-            this.m_Text9 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Text10 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Text11 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Text25 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_SymbolControl3 = new Neo.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+            this.m_Picture1 = new Neo.ApplicationFramework.Controls.Symbol.PictureCF();
+            this.m_Rectangle1 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Text3 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text1 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_AnalogNumeric2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text2 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Picture3 = new Neo.ApplicationFramework.Controls.Symbol.PictureCF();
+            this.m_Text6 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_AnalogNumeric1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text4 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_AnalogNumeric3 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text5 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_btnAuto2 = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_AnalogNumeric4 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text7 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_btnAuto1 = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_AnalogNumeric5 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text8 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_btnAuto3 = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_Text9 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text10 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text11 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text25 = new Neo.ApplicationFramework.Controls.Controls.Label();
 
             this.m_Picture1.BeginInit();
             this.m_Text3.BeginInit();
@@ -259,7 +259,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // Discharge
             // 
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.XP;
+            this.BorderStyle = Neo.ApplicationFramework.Interfaces.ScreenBorderStyle.XP;
             this.ControlBox = false;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.ClientSize = new System.Drawing.Size ( 800 , 600 );
@@ -277,7 +277,7 @@ namespace Peldevio.ApplicationFramework.Generated
          // 
          // m_SymbolControl3
          // 
-            this.m_SymbolControl3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 236 , 233 , 216 ) , System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal );
+            this.m_SymbolControl3.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 236 , 233 , 216 ) , System.Drawing.Color.Empty , Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal );
             this.m_SymbolControl3.BlinkDynamicsValue = false;
             this.m_SymbolControl3.DelayMouseInputPeriod = ( int ) 0;
             this.m_SymbolControl3.EnabledDynamicsValue = true;
@@ -310,16 +310,16 @@ namespace Peldevio.ApplicationFramework.Generated
          // 
          // m_Rectangle1
          // 
-            this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+            this.m_Rectangle1.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle1.BlinkDynamicsValue = false;
             this.m_Rectangle1.DelayMouseInputPeriod = ( int ) 0;
             this.m_Rectangle1.EnabledDynamicsValue = true;
-            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 62 , 101 , 178 ) , System.Drawing.Color.FromArgb ( 0 , 0 , 0 ) , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical );
+            this.m_Rectangle1.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 62 , 101 , 178 ) , System.Drawing.Color.FromArgb ( 0 , 0 , 0 ) , Neo.ApplicationFramework.Interfaces.FillDirection.Vertical );
             this.m_Rectangle1.Height = ( int ) ( 38 );
             this.m_Rectangle1.Left = ( int ) ( 26 );
             this.m_Rectangle1.Name = "m_Rectangle1";
             this.m_Rectangle1.ScreenOwnerName = "Discharge";
-            this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 0 , 0 , 0 ) , System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal );
+            this.m_Rectangle1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 0 , 0 , 0 ) , System.Drawing.Color.Empty , Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal );
             this.m_Rectangle1.Top = ( int ) ( 86 );
             this.m_Rectangle1.VisibleDynamicsValue = true;
             this.m_Rectangle1.Width = ( int ) ( 627 );
@@ -368,12 +368,12 @@ namespace Peldevio.ApplicationFramework.Generated
          // 
          // m_AnalogNumeric2
          // 
-            this.m_AnalogNumeric2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Peldevio.ApplicationFramework.Interfaces.FillDirection.LinearGradient );
-            this.m_AnalogNumeric2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF( 2 , 0 , Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomCenter );
+            this.m_AnalogNumeric2.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Neo.ApplicationFramework.Interfaces.FillDirection.LinearGradient );
+            this.m_AnalogNumeric2.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF( 2 , 0 , Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomCenter );
             this.m_AnalogNumeric2.BlinkDynamicsValue = false;
             this.m_AnalogNumeric2.Bold = true;
-            this.m_AnalogNumeric2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 127 , 157 , 185 ) , System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal );
-            this.m_AnalogNumeric2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
+            this.m_AnalogNumeric2.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 127 , 157 , 185 ) , System.Drawing.Color.Empty , Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal );
+            this.m_AnalogNumeric2.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
             this.m_AnalogNumeric2.DelayMouseInputPeriod = ( int ) 0;
             this.m_AnalogNumeric2.EnabledDynamicsValue = true;
             this.m_AnalogNumeric2.FontFamily = "Arial Unicode MS";
@@ -449,14 +449,14 @@ namespace Peldevio.ApplicationFramework.Generated
          // 
          // m_AnalogNumeric1
          // 
-            this.m_AnalogNumeric1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Peldevio.ApplicationFramework.Interfaces.FillDirection.LinearGradient );
-            this.m_AnalogNumeric1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF( 2 , 0 , Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomCenter );
+            this.m_AnalogNumeric1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Neo.ApplicationFramework.Interfaces.FillDirection.LinearGradient );
+            this.m_AnalogNumeric1.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF( 2 , 0 , Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomCenter );
             this.m_AnalogNumeric1.BlinkDynamicsValue = false;
             this.m_AnalogNumeric1.Bold = true;
-            this.m_AnalogNumeric1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 127 , 157 , 185 ) , System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal );
-            this.m_AnalogNumeric1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
+            this.m_AnalogNumeric1.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 127 , 157 , 185 ) , System.Drawing.Color.Empty , Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal );
+            this.m_AnalogNumeric1.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
             this.m_AnalogNumeric1.DelayMouseInputPeriod = ( int ) 0;
-            this.m_AnalogNumeric1.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
+            this.m_AnalogNumeric1.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
             this.m_AnalogNumeric1.EnabledDynamicsValue = true;
             this.m_AnalogNumeric1.FontFamily = "Arial Unicode MS";
             this.m_AnalogNumeric1.FontSizePixels = 22.0F;
@@ -494,14 +494,14 @@ namespace Peldevio.ApplicationFramework.Generated
          // 
          // m_AnalogNumeric3
          // 
-            this.m_AnalogNumeric3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Peldevio.ApplicationFramework.Interfaces.FillDirection.LinearGradient );
-            this.m_AnalogNumeric3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF( 2 , 0 , Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomCenter );
+            this.m_AnalogNumeric3.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Neo.ApplicationFramework.Interfaces.FillDirection.LinearGradient );
+            this.m_AnalogNumeric3.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF( 2 , 0 , Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomCenter );
             this.m_AnalogNumeric3.BlinkDynamicsValue = false;
             this.m_AnalogNumeric3.Bold = true;
-            this.m_AnalogNumeric3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 127 , 157 , 185 ) , System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal );
-            this.m_AnalogNumeric3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
+            this.m_AnalogNumeric3.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 127 , 157 , 185 ) , System.Drawing.Color.Empty , Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal );
+            this.m_AnalogNumeric3.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
             this.m_AnalogNumeric3.DelayMouseInputPeriod = ( int ) 0;
-            this.m_AnalogNumeric3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
+            this.m_AnalogNumeric3.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
             this.m_AnalogNumeric3.EnabledDynamicsValue = true;
             this.m_AnalogNumeric3.FontFamily = "Arial Unicode MS";
             this.m_AnalogNumeric3.FontSizePixels = 22.0F;
@@ -538,11 +538,11 @@ namespace Peldevio.ApplicationFramework.Generated
          // 
          // m_btnAuto2
          // 
-            this.m_btnAuto2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical );
+            this.m_btnAuto2.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Neo.ApplicationFramework.Interfaces.FillDirection.Vertical );
             this.m_btnAuto2.BlinkDynamicsValue = false;
             this.m_btnAuto2.Bold = true;
-            this.m_btnAuto2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 112 , 112 , 112 ) , System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal );
-            this.m_btnAuto2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
+            this.m_btnAuto2.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 112 , 112 , 112 ) , System.Drawing.Color.Empty , Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal );
+            this.m_btnAuto2.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
             this.m_btnAuto2.DelayMouseInputPeriod = ( int ) 0;
             this.m_btnAuto2.EnabledDynamicsValue = true;
             this.m_btnAuto2.FontFamily = "Arial Unicode MS";
@@ -567,14 +567,14 @@ namespace Peldevio.ApplicationFramework.Generated
          // 
          // m_AnalogNumeric4
          // 
-            this.m_AnalogNumeric4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Peldevio.ApplicationFramework.Interfaces.FillDirection.LinearGradient );
-            this.m_AnalogNumeric4.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF( 2 , 0 , Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomCenter );
+            this.m_AnalogNumeric4.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Neo.ApplicationFramework.Interfaces.FillDirection.LinearGradient );
+            this.m_AnalogNumeric4.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF( 2 , 0 , Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomCenter );
             this.m_AnalogNumeric4.BlinkDynamicsValue = false;
             this.m_AnalogNumeric4.Bold = true;
-            this.m_AnalogNumeric4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 127 , 157 , 185 ) , System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal );
-            this.m_AnalogNumeric4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
+            this.m_AnalogNumeric4.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 127 , 157 , 185 ) , System.Drawing.Color.Empty , Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal );
+            this.m_AnalogNumeric4.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
             this.m_AnalogNumeric4.DelayMouseInputPeriod = ( int ) 0;
-            this.m_AnalogNumeric4.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
+            this.m_AnalogNumeric4.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
             this.m_AnalogNumeric4.EnabledDynamicsValue = true;
             this.m_AnalogNumeric4.FontFamily = "Arial Unicode MS";
             this.m_AnalogNumeric4.FontSizePixels = 22.0F;
@@ -611,11 +611,11 @@ namespace Peldevio.ApplicationFramework.Generated
          // 
          // m_btnAuto1
          // 
-            this.m_btnAuto1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical );
+            this.m_btnAuto1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Neo.ApplicationFramework.Interfaces.FillDirection.Vertical );
             this.m_btnAuto1.BlinkDynamicsValue = false;
             this.m_btnAuto1.Bold = true;
-            this.m_btnAuto1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 112 , 112 , 112 ) , System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal );
-            this.m_btnAuto1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
+            this.m_btnAuto1.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 112 , 112 , 112 ) , System.Drawing.Color.Empty , Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal );
+            this.m_btnAuto1.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
             this.m_btnAuto1.DelayMouseInputPeriod = ( int ) 0;
             this.m_btnAuto1.EnabledDynamicsValue = true;
             this.m_btnAuto1.FontFamily = "Arial Unicode MS";
@@ -640,14 +640,14 @@ namespace Peldevio.ApplicationFramework.Generated
          // 
          // m_AnalogNumeric5
          // 
-            this.m_AnalogNumeric5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Peldevio.ApplicationFramework.Interfaces.FillDirection.LinearGradient );
-            this.m_AnalogNumeric5.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF( 2 , 0 , Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomCenter );
+            this.m_AnalogNumeric5.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Neo.ApplicationFramework.Interfaces.FillDirection.LinearGradient );
+            this.m_AnalogNumeric5.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF( 2 , 0 , Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomCenter );
             this.m_AnalogNumeric5.BlinkDynamicsValue = false;
             this.m_AnalogNumeric5.Bold = true;
-            this.m_AnalogNumeric5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 127 , 157 , 185 ) , System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal );
-            this.m_AnalogNumeric5.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
+            this.m_AnalogNumeric5.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 127 , 157 , 185 ) , System.Drawing.Color.Empty , Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal );
+            this.m_AnalogNumeric5.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
             this.m_AnalogNumeric5.DelayMouseInputPeriod = ( int ) 0;
-            this.m_AnalogNumeric5.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
+            this.m_AnalogNumeric5.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
             this.m_AnalogNumeric5.EnabledDynamicsValue = true;
             this.m_AnalogNumeric5.FontFamily = "Arial Unicode MS";
             this.m_AnalogNumeric5.FontSizePixels = 22.0F;
@@ -684,11 +684,11 @@ namespace Peldevio.ApplicationFramework.Generated
          // 
          // m_btnAuto3
          // 
-            this.m_btnAuto3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical );
+            this.m_btnAuto3.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 255 , 255 , 255 ) , System.Drawing.Color.FromArgb ( 212 , 208 , 200 ) , Neo.ApplicationFramework.Interfaces.FillDirection.Vertical );
             this.m_btnAuto3.BlinkDynamicsValue = false;
             this.m_btnAuto3.Bold = true;
-            this.m_btnAuto3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 112 , 112 , 112 ) , System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal );
-            this.m_btnAuto3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
+            this.m_btnAuto3.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF ( System.Drawing.Color.FromArgb ( 112 , 112 , 112 ) , System.Drawing.Color.Empty , Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal );
+            this.m_btnAuto3.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF( 1.0 , 1.0 , 1.0 , 1.0 );
             this.m_btnAuto3.DelayMouseInputPeriod = ( int ) 0;
             this.m_btnAuto3.EnabledDynamicsValue = true;
             this.m_btnAuto3.FontFamily = "Arial Unicode MS";
@@ -1005,19 +1005,19 @@ namespace Peldevio.ApplicationFramework.Generated
          base.ConnectDataBindings();
             // Each binding is added both to the control and to m_DynamicBindings. Keep the two in
             // step when adding or removing one.
-            DynamicBinding m_Text8_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            DynamicBinding m_Text8_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text8.DataBindings.Add(m_Text8_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_Text8_FontSizePixels_DataBinding);
-DynamicBinding m_btnAuto3_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+DynamicBinding m_btnAuto3_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_btnAuto3.DataBindings.Add(m_btnAuto3_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_btnAuto3_FontSizePixels_DataBinding);
-DynamicBinding m_AnalogNumeric5_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_BackupKfactor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+DynamicBinding m_AnalogNumeric5_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_BackupKfactor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_AnalogNumeric5.DataBindings.Add(m_AnalogNumeric5_Value_DataBinding);
             this.m_DynamicBindings.Add(m_AnalogNumeric5_Value_DataBinding);
-DynamicBinding m_Text7_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+DynamicBinding m_Text7_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text7.DataBindings.Add(m_Text7_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_Text7_FontSizePixels_DataBinding);
-DynamicBinding m_btnAuto1_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+DynamicBinding m_btnAuto1_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_btnAuto1.DataBindings.Add(m_btnAuto1_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_btnAuto1_FontSizePixels_DataBinding);
 // Text25 and Text1 both bind to Units_Suction_Discharge but go through different message-library
@@ -1026,55 +1026,55 @@ DynamicBinding m_btnAuto1_FontSizePixels_DataBinding = new DynamicBinding("FontS
 DynamicBinding m_Text25_Text_DataBinding = new DynamicBinding("Text", DataItemProxyFactory.CreateProxy("Tags.Units_Suction_Discharge"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf2);
             this.m_Text25.DataBindings.Add(m_Text25_Text_DataBinding);
             this.m_DynamicBindings.Add(m_Text25_Text_DataBinding);
-DynamicBinding m_Text25_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+DynamicBinding m_Text25_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text25.DataBindings.Add(m_Text25_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_Text25_FontSizePixels_DataBinding);
 // The hidden frequency tags feed the read-only labels and are also the numerators in the
 // auto-scale handlers.
-DynamicBinding m_Text11_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_BackupHertz_Hidden"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+DynamicBinding m_Text11_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_BackupHertz_Hidden"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_Text11.DataBindings.Add(m_Text11_Value_DataBinding);
             this.m_DynamicBindings.Add(m_Text11_Value_DataBinding);
-DynamicBinding m_Text9_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_PrimaryHertz_Hidden"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+DynamicBinding m_Text9_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_PrimaryHertz_Hidden"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_Text9.DataBindings.Add(m_Text9_Value_DataBinding);
             this.m_DynamicBindings.Add(m_Text9_Value_DataBinding);
-DynamicBinding m_Text10_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_SecondaryHertz_Hidden"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+DynamicBinding m_Text10_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_SecondaryHertz_Hidden"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_Text10.DataBindings.Add(m_Text10_Value_DataBinding);
             this.m_DynamicBindings.Add(m_Text10_Value_DataBinding);
-DynamicBinding m_AnalogNumeric4_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_PrimaryKfactor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+DynamicBinding m_AnalogNumeric4_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_PrimaryKfactor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_AnalogNumeric4.DataBindings.Add(m_AnalogNumeric4_Value_DataBinding);
             this.m_DynamicBindings.Add(m_AnalogNumeric4_Value_DataBinding);
-DynamicBinding m_Text2_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+DynamicBinding m_Text2_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text2.DataBindings.Add(m_Text2_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_Text2_FontSizePixels_DataBinding);
-DynamicBinding m_Text6_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+DynamicBinding m_Text6_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text6.DataBindings.Add(m_Text6_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_Text6_FontSizePixels_DataBinding);
 // AnalogNumeric2 has 0 decimals and a range of 1–255, so the averaging count entered here is
 // always an integer in 1–255.
-DynamicBinding m_AnalogNumeric2_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_AvgCnts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+DynamicBinding m_AnalogNumeric2_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_AvgCnts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_AnalogNumeric2.DataBindings.Add(m_AnalogNumeric2_Value_DataBinding);
             this.m_DynamicBindings.Add(m_AnalogNumeric2_Value_DataBinding);
 DynamicBinding m_Text1_Text_DataBinding = new DynamicBinding("Text", DataItemProxyFactory.CreateProxy("Tags.Units_Suction_Discharge"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf1);
             this.m_Text1.DataBindings.Add(m_Text1_Text_DataBinding);
             this.m_DynamicBindings.Add(m_Text1_Text_DataBinding);
-DynamicBinding m_Text1_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+DynamicBinding m_Text1_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text1.DataBindings.Add(m_Text1_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_Text1_FontSizePixels_DataBinding);
-DynamicBinding m_Text5_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+DynamicBinding m_Text5_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text5.DataBindings.Add(m_Text5_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_Text5_FontSizePixels_DataBinding);
-DynamicBinding m_btnAuto2_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+DynamicBinding m_btnAuto2_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_btnAuto2.DataBindings.Add(m_btnAuto2_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_btnAuto2_FontSizePixels_DataBinding);
-DynamicBinding m_AnalogNumeric3_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_SecondaryKfactor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+DynamicBinding m_AnalogNumeric3_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_SecondaryKfactor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_AnalogNumeric3.DataBindings.Add(m_AnalogNumeric3_Value_DataBinding);
             this.m_DynamicBindings.Add(m_AnalogNumeric3_Value_DataBinding);
 // This is the flow rate the auto-scale buttons divide by. Its field allows 0 as a value, which the
 // click handlers skip.
-DynamicBinding m_AnalogNumeric1_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_CurrentValue"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+DynamicBinding m_AnalogNumeric1_Value_DataBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Discharge_CurrentValue"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_AnalogNumeric1.DataBindings.Add(m_AnalogNumeric1_Value_DataBinding);
             this.m_DynamicBindings.Add(m_AnalogNumeric1_Value_DataBinding);
-DynamicBinding m_Text4_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+DynamicBinding m_Text4_FontSizePixels_DataBinding = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.DischargeFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text4.DataBindings.Add(m_Text4_FontSizePixels_DataBinding);
             this.m_DynamicBindings.Add(m_Text4_FontSizePixels_DataBinding);
         }

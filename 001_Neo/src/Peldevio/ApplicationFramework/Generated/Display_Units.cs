@@ -1,34 +1,34 @@
 using System.ComponentModel;
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     using System;
     using System.Drawing;
     using System.Windows.Forms;
     using System.Collections.Generic;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Symbol;
-    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Common.MultiLanguage;
-    using Peldevio.ApplicationFramework.Common.Runtime;
-    using Peldevio.ApplicationFramework.Tools;
-    using Peldevio.ApplicationFramework.Tools.OpcClient;
-    using Peldevio.ApplicationFramework.Tools.HmiNotification;
-    using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-    using Peldevio.ApplicationFramework.Common.Graphics;
-    using Peldevio.ApplicationFramework.Common.Data;
-    using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Common.Animation;
-    using Peldevio.ApplicationFramework.Common.Activation;
-    using Peldevio.ApplicationFramework.Common.Activation.Statements;
-    using Peldevio.ApplicationFramework.Common.Actions;
-    using Peldevio.ApplicationFramework.Common.Scales;
-    using Peldevio.ApplicationFramework.Common.Alias;
-    using Peldevio.ApplicationFramework.Common.Alias.Entities;
-    using Peldevio.ApplicationFramework.Common.Recipes;
-    using Peldevio.ApplicationFramework.Common.RemoteData;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Controls.Symbol;
+    using Neo.ApplicationFramework.Common.Graphics.Logic;
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Common.MultiLanguage;
+    using Neo.ApplicationFramework.Common.Runtime;
+    using Neo.ApplicationFramework.Tools;
+    using Neo.ApplicationFramework.Tools.OpcClient;
+    using Neo.ApplicationFramework.Tools.HmiNotification;
+    using Neo.ApplicationFramework.Tools.MultiLanguage;
+    using Neo.ApplicationFramework.Common.Graphics;
+    using Neo.ApplicationFramework.Common.Data;
+    using Neo.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Common.Animation;
+    using Neo.ApplicationFramework.Common.Activation;
+    using Neo.ApplicationFramework.Common.Activation.Statements;
+    using Neo.ApplicationFramework.Common.Actions;
+    using Neo.ApplicationFramework.Common.Scales;
+    using Neo.ApplicationFramework.Common.Alias;
+    using Neo.ApplicationFramework.Common.Alias.Entities;
+    using Neo.ApplicationFramework.Common.Recipes;
+    using Neo.ApplicationFramework.Common.RemoteData;
    
 	/// <summary>
 	/// This is the units-of-measurement screen. Seven combo boxes each write a unit index to a
@@ -38,31 +38,31 @@ namespace Peldevio.ApplicationFramework.Generated
 	public class Display_Units : Background
 	{
 	
-		private Peldevio.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox1;
-		private Peldevio.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox2;
-		private Peldevio.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox3;
-		private Peldevio.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox4;
-		private Peldevio.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox5;
-		private Peldevio.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox6;
-		private Peldevio.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox7;
+		private Neo.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox1;
+		private Neo.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox2;
+		private Neo.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox3;
+		private Neo.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox4;
+		private Neo.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox5;
+		private Neo.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox6;
+		private Neo.ApplicationFramework.Controls.Controls.ComboBox m_ComboBox7;
 		private SymbolViewboxCF m_SymbolControl4;
 		private SymbolViewboxCF m_SymbolControl1;
 		private SymbolViewboxCF m_SymbolControl3;
 		private RectangleCF m_Rectangle1;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text1;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text2;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text3;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text4;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text5;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text6;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text7;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text8;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text9;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text10;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text11;
-		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text41;
-		private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture2;
-		private Peldevio.ApplicationFramework.Controls.Symbol.SymbolCF m_MultiPicture7;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text1;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text2;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text3;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text4;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text5;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text6;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text7;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text8;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text9;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text10;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text11;
+		private Neo.ApplicationFramework.Controls.Controls.Label m_Text41;
+		private Neo.ApplicationFramework.Controls.Symbol.PictureCF m_Picture2;
+		private Neo.ApplicationFramework.Controls.Symbol.SymbolCF m_MultiPicture7;
 
 		/// <summary>
 		/// Stays false until the last step of InitializeComponent. Any call to
@@ -92,203 +92,203 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// <summary>
 		/// Each property wraps its control in an adapter from AdapterService.
 		/// </summary>
-		protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl4
+		protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl4
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_SymbolControl4);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_SymbolControl4);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl1
+		protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl1
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_SymbolControl1);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_SymbolControl1);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl3
+		protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl3
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_SymbolControl3);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_SymbolControl3);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
+		protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle1);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle1);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text1
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text1
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text1);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text1);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text2
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text2
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text2);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text2);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text3
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text3
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text3);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text3);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text4
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text4
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text4);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text4);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text5
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text5
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text5);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text5);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text6
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text6
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text6);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text6);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text7
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text7
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text7);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text7);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text8
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text8
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text8);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text8);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text9
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text9
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text9);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text9);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text10
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text10
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text10);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text10);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text11
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text11
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text11);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text11);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text41
+		protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text41
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text41);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text41);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox1
+		protected Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox1
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox1);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox1);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox2
+		protected Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox2
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox2);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox2);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox3
+		protected Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox3
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox3);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox3);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox4
+		protected Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox4
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox4);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox4);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox5
+		protected Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox5
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox5);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox5);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox6
+		protected Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox6
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox6);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox6);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox7
+		protected Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter ComboBox7
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox7);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ComboBoxCFAdapter>(m_ComboBox7);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture2
+		protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture2
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_Picture2);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_Picture2);
 			}
 		}
 
-		protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter MultiPicture7
+		protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter MultiPicture7
 		{
 			get
 			{
-				return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_MultiPicture7);
+				return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_MultiPicture7);
 			}
 		}
 
@@ -296,65 +296,65 @@ namespace Peldevio.ApplicationFramework.Generated
 
 		private void InitializeComponent()
 		{
-   				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper1 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF1 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF2 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF3 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF4 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF5 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper2 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF6 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF7 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper3 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF8 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF9 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper4 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF10 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF11 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF12 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF13 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF14 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper5 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF15 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF16 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper6 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF17 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF18 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF19 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF20 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper7 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF21 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF22 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-				Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper _mapper8 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-				Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval _SymbolInterval21 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-				Peldevio.ApplicationFramework.Common.MultiSymbolItem _MultiSymbolItem22 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-				Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval _SymbolInterval23 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-				Peldevio.ApplicationFramework.Common.MultiSymbolItem _MultiSymbolItem24 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-			this.m_ComboBox1 = new Peldevio.ApplicationFramework.Controls.Controls.ComboBox();
-			this.m_ComboBox2 = new Peldevio.ApplicationFramework.Controls.Controls.ComboBox();
-			this.m_ComboBox3 = new Peldevio.ApplicationFramework.Controls.Controls.ComboBox();
-			this.m_ComboBox4 = new Peldevio.ApplicationFramework.Controls.Controls.ComboBox();
-			this.m_ComboBox5 = new Peldevio.ApplicationFramework.Controls.Controls.ComboBox();
-			this.m_ComboBox6 = new Peldevio.ApplicationFramework.Controls.Controls.ComboBox();
-			this.m_ComboBox7 = new Peldevio.ApplicationFramework.Controls.Controls.ComboBox();
-			this.m_SymbolControl4 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
-			this.m_SymbolControl1 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
-			this.m_SymbolControl3 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
-			this.m_Rectangle1 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-			this.m_Text1 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text2 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text3 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text4 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text5 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text6 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text7 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text8 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text9 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text10 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text11 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text41 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Picture2 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
-			this.m_MultiPicture7 = new Peldevio.ApplicationFramework.Controls.Symbol.SymbolCF();
+   				Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper1 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF1 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF2 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF3 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF4 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF5 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper2 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF6 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF7 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper3 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF8 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF9 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper4 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF10 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF11 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF12 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF13 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF14 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper5 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF15 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF16 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper6 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF17 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF18 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF19 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF20 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF _mapper7 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF21 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF _StringIntervalCF22 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+				Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper _mapper8 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+				Neo.ApplicationFramework.Common.Dynamics.SymbolInterval _SymbolInterval21 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+				Neo.ApplicationFramework.Common.MultiSymbolItem _MultiSymbolItem22 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+				Neo.ApplicationFramework.Common.Dynamics.SymbolInterval _SymbolInterval23 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+				Neo.ApplicationFramework.Common.MultiSymbolItem _MultiSymbolItem24 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+			this.m_ComboBox1 = new Neo.ApplicationFramework.Controls.Controls.ComboBox();
+			this.m_ComboBox2 = new Neo.ApplicationFramework.Controls.Controls.ComboBox();
+			this.m_ComboBox3 = new Neo.ApplicationFramework.Controls.Controls.ComboBox();
+			this.m_ComboBox4 = new Neo.ApplicationFramework.Controls.Controls.ComboBox();
+			this.m_ComboBox5 = new Neo.ApplicationFramework.Controls.Controls.ComboBox();
+			this.m_ComboBox6 = new Neo.ApplicationFramework.Controls.Controls.ComboBox();
+			this.m_ComboBox7 = new Neo.ApplicationFramework.Controls.Controls.ComboBox();
+			this.m_SymbolControl4 = new Neo.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+			this.m_SymbolControl1 = new Neo.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+			this.m_SymbolControl3 = new Neo.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+			this.m_Rectangle1 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+			this.m_Text1 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text2 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text3 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text4 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text5 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text6 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text7 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text8 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text9 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text10 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text11 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text41 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Picture2 = new Neo.ApplicationFramework.Controls.Symbol.PictureCF();
+			this.m_MultiPicture7 = new Neo.ApplicationFramework.Controls.Symbol.SymbolCF();
 			((System.ComponentModel.ISupportInitialize)(this.m_ComboBox1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_ComboBox2)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_ComboBox3)).BeginInit();
@@ -380,7 +380,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// BorderStyle
 			// 
-			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.NonResizable;
+			this.BorderStyle = Neo.ApplicationFramework.Interfaces.ScreenBorderStyle.NonResizable;
 			this.ControlBox = false;
 			// 
 			// m_ComboBox1
@@ -564,7 +564,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_SymbolControl4
 			// 
-			this.m_SymbolControl4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+			this.m_SymbolControl4.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_SymbolControl4.BlinkDynamicsValue = false;
 			this.m_SymbolControl4.DelayMouseInputPeriod = 0;
 			this.m_SymbolControl4.EnabledDynamicsValue = true;
@@ -582,7 +582,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_SymbolControl1
 			// 
-			this.m_SymbolControl1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+			this.m_SymbolControl1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_SymbolControl1.BlinkDynamicsValue = false;
 			this.m_SymbolControl1.DelayMouseInputPeriod = 0;
 			this.m_SymbolControl1.EnabledDynamicsValue = true;
@@ -600,7 +600,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_SymbolControl3
 			// 
-			this.m_SymbolControl3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+			this.m_SymbolControl3.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_SymbolControl3.BlinkDynamicsValue = false;
 			this.m_SymbolControl3.DelayMouseInputPeriod = 0;
 			this.m_SymbolControl3.EnabledDynamicsValue = true;
@@ -618,16 +618,16 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Rectangle1
 			// 
-			this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+			this.m_Rectangle1.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle1.BlinkDynamicsValue = false;
 			this.m_Rectangle1.DelayMouseInputPeriod = 0;
 			this.m_Rectangle1.EnabledDynamicsValue = true;
-				this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(62)))), ((int)(((byte)(101)))), ((int)(((byte)(178))))), System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Diagonal);
+				this.m_Rectangle1.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(62)))), ((int)(((byte)(101)))), ((int)(((byte)(178))))), System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Neo.ApplicationFramework.Interfaces.FillDirection.Diagonal);
 			this.m_Rectangle1.Height = 38;
 			this.m_Rectangle1.Left = 26;
 			this.m_Rectangle1.Name = "m_Rectangle1";
 			this.m_Rectangle1.ScreenOwnerName = "Display_Units";
-			this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+			this.m_Rectangle1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Rectangle1.Top = 86;
 			this.m_Rectangle1.VisibleDynamicsValue = true;
 			this.m_Rectangle1.Width = 627;
@@ -637,7 +637,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text1.AutoSize = false;
 			this.m_Text1.BlinkDynamicsValue = false;
 			this.m_Text1.Bold = true;
-				this.m_Text1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+				this.m_Text1.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Text1.DelayMouseInputPeriod = 0;
 			this.m_Text1.EnabledDynamicsValue = true;
 			this.m_Text1.FontFamily = "Arial Unicode MS";
@@ -659,7 +659,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text2.AutoSize = false;
 			this.m_Text2.BlinkDynamicsValue = false;
 			this.m_Text2.Bold = true;
-				this.m_Text2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+				this.m_Text2.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Text2.DelayMouseInputPeriod = 0;
 			this.m_Text2.EnabledDynamicsValue = true;
 			this.m_Text2.FontFamily = "Arial Unicode MS";
@@ -699,7 +699,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text4.AutoSize = false;
 			this.m_Text4.BlinkDynamicsValue = false;
 			this.m_Text4.Bold = true;
-				this.m_Text4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+				this.m_Text4.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Text4.DelayMouseInputPeriod = 0;
 			this.m_Text4.EnabledDynamicsValue = true;
 			this.m_Text4.FontFamily = "Arial Unicode MS";
@@ -720,7 +720,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text5.AutoSize = false;
 			this.m_Text5.BlinkDynamicsValue = false;
 			this.m_Text5.Bold = true;
-				this.m_Text5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+				this.m_Text5.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Text5.DelayMouseInputPeriod = 0;
 			this.m_Text5.EnabledDynamicsValue = true;
 			this.m_Text5.FontFamily = "Arial Unicode MS";
@@ -741,7 +741,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text6.AutoSize = false;
 			this.m_Text6.BlinkDynamicsValue = false;
 			this.m_Text6.Bold = true;
-				this.m_Text6.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+				this.m_Text6.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Text6.DelayMouseInputPeriod = 0;
 			this.m_Text6.EnabledDynamicsValue = true;
 			this.m_Text6.FontFamily = "Arial Unicode MS";
@@ -759,7 +759,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text7.AutoSize = false;
 			this.m_Text7.BlinkDynamicsValue = false;
 			this.m_Text7.Bold = true;
-				this.m_Text7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+				this.m_Text7.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Text7.DelayMouseInputPeriod = 0;
 			this.m_Text7.EnabledDynamicsValue = true;
 			this.m_Text7.FontFamily = "Arial Unicode MS";
@@ -779,7 +779,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text8.AutoSize = false;
 			this.m_Text8.BlinkDynamicsValue = false;
 			this.m_Text8.Bold = true;
-				this.m_Text8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+				this.m_Text8.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Text8.DelayMouseInputPeriod = 0;
 			this.m_Text8.EnabledDynamicsValue = true;
 			this.m_Text8.FontFamily = "Arial Unicode MS";
@@ -800,7 +800,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text9.AutoSize = false;
 			this.m_Text9.BlinkDynamicsValue = false;
 			this.m_Text9.Bold = true;
-				this.m_Text9.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+				this.m_Text9.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Text9.DelayMouseInputPeriod = 0;
 			this.m_Text9.EnabledDynamicsValue = true;
 			this.m_Text9.FontFamily = "Arial Unicode MS";
@@ -822,7 +822,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text10.AutoSize = false;
 			this.m_Text10.BlinkDynamicsValue = false;
 			this.m_Text10.Bold = true;
-				this.m_Text10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+				this.m_Text10.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Text10.DelayMouseInputPeriod = 0;
 			this.m_Text10.EnabledDynamicsValue = true;
 			this.m_Text10.FontFamily = "Arial Unicode MS";
@@ -841,7 +841,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text11.AutoSize = false;
 			this.m_Text11.BlinkDynamicsValue = false;
 			this.m_Text11.Bold = true;
-				this.m_Text11.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.NoFill);
+				this.m_Text11.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(45)))), ((int)(((byte)(45))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.NoFill);
 			this.m_Text11.DelayMouseInputPeriod = 0;
 			this.m_Text11.EnabledDynamicsValue = true;
 			this.m_Text11.FontFamily = "Arial Unicode MS";
@@ -1162,60 +1162,60 @@ Globals.Tags.Global_ConcentrationsSelected.ToggleTag();
 			// Binding FontSizePixels to DisplayUnitsFontSize overrides the designer font sizes on
 			// these labels at run time. m_Text3, m_Text6 and m_Text41 are not bound and keep their
 			// fixed sizes.
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding0 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding0 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			this.m_Text7.DataBindings.Add(binding0);
 			m_DynamicBindings.Add(binding0);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding1 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding1 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			this.m_Text8.DataBindings.Add(binding1);
 			m_DynamicBindings.Add(binding1);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding2 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding2 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			this.m_Text4.DataBindings.Add(binding2);
 			m_DynamicBindings.Add(binding2);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding3 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding3 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			this.m_Text5.DataBindings.Add(binding3);
 			m_DynamicBindings.Add(binding3);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding4 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding4 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			this.m_Text11.DataBindings.Add(binding4);
 			m_DynamicBindings.Add(binding4);
 			// This binding is read only (DataSourceUpdateMode.Never), so the two-state picture
 			// only follows Global_ConcentrationsSelected. The tag itself is changed only by the
 			// MouseDown handler.
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding5 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Global_ConcentrationsSelected"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding5 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Global_ConcentrationsSelected"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_MultiPicture7.DataBindings.Add(binding5);
 			m_DynamicBindings.Add(binding5);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding6 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding6 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			this.m_Text9.DataBindings.Add(binding6);
 			m_DynamicBindings.Add(binding6);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding7 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding7 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			this.m_Text10.DataBindings.Add(binding7);
 			m_DynamicBindings.Add(binding7);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding8 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding8 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			this.m_Text2.DataBindings.Add(binding8);
 			m_DynamicBindings.Add(binding8);
 			// The combo box bindings use OnPropertyChanged, so a new selection is written to the
 			// unit tag as soon as it changes. No separate save step exists on this screen.
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding9 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_Proppant"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding9 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_Proppant"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox3.DataBindings.Add(binding9);
 			m_DynamicBindings.Add(binding9);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding10 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_Density"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding10 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_Density"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox4.DataBindings.Add(binding10);
 			m_DynamicBindings.Add(binding10);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding11 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_Suction_Discharge"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding11 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_Suction_Discharge"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox1.DataBindings.Add(binding11);
 			m_DynamicBindings.Add(binding11);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding12 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_Pressure"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding12 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_Pressure"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox2.DataBindings.Add(binding12);
 			m_DynamicBindings.Add(binding12);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding13 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_MicroDisplays"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding13 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_MicroDisplays"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox7.DataBindings.Add(binding13);
 			m_DynamicBindings.Add(binding13);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding14 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding14 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DisplayUnitsFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			this.m_Text1.DataBindings.Add(binding14);
 			m_DynamicBindings.Add(binding14);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding15 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_LiquidChem"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding15 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_LiquidChem"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox5.DataBindings.Add(binding15);
 			m_DynamicBindings.Add(binding15);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding16 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_DryChem"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+			Neo.ApplicationFramework.Common.Data.DynamicBinding binding16 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_DryChem"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox6.DataBindings.Add(binding16);
 			m_DynamicBindings.Add(binding16);
 		}

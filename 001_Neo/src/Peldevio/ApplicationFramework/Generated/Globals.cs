@@ -1,30 +1,30 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     using System;
     using System.Threading;
-    using Peldevio.ApplicationFramework;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Tools.AuditTrail;
-    using Peldevio.ApplicationFramework.Tools.DataHandling;
-    using Peldevio.ApplicationFramework.Tools.Expression;
-    using Peldevio.ApplicationFramework.Tools.General;
-    using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-    using Peldevio.ApplicationFramework.Tools.RecipeManagement;
-    using Peldevio.ApplicationFramework.Tools.Security;
-    using Peldevio.ApplicationFramework.Tools.Serial;
-    using Peldevio.ApplicationFramework.Tools.Smtp;
-    using Peldevio.ApplicationFramework.Tools.Text;
-    using Peldevio.ApplicationFramework.Tools.Alarms;
-    using Peldevio.ApplicationFramework.Tools.Storage;
-    using Peldevio.ApplicationFramework.Common.Beep;
-    using Peldevio.ApplicationFramework.Common.Runtime;
-    using Peldevio.ApplicationFramework.Common.Utilities;
-    using Peldevio.ApplicationFramework.Measurement;
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Plugin;
-    using Peldevio.ApplicationFramework.Generated;
-    using Peldevio.ApplicationFramework.Storage.Settings;
+    using Neo.ApplicationFramework;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Tools.AuditTrail;
+    using Neo.ApplicationFramework.Tools.DataHandling;
+    using Neo.ApplicationFramework.Tools.Expression;
+    using Neo.ApplicationFramework.Tools.General;
+    using Neo.ApplicationFramework.Tools.MultiLanguage;
+    using Neo.ApplicationFramework.Tools.RecipeManagement;
+    using Neo.ApplicationFramework.Tools.Security;
+    using Neo.ApplicationFramework.Tools.Serial;
+    using Neo.ApplicationFramework.Tools.Smtp;
+    using Neo.ApplicationFramework.Tools.Text;
+    using Neo.ApplicationFramework.Tools.Alarms;
+    using Neo.ApplicationFramework.Tools.Storage;
+    using Neo.ApplicationFramework.Common.Beep;
+    using Neo.ApplicationFramework.Common.Runtime;
+    using Neo.ApplicationFramework.Common.Utilities;
+    using Neo.ApplicationFramework.Measurement;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Controls.Plugin;
+    using Neo.ApplicationFramework.Generated;
+    using Neo.ApplicationFramework.Storage.Settings;
     using Core.Api.Service;
     using System.Reflection;
     using log4net;
@@ -59,13 +59,13 @@ namespace Peldevio.ApplicationFramework.Generated
             // Screens are laid out against this size; changing it without re-laying out the
             // screens leaves controls placed for 800 x 600.
             m_ProjectSettings.MainScreenSize = new System.Drawing.Size(800, 600);
-            m_ProjectSettings.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.NoBorder;
+            m_ProjectSettings.BorderStyle = Neo.ApplicationFramework.Interfaces.ScreenBorderStyle.NoBorder;
             // InputDelay is in the unit the runtime defines for it; 200 is passed through
             // unchanged.
             m_ProjectSettings.InputDelay = 200;
             m_ProjectSettings.IsOnScreenKeyboardEnabled = true;
             m_ProjectSettings.KeyboardLayoutName = "US";
-            m_ProjectSettings.TerminalGroup = default(Peldevio.ApplicationFramework.Interfaces.TerminalGroup);
+            m_ProjectSettings.TerminalGroup = default(Neo.ApplicationFramework.Interfaces.TerminalGroup);
             
             // The list is created empty and passed as is, so the storage provider receives no
             // extra settings from here.
@@ -82,11 +82,11 @@ namespace Peldevio.ApplicationFramework.Generated
             
             // Each COM port may appear only once, because Dictionary.Add throws ArgumentException
             // on a duplicate key; a third port needs its own Add line.
-            var comPortModeSettings = new System.Collections.Generic.Dictionary<Peldevio.ApplicationFramework.Interfaces.ComPort, Peldevio.ApplicationFramework.Interfaces.PortMode>();
-            comPortModeSettings.Add(Peldevio.ApplicationFramework.Interfaces.ComPort.COM1, Peldevio.ApplicationFramework.Interfaces.PortMode.RS232);
+            var comPortModeSettings = new System.Collections.Generic.Dictionary<Neo.ApplicationFramework.Interfaces.ComPort, Neo.ApplicationFramework.Interfaces.PortMode>();
+            comPortModeSettings.Add(Neo.ApplicationFramework.Interfaces.ComPort.COM1, Neo.ApplicationFramework.Interfaces.PortMode.RS232);
             // COM2 runs as RS485 while COM1 stays RS232, so serial devices must be wired to the
             // port whose mode matches.
-            comPortModeSettings.Add(Peldevio.ApplicationFramework.Interfaces.ComPort.COM2, Peldevio.ApplicationFramework.Interfaces.PortMode.RS485);
+            comPortModeSettings.Add(Neo.ApplicationFramework.Interfaces.ComPort.COM2, Neo.ApplicationFramework.Interfaces.PortMode.RS485);
             m_SystemSettings.ComPortModes = comPortModeSettings;
             
             m_SystemSettings.KeyBeep = true;
@@ -854,7 +854,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // CoreApplication for this module path, so the same assembly can start off the device.
             if (Environment.OSVersion.Platform == PlatformID.WinCE)
             {
-                application = new Peldevio.ApplicationFramework.Tools.Runtime.CoreApplicationCe();
+                application = new Neo.ApplicationFramework.Tools.Runtime.CoreApplicationCe();
             }
             else
             {

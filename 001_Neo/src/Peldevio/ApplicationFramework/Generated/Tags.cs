@@ -1,11 +1,10 @@
 using System.ComponentModel;
-using Peldevio.ApplicationFramework;
-using Peldevio.ApplicationFramework.Common;
-namespace Peldevio.ApplicationFramework.Generated
+using Neo.ApplicationFramework;
+using Neo.ApplicationFramework.Common;
+namespace Neo.ApplicationFramework.Generated
 {
-  public partial class Tags : Peldevio.ApplicationFramework.Tools.OpcClient.GlobalController
+  public partial class Tags : Neo.ApplicationFramework.Tools.OpcClient.GlobalController
   {
-    public Peldevio.ApplicationFramework.Tools.OpcClient.DataTrigger DataTrigger1;
 
     /// <summary>
     /// Both calls must run before setup assigns values.

@@ -1,12 +1,12 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools;
-using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-using Peldevio.ApplicationFramework.Tools.MessageLibrary;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Tools;
+using Neo.ApplicationFramework.Tools.MultiLanguage;
+using Neo.ApplicationFramework.Tools.MessageLibrary;
 
-namespace Peldevio.ApplicationFramework.Generated {
+namespace Neo.ApplicationFramework.Generated {
     /// <summary>
     /// Message Library component.
     /// </summary>

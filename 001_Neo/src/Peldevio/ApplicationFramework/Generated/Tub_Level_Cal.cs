@@ -1,35 +1,35 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
     using System.ComponentModel;
     using System.Drawing;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Common.Animations;
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Runtime;
-    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Graphics.Storage;
-    using Peldevio.ApplicationFramework.Common.MultiLanguage;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Common.Data;
-    using Peldevio.ApplicationFramework.Controls.Controls.ChartPrimitives;
-    using Peldevio.ApplicationFramework.Controls.Controls.ChartPrimitives.Charts;
-    using Peldevio.ApplicationFramework.Controls.Controls.ChartPrimitives.Extensions;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Common.Animations;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Runtime;
+    using Neo.ApplicationFramework.Common.Graphics.Logic;
+    using Neo.ApplicationFramework.Common.Graphics.Storage;
+    using Neo.ApplicationFramework.Common.MultiLanguage;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Common.Data;
+    using Neo.ApplicationFramework.Controls.Controls.ChartPrimitives;
+    using Neo.ApplicationFramework.Controls.Controls.ChartPrimitives.Charts;
+    using Neo.ApplicationFramework.Controls.Controls.ChartPrimitives.Extensions;
     using Core.Controls.Api.Bindings.PropertyBinders;
-    using Peldevio.ApplicationFramework.Common.SoftKeyboard;
-    using Peldevio.ApplicationFramework.Tools.SoftKeyboard;
-    using Peldevio.ApplicationFramework.Common.Quality;
-    using Peldevio.ApplicationFramework.Tools.Quality;
-    using Peldevio.ApplicationFramework.Common.DataHistorian.Attributes;
-    using Peldevio.ApplicationFramework.Controls.Script;
-    using Peldevio.ApplicationFramework.Common.Tasks.Attributes;
-    using Peldevio.ApplicationFramework.Common.Tasks.Entities;
-    using Peldevio.ApplicationFramework.Controls.Symbol;
-    using Peldevio.ApplicationFramework.Common.Alias.Entities;
+    using Neo.ApplicationFramework.Common.SoftKeyboard;
+    using Neo.ApplicationFramework.Tools.SoftKeyboard;
+    using Neo.ApplicationFramework.Common.Quality;
+    using Neo.ApplicationFramework.Tools.Quality;
+    using Neo.ApplicationFramework.Common.DataHistorian.Attributes;
+    using Neo.ApplicationFramework.Controls.Script;
+    using Neo.ApplicationFramework.Common.Tasks.Attributes;
+    using Neo.ApplicationFramework.Common.Tasks.Entities;
+    using Neo.ApplicationFramework.Controls.Symbol;
+    using Neo.ApplicationFramework.Common.Alias.Entities;
 
     /// <summary>
     /// Operator screen for tub level calibration. MIN and MAX copy the live raw count into the
@@ -39,47 +39,47 @@ namespace Peldevio.ApplicationFramework.Generated
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class Tub_Level_Cal : Background
     {
-        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnMax;
+        private Neo.ApplicationFramework.Controls.Controls.Button m_btnMax;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btmMin;
+        private Neo.ApplicationFramework.Controls.Controls.Button m_btmMin;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle1;
+        private Neo.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle1;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text3;
+        private Neo.ApplicationFramework.Controls.Controls.Label m_Text3;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_numMaxCounts;
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_numMaxCounts;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_numMinCounts;
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_numMinCounts;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_numCurrentVal_Hidden;
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_numCurrentVal_Hidden;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnSave;
+        private Neo.ApplicationFramework.Controls.Controls.Button m_btnSave;
 
-        private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture1;
+        private Neo.ApplicationFramework.Controls.Symbol.PictureCF m_Picture1;
 
-        private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture2;
+        private Neo.ApplicationFramework.Controls.Symbol.PictureCF m_Picture2;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF m_SymbolControl3;
+        private Neo.ApplicationFramework.Controls.Controls.SymbolViewboxCF m_SymbolControl3;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_lblGoToPID;
+        private Neo.ApplicationFramework.Controls.Controls.Label m_lblGoToPID;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text12;
+        private Neo.ApplicationFramework.Controls.Controls.Label m_Text12;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric7;
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric7;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric8;
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric8;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text13;
+        private Neo.ApplicationFramework.Controls.Controls.Label m_Text13;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnGoToPID;
+        private Neo.ApplicationFramework.Controls.Controls.Button m_btnGoToPID;
 
-        private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture5;
+        private Neo.ApplicationFramework.Controls.Symbol.PictureCF m_Picture5;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text15;
+        private Neo.ApplicationFramework.Controls.Controls.Label m_Text15;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric1;
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric1;
 
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text1;
+        private Neo.ApplicationFramework.Controls.Controls.Label m_Text1;
 
         /// <summary>
         /// Set to true near the end of InitializeComponent. Until then, AddControlsAndPrimitives
@@ -118,171 +118,171 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Every adapter property calls CreateAdapter on each read, so code should not rely on two
         /// reads returning the same adapter object.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter btnMax
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter btnMax
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnMax);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnMax);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter btmMin
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter btmMin
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btmMin);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btmMin);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle1);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle1);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text3
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text3
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text3);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text3);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter numMaxCounts
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter numMaxCounts
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_numMaxCounts);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_numMaxCounts);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter numMinCounts
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter numMinCounts
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_numMinCounts);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_numMinCounts);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter numCurrentVal_Hidden
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter numCurrentVal_Hidden
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_numCurrentVal_Hidden);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_numCurrentVal_Hidden);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter btnSave
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter btnSave
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnSave);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnSave);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture1
+        protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture1
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_Picture1);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_Picture1);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture2
+        protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture2
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_Picture2);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_Picture2);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl3
+        protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl3
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_SymbolControl3);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_SymbolControl3);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter lblGoToPID
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter lblGoToPID
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_lblGoToPID);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_lblGoToPID);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text12
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text12
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text12);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text12);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric7
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric7
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric7);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric7);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric8
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric8
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric8);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric8);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text13
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text13
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text13);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text13);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter btnGoToPID
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter btnGoToPID
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnGoToPID);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_btnGoToPID);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture5
+        protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture5
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_Picture5);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_Picture5);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text15
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text15
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text15);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text15);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric1
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric1
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric1);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric1);
             }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text1
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text1
         {
             get
             {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text1);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text1);
             }
         }
 
@@ -293,31 +293,31 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void InitializeComponent()
         {
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper1 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper2 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper3 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper4 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            this.m_btnMax = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-            this.m_btmMin = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-            this.m_Rectangle1 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-            this.m_Text3 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_numMaxCounts = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_numMinCounts = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_numCurrentVal_Hidden = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_btnSave = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-            this.m_Picture1 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
-            this.m_Picture2 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
-            this.m_SymbolControl3 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
-            this.m_lblGoToPID = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Text12 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_AnalogNumeric7 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_AnalogNumeric8 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Text13 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_btnGoToPID = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-            this.m_Picture5 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
-            this.m_Text15 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_AnalogNumeric1 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Text1 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper1 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper2 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper3 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper4 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            this.m_btnMax = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_btmMin = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_Rectangle1 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Text3 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_numMaxCounts = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_numMinCounts = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_numCurrentVal_Hidden = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_btnSave = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_Picture1 = new Neo.ApplicationFramework.Controls.Symbol.PictureCF();
+            this.m_Picture2 = new Neo.ApplicationFramework.Controls.Symbol.PictureCF();
+            this.m_SymbolControl3 = new Neo.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+            this.m_lblGoToPID = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text12 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_AnalogNumeric7 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_AnalogNumeric8 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text13 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_btnGoToPID = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_Picture5 = new Neo.ApplicationFramework.Controls.Symbol.PictureCF();
+            this.m_Text15 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_AnalogNumeric1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text1 = new Neo.ApplicationFramework.Controls.Controls.Label();
             ((System.ComponentModel.ISupportInitialize)m_btnMax).BeginInit();
             ((System.ComponentModel.ISupportInitialize)m_btmMin).BeginInit();
             ((System.ComponentModel.ISupportInitialize)m_Text3).BeginInit();
@@ -346,11 +346,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_btnMax
             // 
-            this.m_btnMax.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_btnMax.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
             this.m_btnMax.BlinkDynamicsValue = false;
             this.m_btnMax.Bold = true;
-            this.m_btnMax.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
-            this.m_btnMax.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
+            this.m_btnMax.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_btnMax.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_btnMax.DelayMouseInputPeriod = 0;
             this.m_btnMax.EnabledDynamicsValue = true;
             this.m_btnMax.FontFamily = "Arial Unicode MS";
@@ -376,11 +376,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_btmMin
             // 
-            this.m_btmMin.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_btmMin.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
             this.m_btmMin.BlinkDynamicsValue = false;
             this.m_btmMin.Bold = true;
-            this.m_btmMin.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
-            this.m_btmMin.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
+            this.m_btmMin.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_btmMin.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_btmMin.DelayMouseInputPeriod = 0;
             this.m_btmMin.EnabledDynamicsValue = true;
             this.m_btmMin.FontFamily = "Arial Unicode MS";
@@ -406,16 +406,16 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Rectangle1
             // 
-            this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+            this.m_Rectangle1.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle1.BlinkDynamicsValue = false;
             this.m_Rectangle1.DelayMouseInputPeriod = 0;
             this.m_Rectangle1.EnabledDynamicsValue = true;
-            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62, 101, 178), System.Drawing.Color.FromArgb(0, 0, 0), Peldevio.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
+            this.m_Rectangle1.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(62, 101, 178), System.Drawing.Color.FromArgb(0, 0, 0), Neo.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
             this.m_Rectangle1.Height = 38;
             this.m_Rectangle1.Left = 26;
             this.m_Rectangle1.Name = "m_Rectangle1";
             this.m_Rectangle1.ScreenOwnerName = "Tub_Level_Cal";
-            this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
             this.m_Rectangle1.Top = 86;
             this.m_Rectangle1.VisibleDynamicsValue = true;
             this.m_Rectangle1.Width = 627;
@@ -443,9 +443,9 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_numMaxCounts
             // 
-            this.m_numMaxCounts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
+            this.m_numMaxCounts.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
             this.m_numMaxCounts.BlinkDynamicsValue = false;
-            this.m_numMaxCounts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_numMaxCounts.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
             this.m_numMaxCounts.DelayMouseInputPeriod = 0;
             this.m_numMaxCounts.EnabledDynamicsValue = true;
             this.m_numMaxCounts.FontSizePixels = 20;
@@ -463,9 +463,9 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_numMinCounts
             // 
-            this.m_numMinCounts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
+            this.m_numMinCounts.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
             this.m_numMinCounts.BlinkDynamicsValue = false;
-            this.m_numMinCounts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_numMinCounts.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
             this.m_numMinCounts.DelayMouseInputPeriod = 0;
             this.m_numMinCounts.EnabledDynamicsValue = true;
             this.m_numMinCounts.FontSizePixels = 20;
@@ -483,11 +483,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_numCurrentVal_Hidden
             // 
-            this.m_numCurrentVal_Hidden.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Circular);
-            this.m_numCurrentVal_Hidden.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
+            this.m_numCurrentVal_Hidden.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Neo.ApplicationFramework.Interfaces.FillDirection.Circular);
+            this.m_numCurrentVal_Hidden.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
             this.m_numCurrentVal_Hidden.BlinkDynamicsValue = false;
-            this.m_numCurrentVal_Hidden.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
-            this.m_numCurrentVal_Hidden.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_numCurrentVal_Hidden.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_numCurrentVal_Hidden.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_numCurrentVal_Hidden.DelayMouseInputPeriod = 0;
             this.m_numCurrentVal_Hidden.EnabledDynamicsValue = true;
             this.m_numCurrentVal_Hidden.FontSizePixels = 20;
@@ -503,8 +503,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_btnSave.BlinkDynamicsValue = false;
             this.m_btnSave.Bold = true;
-            this.m_btnSave.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(7, 90, 9), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
-            this.m_btnSave.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_btnSave.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(7, 90, 9), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_btnSave.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_btnSave.DelayMouseInputPeriod = 0;
             this.m_btnSave.EnabledDynamicsValue = true;
             this.m_btnSave.FontFamily = "Arial Unicode MS";
@@ -512,7 +512,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_btnSave.ForceTransparency = true;
             this.m_btnSave.Height = 59;
             this.m_btnSave.ImageHorizontalAlignment = "Left";
-            this.m_btnSave.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF();
+            this.m_btnSave.ImageMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF();
             this.m_btnSave.ImageStretch = true;
             this.m_btnSave.IndicatorMargin = null;
             this.m_btnSave.Left = 71;
@@ -526,7 +526,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_btnSave.SymbolWidth = 53;
             this.m_btnSave.TextHeight = 26;
             this.m_btnSave.TextHorizontalAlignment = "Left";
-            this.m_btnSave.TextMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(60D, 2D, 2D, 2D);
+            this.m_btnSave.TextMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(60D, 2D, 2D, 2D);
             this.m_btnSave.TextValue = 0D;
             this.m_btnSave.TextWidth = 123;
             this.m_btnSave.Top = 498;
@@ -569,7 +569,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_SymbolControl3
             // 
-            this.m_SymbolControl3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(236, 233, 216), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_SymbolControl3.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(236, 233, 216), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
             this.m_SymbolControl3.BlinkDynamicsValue = false;
             this.m_SymbolControl3.DelayMouseInputPeriod = 0;
             this.m_SymbolControl3.EnabledDynamicsValue = true;
@@ -630,14 +630,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric7
             // 
-            this.m_AnalogNumeric7.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Circular);
-            this.m_AnalogNumeric7.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
+            this.m_AnalogNumeric7.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Neo.ApplicationFramework.Interfaces.FillDirection.Circular);
+            this.m_AnalogNumeric7.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
             this.m_AnalogNumeric7.BlinkDynamicsValue = false;
             this.m_AnalogNumeric7.Bold = true;
-            this.m_AnalogNumeric7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
-            this.m_AnalogNumeric7.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric7.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_AnalogNumeric7.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric7.DelayMouseInputPeriod = 0;
-            this.m_AnalogNumeric7.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
+            this.m_AnalogNumeric7.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_AnalogNumeric7.EnabledDynamicsValue = true;
             this.m_AnalogNumeric7.FontFamily = "Arial Unicode MS";
             this.m_AnalogNumeric7.FontSizePixels = 20;
@@ -655,12 +655,12 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric8
             // 
-            this.m_AnalogNumeric8.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Circular);
-            this.m_AnalogNumeric8.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
+            this.m_AnalogNumeric8.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Neo.ApplicationFramework.Interfaces.FillDirection.Circular);
+            this.m_AnalogNumeric8.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
             this.m_AnalogNumeric8.BlinkDynamicsValue = false;
             this.m_AnalogNumeric8.Bold = true;
-            this.m_AnalogNumeric8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
-            this.m_AnalogNumeric8.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric8.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_AnalogNumeric8.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric8.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric8.EnabledDynamicsValue = true;
             this.m_AnalogNumeric8.FontFamily = "Arial Unicode MS";
@@ -701,7 +701,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_btnGoToPID
             // 
             this.m_btnGoToPID.BlinkDynamicsValue = false;
-            this.m_btnGoToPID.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_btnGoToPID.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
             this.m_btnGoToPID.DelayMouseInputPeriod = 0;
             this.m_btnGoToPID.EnabledDynamicsValue = true;
             this.m_btnGoToPID.FontSizePixels = 10;
@@ -762,12 +762,12 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric1
             // 
-            this.m_AnalogNumeric1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.Circular);
-            this.m_AnalogNumeric1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
+            this.m_AnalogNumeric1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Neo.ApplicationFramework.Interfaces.FillDirection.Circular);
+            this.m_AnalogNumeric1.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
             this.m_AnalogNumeric1.BlinkDynamicsValue = false;
             this.m_AnalogNumeric1.Bold = true;
-            this.m_AnalogNumeric1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
-            this.m_AnalogNumeric1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric1.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_AnalogNumeric1.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric1.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric1.EnabledDynamicsValue = true;
             this.m_AnalogNumeric1.FontFamily = "Arial Unicode MS";
@@ -959,7 +959,7 @@ namespace Peldevio.ApplicationFramework.Generated
         [EditorBrowsable(EditorBrowsableState.Never)]
         private void ApplyLanguageInternal()
         {
-            Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager resources = new Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Tub_Level_Cal));
+            Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager resources = new Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Tub_Level_Cal));
             this.m_Text3.Text = resources.GetText("Tub_Level_Cal.Text3.Text", "Tub Calibration");
             this.m_Text1.Text = resources.GetText("Tub_Level_Cal.Text1.Text", "Level\naverage counts");
             this.m_btnMax.Text = resources.GetText("Tub_Level_Cal.btnMax.Text", "MAX");
@@ -1011,41 +1011,41 @@ namespace Peldevio.ApplicationFramework.Generated
             base.ConnectDataBindings();
             // Paddle average counts. The control limits entry to 1 through 255 and validates on
             // input.
-            DynamicBinding dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_PaddleAvgCnts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            DynamicBinding dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_PaddleAvgCnts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_AnalogNumeric8.DataBindings.Add(dynamicValue);
             m_DynamicBindings.Add(dynamicValue);
             // Paddle pulses per revolution, shown with no decimals, up to 99999999999.
-            dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_PaddleKfactor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_PaddleKfactor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_AnalogNumeric7.DataBindings.Add(dynamicValue);
             m_DynamicBindings.Add(dynamicValue);
             // Text13, Text1 and Text12 share one font-size tag. The title uses a separate tag.
-            dynamicValue = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelCalFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            dynamicValue = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelCalFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             m_Text13.DataBindings.Add(dynamicValue);
             m_DynamicBindings.Add(dynamicValue);
-            dynamicValue = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelCalFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            dynamicValue = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelCalFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             m_Text1.DataBindings.Add(dynamicValue);
             m_DynamicBindings.Add(dynamicValue);
             // Level average counts, limited to 1 through 255 like the paddle field.
-            dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_AvgCnts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_AvgCnts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_AnalogNumeric1.DataBindings.Add(dynamicValue);
             m_DynamicBindings.Add(dynamicValue);
             // The MAX and MIN displays are read-only and capped at 4095. They only change through
             // their tags, for example from the button handlers below.
-            dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_MaxCounts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_MaxCounts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_numMaxCounts.DataBindings.Add(dynamicValue);
             m_DynamicBindings.Add(dynamicValue);
-            dynamicValue = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelTitleFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            dynamicValue = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelTitleFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             m_Text3.DataBindings.Add(dynamicValue);
             m_DynamicBindings.Add(dynamicValue);
-            dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_MinCounts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_MinCounts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_numMinCounts.DataBindings.Add(dynamicValue);
             m_DynamicBindings.Add(dynamicValue);
-            dynamicValue = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelCalFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            dynamicValue = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.TubLevelCalFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             m_Text12.DataBindings.Add(dynamicValue);
             m_DynamicBindings.Add(dynamicValue);
             // This invisible control is bound to the same raw count tag that the MIN and MAX
             // handlers read when clicked.
-            dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_CurrentCounts_Hidden"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            dynamicValue = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TubLevel_CurrentCounts_Hidden"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_numCurrentVal_Hidden.DataBindings.Add(dynamicValue);
             m_DynamicBindings.Add(dynamicValue);
         }
