@@ -280,12 +280,12 @@ namespace Core.Api.CrossReference.Storage
         [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
         private void FindReferences<TTarget, TSource>(object target, Action<TTarget, string, TSource> actionToPerform, ref IDictionary<object, bool> visitedTargets, string[] categoryNames)
         {
-            // Marking happens after the details are walked, so a cycle back to this target before
-            // then visits it again; visited targets are skipped.
+            // The target is marked before its details are walked, so a cycle back to it ends here.
             if(visitedTargets.ContainsKey(target))
             {
                 return;
             }
+            visitedTargets.Add(target, true);
 
             var appliableFinders = m_CrossReferenceFinders.Where(finder => categoryNames.Contains(finder.CategoryName));
             foreach (var finder in appliableFinders)
@@ -295,7 +295,6 @@ namespace Core.Api.CrossReference.Storage
                 finder.FindReferences(m_CrossReferenceContainerStorage[finder.CategoryName], target, actionToPerform);
             }
             FindReferencesOnDetails(target, actionToPerform, ref visitedTargets, categoryNames);
-            visitedTargets.Add(target, true);
         }
         private void FindReferencesOnDetails<TTarget, TSource>(object target, Action<TTarget, string, TSource> actionToPerform, ref IDictionary<object, bool> visitedTargets, string[] categoryNames)
         {

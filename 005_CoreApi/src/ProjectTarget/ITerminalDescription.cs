@@ -41,7 +41,7 @@ namespace Core.Api.ProjectTarget {
         /// Архитектура процессора.
         /// </summary>
         [SuppressMessage("Microsoft.Naming", "CA1704:IdentifiersShouldBeSpelledCorrectly", MessageId = "Cpu")]
-        PlatformFactory.CpuArchitecture CpuArchitecture { get; }
+        DI.PlatformFactory.CpuArchitecture CpuArchitecture { get; }
 
         /// <summary>
         /// Возвращает значение параметра.

@@ -115,7 +115,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
                 }
                 else if (attributeType == typeof(NeoDesignerSerializationVisibilityAttribute))
                 {
-                    extraAttributes.Add(new DesignerSerializationVisibilityAttribute(((NeoDesignerSerializationVisibilityAttribute)attribute).Visibility));
+                    extraAttributes.Add(new DesignerSerializationVisibilityAttribute((DesignerSerializationVisibility)((NeoDesignerSerializationVisibilityAttribute)attribute).Visibility));
                 }
                 else if (attributeType == typeof(NeoCategoryAttribute))
                 {

@@ -563,9 +563,8 @@ namespace Core.Api.Service
         [SuppressMessage("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes")]
         IEnumerable<Type> IServiceContainerSetup.GetRegisteredServiceTypes()
         {
-            // This reads the field directly, so it throws if no service was ever added or after
-            // Dispose, since the table is still null then.
-            foreach (Type t in m_Services.Keys)
+            // This reads through the property, so an empty or disposed container yields no types.
+            foreach (Type t in Services.Keys)
             {
                 yield return t;
             }

@@ -28,10 +28,10 @@ namespace Core.Api.Utilities
             {
                 if (!IsValueCreated)
                 {
-                    // The flag is set before the factory runs, so a factory that throws leaves
-                    // Value returning default from then on. There is no thread safety.
-                    IsValueCreated = true;
+                    // The flag is set after the factory returns, so a factory that throws is run
+                    // again on the next read. There is no thread safety.
                     m_Value = m_ValueFactory();
+                    IsValueCreated = true;
                 }
                 return m_Value;
             }

@@ -1,0 +1,9 @@
+namespace Core.Api.CrossReference
+{
+    /// <summary>
+    /// One cross-reference found by a finder.
+    /// </summary>
+    public interface ICrossReferenceItem
+    {
+    }
+}

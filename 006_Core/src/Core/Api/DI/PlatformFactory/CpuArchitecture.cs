@@ -1,0 +1,10 @@
+namespace Core.Api.DI.PlatformFactory
+{
+    /// <summary>
+    /// The CPU an implementation is used for.
+    /// </summary>
+    public enum CpuArchitecture
+    {
+        Any
+    }
+}
