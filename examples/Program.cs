@@ -38,6 +38,8 @@ namespace Examples
             {
                 Console.WriteLine("Gauge.{0}: category {1}, browsable {2}", property.Name, property.Category, property.IsBrowsable);
             }
+
+            IntegratorSwapActiveProjectExample.Run();
         }
     }
 

@@ -16,7 +16,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
     /// Created by the platform factory on both WindowsCE and Windows. The CF zip assembly goes to
     /// output because UnzipProject uses DotNetZip.
     /// </summary>
-    [PlatformFactory(typeof(IIntegratorSwapActiveProjectActions))]
+    [PlatformFactory(typeof(IntegratorSwapActiveProjectServiceCF), typeof(IIntegratorSwapActiveProjectActions))]
     [CopyToOutput("Ionic.Zip.CF.dll")]
     [PlatformFactoryUsage(TargetPlatform.WindowsCE)]
     [PlatformFactoryUsage(TargetPlatform.Windows)]

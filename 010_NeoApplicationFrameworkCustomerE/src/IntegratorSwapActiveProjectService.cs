@@ -20,7 +20,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
   /// </summary>
   [CopyToOutput("Ionic.Zip.dll", true)]
   [PlatformFactory(typeof(IntegratorSwapActiveProjectService), typeof(IIntegratorSwapActiveProjectActions))]
-  [PlatformFactoryUsage(Platforms = TargetPlatform.All)]
+  [PlatformFactoryUsage(TargetPlatform.All)]
   internal sealed class IntegratorSwapActiveProjectService : IntegratorSwapActiveProjectServiceBase, IIntegratorSwapActiveProjectActions
   {
     private static readonly ILog Log = LogManager.GetLogger(typeof(IntegratorSwapActiveProjectService));
@@ -105,12 +105,15 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
 
     private void UpdateActiveProjectToTemplateProject()
     {
+      // Read before the key is opened below: under Mono every open of a key shares one handle, so the
+      // open and close inside ActiveProjectRegistryKeyValue would close the key used below.
+      var activeProjectRegistryKeyValue = ActiveProjectRegistryKeyValue;
       using (var beijersRegistryKey = Registry.LocalMachine)
       using (var projectRegistryKey = beijersRegistryKey.CreateSubKey(ProjectKey))
       {
         // The current active executable is stored as the extension project first, so a later swap
         // back can restore it.
-        projectRegistryKey.SetValue(ExtensionProjectRegistryKeyName, ActiveProjectRegistryKeyValue);
+        projectRegistryKey.SetValue(ExtensionProjectRegistryKeyName, activeProjectRegistryKeyValue);
         var templateExePath = Path.Combine(TemplateProjectPath, TemplateProjectExeFileName);
         projectRegistryKey.SetValue(ActiveProjectRegistryKeyName, templateExePath);
 

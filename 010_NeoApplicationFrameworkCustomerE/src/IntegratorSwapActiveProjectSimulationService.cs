@@ -30,13 +30,13 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
     {
       // Both actions only report that swapping is unavailable, so nothing is unpacked or restarted
       // in simulation.
-      m_MessageBoxService.Value.Show(IntegratorSwapActiveProjectTexts.NotAvailableInSimulationMode);
+      m_MessageBoxService.Value.Show(string.Format(IntegratorSwapActiveProjectTexts.NotAvailableInSimulationMode, IntegratorSwapActiveProjectActionConstants.RunTemplateProjectActionName));
     }
 
 
     public void RunExtensionProject()
     {
-      m_MessageBoxService.Value.Show(IntegratorSwapActiveProjectTexts.NotAvailableInSimulationMode);
+      m_MessageBoxService.Value.Show(string.Format(IntegratorSwapActiveProjectTexts.NotAvailableInSimulationMode, IntegratorSwapActiveProjectActionConstants.RunExtensionProjectActionName));
     }
   }
 }

@@ -3,6 +3,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Label = Neo.ApplicationFramework.Controls.Controls.Label;
+using ComboBox = Neo.ApplicationFramework.Controls.Controls.ComboBox;
+using Button = Neo.ApplicationFramework.Controls.Controls.Button;
 using System.Xml.Serialization;
 using Neo.ApplicationFramework.Tools.MultiLanguage;
 using Neo.ApplicationFramework.Interfaces;

@@ -6,6 +6,8 @@ namespace Neo.ApplicationFramework.Generated
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
+	using Label = Neo.ApplicationFramework.Controls.Controls.Label;
+	using Button = Neo.ApplicationFramework.Controls.Controls.Button;
 	using Neo.ApplicationFramework.Common;
 	using Neo.ApplicationFramework.Common.Alias;
 	using Neo.ApplicationFramework.Common.Alias.Entities;

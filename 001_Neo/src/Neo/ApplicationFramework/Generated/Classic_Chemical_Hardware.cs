@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Label = Neo.ApplicationFramework.Controls.Controls.Label;
 using System.Xml.Serialization;
 
 using Neo.ApplicationFramework.Common;
@@ -14,7 +15,6 @@ using Neo.ApplicationFramework.Controls.Script;
 
 using Neo.ApplicationFramework.Interfaces;
 
-using Data = Neo.ApplicationFramework.Common.Data;
 using Dynamics = Neo.ApplicationFramework.Common.Dynamics;
 using MultiLanguage = Neo.ApplicationFramework.Common.MultiLanguage;
 using Neo.ApplicationFramework.Common.Alias;
@@ -23,6 +23,7 @@ using Neo.ApplicationFramework.Tools.MultiLanguage;
 
 namespace Neo.ApplicationFramework.Generated
 {
+    using Data = Neo.ApplicationFramework.Common.Data;
     /// <summary>
     /// Hardware setup screen for six chemical channels. Each channel button opens the shared setup
     /// screen after writing its channel number to a tag. The labels beside the buttons show the

@@ -5,6 +5,7 @@ namespace Neo.ApplicationFramework.Generated
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using Label = Neo.ApplicationFramework.Controls.Controls.Label;
     using AttributesCF;
     using Neo.ApplicationFramework.Common.Alias.Entities;
     using Neo.ApplicationFramework.Common.Attributes;

@@ -361,6 +361,19 @@ namespace Neo.ApplicationFramework.Generated {
         protected override void Dispose(bool disposing) {
             base.Dispose(disposing);
         }
+
+        /// <summary>
+        /// Each item logs the RT_ tag its name stands for (ChemicalNRate: RT_ChemNRate). Stage is not joined: RT_CurrentStage
+        /// and Job_StageIndex would both fit.
+        /// </summary>
+        public override void ConnectDataBindings() {
+            base.ConnectDataBindings();
+            foreach (Neo.ApplicationFramework.Tools.DataLogger.LogItem item in this.LogItems) {
+                if (item != this.Stage) {
+                    item.DataBindings.Add(new Neo.ApplicationFramework.Common.Data.DynamicBinding("DataSourceValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_" + item.Name.Replace("Chemical", "Chem")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+                }
+            }
+        }
         
         /// <summary>
         /// Gives each of the twenty properties a fresh LogItem; without this call the property

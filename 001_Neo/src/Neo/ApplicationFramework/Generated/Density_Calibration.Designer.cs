@@ -5,6 +5,8 @@ using System.ComponentModel.Design;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using Label = Neo.ApplicationFramework.Controls.Controls.Label;
+using Button = Neo.ApplicationFramework.Controls.Controls.Button;
 using Core.Controls.Api.Bindings.PropertyBinders;
 using log4net;
 using Neo.ApplicationFramework.Common;

@@ -14,7 +14,6 @@ namespace Neo.ApplicationFramework.Generated
 	using Neo.ApplicationFramework.Interfaces;
 	using Neo.ApplicationFramework.Common.Alias.Entities;
 	using ScreenType = Neo.ApplicationFramework.Interfaces.ScreenType;
-	using Globals=Neo.ApplicationFramework.Generated.Globals;
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class Hardware_Setup : Background

@@ -17,6 +17,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Button = Neo.ApplicationFramework.Controls.Controls.Button;
+using Label = Neo.ApplicationFramework.Controls.Controls.Label;
 
 namespace Neo.ApplicationFramework.Generated
 {

@@ -1149,7 +1149,7 @@ namespace Neo.ApplicationFramework.Generated
         {
   
   Neo.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_btnUsers", "MouseUp", "Show Users Dialog", "Security", "");
-  this.Globals.Security.ShowUsersDialog();
+  Globals.Security.ShowUsersDialog();
         }
   
   

@@ -1229,6 +1229,16 @@ public class Trend_Display : Background
                     RawConverterCF.Default);
             this.m_Trend1.DataBindings.Add(m_Trend1_ValueScaleMaximum_DynamicBinding);
             m_DynamicBindings.Add(m_Trend1_ValueScaleMaximum_DynamicBinding);
+            // The "Auto" box sets Trend_AutoScale, which TrendAutoScaler reads to fit Ymin/Ymax.
+            DynamicBinding m_CheckBox_Checked_DynamicBinding = new DynamicBinding(
+                    "Checked",
+                    DataItemProxyFactory.CreateProxy("Tags.Trend_AutoScale"),
+                    "Value",
+                    true,
+                    DataSourceUpdateMode.OnPropertyChanged,
+                    VariantValueConverterCF.Default);
+            this.m_CheckBox.DataBindings.Add(m_CheckBox_Checked_DynamicBinding);
+            m_DynamicBindings.Add(m_CheckBox_Checked_DynamicBinding);
     }
 
     /// <summary>

@@ -180,7 +180,7 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         public static IScreenAdapter Classic_Chemical_Main1
         {
-            get { return GetObject<Classic_Chemical_Main1>().Adapter; }
+            get { return GetObject<Classic_Chemical_Main>().Adapter; }
         }
 
         /// <summary>
@@ -668,9 +668,9 @@ namespace Neo.ApplicationFramework.Generated
         /// <summary>
         /// Gets the instance of the SerialCom SerialComScript.
         /// </summary>
-        public static SerialComScript SerialComScript
+        public static SerialCom SerialComScript
         {
-            get { return GetObject<SerialComScript>(); }
+            get { return GetObject<SerialCom>(); }
         }
 
         /// <summary>

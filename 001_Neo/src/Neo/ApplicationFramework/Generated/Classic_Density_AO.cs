@@ -1,0 +1,499 @@
+namespace Neo.ApplicationFramework.Generated
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using Neo.ApplicationFramework.Common.Alias.Entities;
+    using Neo.ApplicationFramework.Common.Data;
+    using Neo.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Common.Graphics.Logic;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Controls.Symbol;
+    using Neo.ApplicationFramework.Interfaces;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
+
+    /// <summary>
+    /// Analog output setup for the density controller channel in Aout_Channel_Adc.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public class Classic_Density_AO : Background
+    {
+        private Label m_Text1;
+        private Label m_Text9;
+        private Button m_btnPrevious;
+        private AnalogNumeric m_AnalogNumericChannel;
+        private Button m_btnNext;
+        private Label m_Text13;
+        private Label m_Text2;
+        private AnalogNumeric m_AnalogNumeric1;
+        private Label m_Text3;
+        private AnalogNumeric m_AnalogNumeric2;
+        private Label m_Text4;
+        private AnalogNumeric m_AnalogNumeric3;
+        private Label m_Text5;
+        private AnalogNumeric m_AnalogNumeric4;
+        private Label m_Text6;
+        private AnalogNumeric m_AnalogNumeric5;
+        private Label m_Text7;
+        private AnalogNumeric m_AnalogNumeric6;
+        private Label m_Text8;
+        private AnalogNumeric m_AnalogNumeric7;
+        private Label m_txtBack;
+        private MessageLibraryDynamicsConverterCF m_channelLabelConverter;
+        private bool m_Initialized_Classic_Density_AO;
+
+        public Classic_Density_AO()
+        {
+            InitializeComponent();
+            this.m_btnNext.MouseUp += new System.EventHandler(this.btnNext_MouseUp);
+            this.m_btnPrevious.MouseUp += new System.EventHandler(this.btnPrevious_MouseUp);
+            this.m_txtBack.MouseUp += new System.EventHandler(this.m_txtBack_Action_MouseUp);
+            ApplyLanguageInitialize();
+        }
+
+#region Component Designer generated code
+        private void InitializeComponent()
+        {
+            this.m_channelLabelConverter = new MessageLibraryDynamicsConverterCF();
+            this.m_Text1 = new Label();
+            this.m_Text9 = new Label();
+            this.m_btnPrevious = new Button();
+            this.m_AnalogNumericChannel = new AnalogNumeric();
+            this.m_btnNext = new Button();
+            this.m_Text13 = new Label();
+            this.m_Text2 = new Label();
+            this.m_AnalogNumeric1 = new AnalogNumeric();
+            this.m_Text3 = new Label();
+            this.m_AnalogNumeric2 = new AnalogNumeric();
+            this.m_Text4 = new Label();
+            this.m_AnalogNumeric3 = new AnalogNumeric();
+            this.m_Text5 = new Label();
+            this.m_AnalogNumeric4 = new AnalogNumeric();
+            this.m_Text6 = new Label();
+            this.m_AnalogNumeric5 = new AnalogNumeric();
+            this.m_Text7 = new Label();
+            this.m_AnalogNumeric6 = new AnalogNumeric();
+            this.m_Text8 = new Label();
+            this.m_AnalogNumeric7 = new AnalogNumeric();
+            this.m_txtBack = new Label();
+            ((ISupportInitialize)this.m_Text1).BeginInit();
+            ((ISupportInitialize)this.m_Text9).BeginInit();
+            ((ISupportInitialize)this.m_btnPrevious).BeginInit();
+            ((ISupportInitialize)this.m_AnalogNumericChannel).BeginInit();
+            ((ISupportInitialize)this.m_btnNext).BeginInit();
+            ((ISupportInitialize)this.m_Text13).BeginInit();
+            ((ISupportInitialize)this.m_Text2).BeginInit();
+            ((ISupportInitialize)this.m_AnalogNumeric1).BeginInit();
+            ((ISupportInitialize)this.m_Text3).BeginInit();
+            ((ISupportInitialize)this.m_AnalogNumeric2).BeginInit();
+            ((ISupportInitialize)this.m_Text4).BeginInit();
+            ((ISupportInitialize)this.m_AnalogNumeric3).BeginInit();
+            ((ISupportInitialize)this.m_Text5).BeginInit();
+            ((ISupportInitialize)this.m_AnalogNumeric4).BeginInit();
+            ((ISupportInitialize)this.m_Text6).BeginInit();
+            ((ISupportInitialize)this.m_AnalogNumeric5).BeginInit();
+            ((ISupportInitialize)this.m_Text7).BeginInit();
+            ((ISupportInitialize)this.m_AnalogNumeric6).BeginInit();
+            ((ISupportInitialize)this.m_Text8).BeginInit();
+            ((ISupportInitialize)this.m_AnalogNumeric7).BeginInit();
+            ((ISupportInitialize)this.m_txtBack).BeginInit();
+            this.SuspendLayout();
+            this.BorderStyle = ScreenBorderStyle.None;
+            this.ControlBox = false;
+            this.m_channelLabelConverter.MessageLibraryGroupName = "AdcAoutLabels";
+            this.m_channelLabelConverter.MessageLibraryGroupResolver = new MessageLibraryGroupResolver();
+            this.m_Text1.Bold = true;
+            this.m_Text1.FontSizePixels = 28;
+            this.m_Text1.Height = 40;
+            this.m_Text1.Left = 251;
+            this.m_Text1.Name = "m_Text1";
+            this.m_Text1.ScreenOwnerName = "Classic_Density_AO";
+            this.m_Text1.TextHorizontalAlignment = "Center";
+            this.m_Text1.Top = 62;
+            this.m_Text1.Width = 399;
+            this.m_Text9.Bold = true;
+            this.m_Text9.FontSizePixels = 18;
+            this.m_Text9.Height = 30;
+            this.m_Text9.Left = 253;
+            this.m_Text9.Name = "m_Text9";
+            this.m_Text9.ScreenOwnerName = "Classic_Density_AO";
+            this.m_Text9.TextHorizontalAlignment = "Center";
+            this.m_Text9.Top = 101;
+            this.m_Text9.Width = 396;
+            this.m_btnPrevious.Height = 72;
+            this.m_btnPrevious.Left = 16;
+            this.m_btnPrevious.Name = "m_btnPrevious";
+            this.m_btnPrevious.ScreenOwnerName = "Classic_Density_AO";
+            this.m_btnPrevious.SymbolName = "previousx";
+            this.m_btnPrevious.Top = 86;
+            this.m_btnPrevious.Width = 70;
+            this.m_AnalogNumericChannel.FontSizePixels = 36;
+            this.m_AnalogNumericChannel.Height = 70;
+            this.m_AnalogNumericChannel.Left = 95;
+            this.m_AnalogNumericChannel.MaxNumberOfCharacters = 2;
+            this.m_AnalogNumericChannel.MaxValue = 10D;
+            this.m_AnalogNumericChannel.MinValue = 1D;
+            this.m_AnalogNumericChannel.Name = "m_AnalogNumericChannel";
+            this.m_AnalogNumericChannel.ScreenOwnerName = "Classic_Density_AO";
+            this.m_AnalogNumericChannel.Top = 87;
+            this.m_AnalogNumericChannel.Width = 70;
+            this.m_btnNext.Height = 72;
+            this.m_btnNext.Left = 173;
+            this.m_btnNext.Name = "m_btnNext";
+            this.m_btnNext.ScreenOwnerName = "Classic_Density_AO";
+            this.m_btnNext.SymbolName = "nextx";
+            this.m_btnNext.Top = 86;
+            this.m_btnNext.Width = 70;
+            this.m_Text13.Bold = true;
+            this.m_Text13.FontSizePixels = 18;
+            this.m_Text13.Height = 50;
+            this.m_Text13.Left = 228;
+            this.m_Text13.Name = "m_Text13";
+            this.m_Text13.ScreenOwnerName = "Classic_Density_AO";
+            this.m_Text13.TextHorizontalAlignment = "Center";
+            this.m_Text13.Top = 135;
+            this.m_Text13.Width = 439;
+            this.m_Text2.Bold = true;
+            this.m_Text2.FontSizePixels = 18;
+            this.m_Text2.Height = 40;
+            this.m_Text2.Left = 40;
+            this.m_Text2.Name = "m_Text2";
+            this.m_Text2.ScreenOwnerName = "Classic_Density_AO";
+            this.m_Text2.TextHorizontalAlignment = "Center";
+            this.m_Text2.Top = 195;
+            this.m_Text2.Width = 330;
+            this.m_AnalogNumeric1.FontSizePixels = 22;
+            this.m_AnalogNumeric1.Height = 36;
+            this.m_AnalogNumeric1.Left = 390;
+            this.m_AnalogNumeric1.Name = "m_AnalogNumeric1";
+            this.m_AnalogNumeric1.ScreenOwnerName = "Classic_Density_AO";
+            this.m_AnalogNumeric1.Top = 195;
+            this.m_AnalogNumeric1.Width = 160;
+            this.m_Text3.Bold = true;
+            this.m_Text3.FontSizePixels = 18;
+            this.m_Text3.Height = 40;
+            this.m_Text3.Left = 40;
+            this.m_Text3.Name = "m_Text3";
+            this.m_Text3.ScreenOwnerName = "Classic_Density_AO";
+            this.m_Text3.TextHorizontalAlignment = "Center";
+            this.m_Text3.Top = 239;
+            this.m_Text3.Width = 330;
+            this.m_AnalogNumeric2.DisplayFormat = AnalogNumericDisplayFormat.Floating;
+            this.m_AnalogNumeric2.FontSizePixels = 22;
+            this.m_AnalogNumeric2.Height = 36;
+            this.m_AnalogNumeric2.Left = 390;
+            this.m_AnalogNumeric2.Name = "m_AnalogNumeric2";
+            this.m_AnalogNumeric2.NumberOfDecimals = 2;
+            this.m_AnalogNumeric2.ScreenOwnerName = "Classic_Density_AO";
+            this.m_AnalogNumeric2.Top = 239;
+            this.m_AnalogNumeric2.Width = 160;
+            this.m_Text4.Bold = true;
+            this.m_Text4.FontSizePixels = 18;
+            this.m_Text4.Height = 40;
+            this.m_Text4.Left = 40;
+            this.m_Text4.Name = "m_Text4";
+            this.m_Text4.ScreenOwnerName = "Classic_Density_AO";
+            this.m_Text4.TextHorizontalAlignment = "Center";
+            this.m_Text4.Top = 283;
+            this.m_Text4.Width = 330;
+            this.m_AnalogNumeric3.DisplayFormat = AnalogNumericDisplayFormat.Floating;
+            this.m_AnalogNumeric3.FontSizePixels = 22;
+            this.m_AnalogNumeric3.Height = 36;
+            this.m_AnalogNumeric3.Left = 390;
+            this.m_AnalogNumeric3.Name = "m_AnalogNumeric3";
+            this.m_AnalogNumeric3.NumberOfDecimals = 2;
+            this.m_AnalogNumeric3.ScreenOwnerName = "Classic_Density_AO";
+            this.m_AnalogNumeric3.Top = 283;
+            this.m_AnalogNumeric3.Width = 160;
+            this.m_Text5.Bold = true;
+            this.m_Text5.FontSizePixels = 18;
+            this.m_Text5.Height = 40;
+            this.m_Text5.Left = 40;
+            this.m_Text5.Name = "m_Text5";
+            this.m_Text5.ScreenOwnerName = "Classic_Density_AO";
+            this.m_Text5.TextHorizontalAlignment = "Center";
+            this.m_Text5.Top = 327;
+            this.m_Text5.Width = 330;
+            this.m_AnalogNumeric4.DisplayFormat = AnalogNumericDisplayFormat.Floating;
+            this.m_AnalogNumeric4.FontSizePixels = 22;
+            this.m_AnalogNumeric4.Height = 36;
+            this.m_AnalogNumeric4.Left = 390;
+            this.m_AnalogNumeric4.Name = "m_AnalogNumeric4";
+            this.m_AnalogNumeric4.NumberOfDecimals = 4;
+            this.m_AnalogNumeric4.ScreenOwnerName = "Classic_Density_AO";
+            this.m_AnalogNumeric4.Top = 327;
+            this.m_AnalogNumeric4.Width = 160;
+            this.m_Text6.Bold = true;
+            this.m_Text6.FontSizePixels = 18;
+            this.m_Text6.Height = 40;
+            this.m_Text6.Left = 40;
+            this.m_Text6.Name = "m_Text6";
+            this.m_Text6.ScreenOwnerName = "Classic_Density_AO";
+            this.m_Text6.TextHorizontalAlignment = "Center";
+            this.m_Text6.Top = 371;
+            this.m_Text6.Width = 330;
+            this.m_AnalogNumeric5.DisplayFormat = AnalogNumericDisplayFormat.Floating;
+            this.m_AnalogNumeric5.FontSizePixels = 22;
+            this.m_AnalogNumeric5.Height = 36;
+            this.m_AnalogNumeric5.Left = 390;
+            this.m_AnalogNumeric5.Name = "m_AnalogNumeric5";
+            this.m_AnalogNumeric5.NumberOfDecimals = 4;
+            this.m_AnalogNumeric5.ScreenOwnerName = "Classic_Density_AO";
+            this.m_AnalogNumeric5.Top = 371;
+            this.m_AnalogNumeric5.Width = 160;
+            this.m_Text7.Bold = true;
+            this.m_Text7.FontSizePixels = 18;
+            this.m_Text7.Height = 40;
+            this.m_Text7.Left = 40;
+            this.m_Text7.Name = "m_Text7";
+            this.m_Text7.ScreenOwnerName = "Classic_Density_AO";
+            this.m_Text7.TextHorizontalAlignment = "Center";
+            this.m_Text7.Top = 415;
+            this.m_Text7.Width = 330;
+            this.m_AnalogNumeric6.DisplayFormat = AnalogNumericDisplayFormat.Floating;
+            this.m_AnalogNumeric6.FontSizePixels = 22;
+            this.m_AnalogNumeric6.Height = 36;
+            this.m_AnalogNumeric6.Left = 390;
+            this.m_AnalogNumeric6.Name = "m_AnalogNumeric6";
+            this.m_AnalogNumeric6.NumberOfDecimals = 4;
+            this.m_AnalogNumeric6.ScreenOwnerName = "Classic_Density_AO";
+            this.m_AnalogNumeric6.Top = 415;
+            this.m_AnalogNumeric6.Width = 160;
+            this.m_Text8.Bold = true;
+            this.m_Text8.FontSizePixels = 18;
+            this.m_Text8.Height = 40;
+            this.m_Text8.Left = 40;
+            this.m_Text8.Name = "m_Text8";
+            this.m_Text8.ScreenOwnerName = "Classic_Density_AO";
+            this.m_Text8.TextHorizontalAlignment = "Center";
+            this.m_Text8.Top = 459;
+            this.m_Text8.Width = 330;
+            this.m_AnalogNumeric7.DisplayFormat = AnalogNumericDisplayFormat.Floating;
+            this.m_AnalogNumeric7.FontSizePixels = 22;
+            this.m_AnalogNumeric7.Height = 36;
+            this.m_AnalogNumeric7.Left = 390;
+            this.m_AnalogNumeric7.Name = "m_AnalogNumeric7";
+            this.m_AnalogNumeric7.NumberOfDecimals = 4;
+            this.m_AnalogNumeric7.ScreenOwnerName = "Classic_Density_AO";
+            this.m_AnalogNumeric7.Top = 459;
+            this.m_AnalogNumeric7.Width = 160;
+            this.m_txtBack.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, FillDirection.None);
+            this.m_txtBack.Bold = true;
+            this.m_txtBack.FontSizePixels = 11;
+            this.m_txtBack.Foreground = System.Drawing.Color.White;
+            this.m_txtBack.Height = 52;
+            this.m_txtBack.Left = 548;
+            this.m_txtBack.Name = "m_txtBack";
+            this.m_txtBack.ScreenOwnerName = "Classic_Density_AO";
+            this.m_txtBack.TextHorizontalAlignment = "Center";
+            this.m_txtBack.TextVerticalAlignment = "Center";
+            this.m_txtBack.Top = 509;
+            this.m_txtBack.Width = 96;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.IsCacheable = true;
+            this.Location = new System.Drawing.Point(0, 0);
+            this.ModalScreen = true;
+            this.Name = "Classic_Density_AO";
+            this.PopupScreen = false;
+            this.ScreenID = null;
+            this.ScreenTitle = "";
+            this.StyleName = "";
+            this.WindowState = System.Windows.Forms.FormWindowState.Normal;
+            this.m_Initialized_Classic_Density_AO = true;
+            AddControlsAndPrimitives();
+            this.ResumeLayout(false);
+        }
+        protected override AliasInstancesCF CreateInstanceData()
+        {
+            List<AliasInstanceCF> instanceList = new List<AliasInstanceCF>(1);
+            instanceList.Add(new AliasInstanceCF { Name = "Default", Values = new AliasValueCF[0] });
+            return new AliasInstancesCF { Instances = instanceList.ToArray() };
+        }
+        protected override void BindAliases()
+        {
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void AddControlsAndPrimitives()
+        {
+            if (!m_Initialized_Classic_Density_AO)
+            {
+                return;
+            }
+            AddControls();
+            AddDrawingPrimitives();
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void AddControls()
+        {
+            base.AddControls();
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void AddDrawingPrimitives()
+        {
+            base.AddDrawingPrimitives();
+            this.DrawingPrimitives.Add(this.m_Text1);
+            this.DrawingPrimitives.Add(this.m_Text9);
+            this.DrawingPrimitives.Add(this.m_btnPrevious);
+            this.DrawingPrimitives.Add(this.m_AnalogNumericChannel);
+            this.DrawingPrimitives.Add(this.m_btnNext);
+            this.DrawingPrimitives.Add(this.m_Text13);
+            this.DrawingPrimitives.Add(this.m_Text2);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric1);
+            this.DrawingPrimitives.Add(this.m_Text3);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric2);
+            this.DrawingPrimitives.Add(this.m_Text4);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric3);
+            this.DrawingPrimitives.Add(this.m_Text5);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric4);
+            this.DrawingPrimitives.Add(this.m_Text6);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric5);
+            this.DrawingPrimitives.Add(this.m_Text7);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric6);
+            this.DrawingPrimitives.Add(this.m_Text8);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric7);
+            this.DrawingPrimitives.Add(this.m_txtBack);
+            ((ISupportInitialize)this.m_Text1).EndInit();
+            ((ISupportInitialize)this.m_Text9).EndInit();
+            ((ISupportInitialize)this.m_btnPrevious).EndInit();
+            ((ISupportInitialize)this.m_AnalogNumericChannel).EndInit();
+            ((ISupportInitialize)this.m_btnNext).EndInit();
+            ((ISupportInitialize)this.m_Text13).EndInit();
+            ((ISupportInitialize)this.m_Text2).EndInit();
+            ((ISupportInitialize)this.m_AnalogNumeric1).EndInit();
+            ((ISupportInitialize)this.m_Text3).EndInit();
+            ((ISupportInitialize)this.m_AnalogNumeric2).EndInit();
+            ((ISupportInitialize)this.m_Text4).EndInit();
+            ((ISupportInitialize)this.m_AnalogNumeric3).EndInit();
+            ((ISupportInitialize)this.m_Text5).EndInit();
+            ((ISupportInitialize)this.m_AnalogNumeric4).EndInit();
+            ((ISupportInitialize)this.m_Text6).EndInit();
+            ((ISupportInitialize)this.m_AnalogNumeric5).EndInit();
+            ((ISupportInitialize)this.m_Text7).EndInit();
+            ((ISupportInitialize)this.m_AnalogNumeric6).EndInit();
+            ((ISupportInitialize)this.m_Text8).EndInit();
+            ((ISupportInitialize)this.m_AnalogNumeric7).EndInit();
+            ((ISupportInitialize)this.m_txtBack).EndInit();
+        }
+#endregion
+        private void btnNext_MouseUp(object sender, EventArgs e)
+        {
+            if (Globals.Tags.Aout_Channel_Adc.Value < 10)
+            {
+                Globals.Tags.Aout_Channel_Adc.Value++;
+                return;
+            }
+            Globals.Tags.Aout_Channel_Adc.Value = 1;
+        }
+        private void btnPrevious_MouseUp(object sender, EventArgs e)
+        {
+            if (Globals.Tags.Aout_Channel_Adc.Value > 1)
+            {
+                Globals.Tags.Aout_Channel_Adc.Value--;
+                return;
+            }
+            Globals.Tags.Aout_Channel_Adc.Value = 10;
+        }
+        private void m_txtBack_Action_MouseUp(object sender, EventArgs e)
+        {
+            Globals.Classic_Density_IO.Show();
+        }
+        #region Multilanguage support
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        private void ApplyLanguageInternal()
+        {
+            Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager resources =
+            new Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Classic_Density_AO));
+            this.m_Text1.Text = resources.GetText("Classic_Density_AO.Text1.Text", "ANALOG OUTPUT");
+            this.m_Text9.Text = resources.GetText("Classic_Density_AO.Text9.Text", "AUTOMATIC DENSITY CONTROL");
+            this.m_Text2.Text = resources.GetText("Classic_Density_AO.Text2.Text", "AVERAGE COUNTS");
+            this.m_Text3.Text = resources.GetText("Classic_Density_AO.Text3.Text", "LOW LIMIT");
+            this.m_Text4.Text = resources.GetText("Classic_Density_AO.Text4.Text", "HIGH LIMIT");
+            this.m_Text5.Text = resources.GetText("Classic_Density_AO.Text5.Text", "COEFFICIENT 0");
+            this.m_Text6.Text = resources.GetText("Classic_Density_AO.Text6.Text", "COEFFICIENT 1");
+            this.m_Text7.Text = resources.GetText("Classic_Density_AO.Text7.Text", "COEFFICIENT 2");
+            this.m_Text8.Text = resources.GetText("Classic_Density_AO.Text8.Text", "COEFFICIENT 3");
+            this.m_txtBack.Text = resources.GetText("Classic_Density_AO.txtBack.Text", "BACK");
+            Neo.ApplicationFramework.Common.MultiLanguage.MultiLanguageCFExtension.ApplyResourcesOnForm(this);
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override void ApplyLanguage()
+        {
+            if (((IScreen)this).IsCachedDeactivated)
+            {
+                return;
+            }
+            ApplyLanguageInternal();
+            base.ApplyLanguage();
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void ApplyLanguageInitialize()
+        {
+            if (!m_Initialized_Classic_Density_AO)
+            {
+                return;
+            }
+            base.ApplyLanguageInitialize();
+            ApplyLanguageInternal();
+        }
+        #endregion
+        #region Databindings
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void ConnectDataBindings()
+        {
+            base.ConnectDataBindings();
+            DynamicBinding dynamicBinding1 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Aout_Channel_Adc"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumericChannel.DataBindings.Add(dynamicBinding1);
+            this.m_DynamicBindings.Add(dynamicBinding1);
+            DynamicBinding dynamicBinding2 = new DynamicBinding("Text", DataItemProxyFactory.CreateProxy("Tags.Aout_Channel_Adc"), "Value", true, DataSourceUpdateMode.Never, this.m_channelLabelConverter);
+            this.m_Text13.DataBindings.Add(dynamicBinding2);
+            this.m_DynamicBindings.Add(dynamicBinding2);
+            DynamicBinding dynamicBinding3 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.ClassicDensityIoFontSize"), "Value", true, DataSourceUpdateMode.Never, RawConverterCF.Default);
+            this.m_Text2.DataBindings.Add(dynamicBinding3);
+            this.m_DynamicBindings.Add(dynamicBinding3);
+            DynamicBinding dynamicBinding4 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Aout_AvgCounts_Adc"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric1.DataBindings.Add(dynamicBinding4);
+            this.m_DynamicBindings.Add(dynamicBinding4);
+            DynamicBinding dynamicBinding5 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.ClassicDensityIoFontSize"), "Value", true, DataSourceUpdateMode.Never, RawConverterCF.Default);
+            this.m_Text3.DataBindings.Add(dynamicBinding5);
+            this.m_DynamicBindings.Add(dynamicBinding5);
+            DynamicBinding dynamicBinding6 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Aout_LowLimit_Adc"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric2.DataBindings.Add(dynamicBinding6);
+            this.m_DynamicBindings.Add(dynamicBinding6);
+            DynamicBinding dynamicBinding7 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.ClassicDensityIoFontSize"), "Value", true, DataSourceUpdateMode.Never, RawConverterCF.Default);
+            this.m_Text4.DataBindings.Add(dynamicBinding7);
+            this.m_DynamicBindings.Add(dynamicBinding7);
+            DynamicBinding dynamicBinding8 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Aout_HighLimit_Adc"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric3.DataBindings.Add(dynamicBinding8);
+            this.m_DynamicBindings.Add(dynamicBinding8);
+            DynamicBinding dynamicBinding9 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.ClassicDensityIoFontSize"), "Value", true, DataSourceUpdateMode.Never, RawConverterCF.Default);
+            this.m_Text5.DataBindings.Add(dynamicBinding9);
+            this.m_DynamicBindings.Add(dynamicBinding9);
+            DynamicBinding dynamicBinding10 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Aout_Coefficient0_Adc"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric4.DataBindings.Add(dynamicBinding10);
+            this.m_DynamicBindings.Add(dynamicBinding10);
+            DynamicBinding dynamicBinding11 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.ClassicDensityIoFontSize"), "Value", true, DataSourceUpdateMode.Never, RawConverterCF.Default);
+            this.m_Text6.DataBindings.Add(dynamicBinding11);
+            this.m_DynamicBindings.Add(dynamicBinding11);
+            DynamicBinding dynamicBinding12 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Aout_Coefficient1_Adc"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric5.DataBindings.Add(dynamicBinding12);
+            this.m_DynamicBindings.Add(dynamicBinding12);
+            DynamicBinding dynamicBinding13 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.ClassicDensityIoFontSize"), "Value", true, DataSourceUpdateMode.Never, RawConverterCF.Default);
+            this.m_Text7.DataBindings.Add(dynamicBinding13);
+            this.m_DynamicBindings.Add(dynamicBinding13);
+            DynamicBinding dynamicBinding14 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Aout_Coefficient2_Adc"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric6.DataBindings.Add(dynamicBinding14);
+            this.m_DynamicBindings.Add(dynamicBinding14);
+            DynamicBinding dynamicBinding15 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.ClassicDensityIoFontSize"), "Value", true, DataSourceUpdateMode.Never, RawConverterCF.Default);
+            this.m_Text8.DataBindings.Add(dynamicBinding15);
+            this.m_DynamicBindings.Add(dynamicBinding15);
+            DynamicBinding dynamicBinding16 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Aout_Coefficient3_Adc"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric7.DataBindings.Add(dynamicBinding16);
+            this.m_DynamicBindings.Add(dynamicBinding16);
+            DynamicBinding dynamicBinding17 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.ClassicBackBtnFontSize"), "Value", true, DataSourceUpdateMode.Never, RawConverterCF.Default);
+            this.m_txtBack.DataBindings.Add(dynamicBinding17);
+            this.m_DynamicBindings.Add(dynamicBinding17);
+        }
+        #endregion
+    }
+}

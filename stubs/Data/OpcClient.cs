@@ -1,0 +1,201 @@
+// Stand-in for the panel runtime's tag and controller types (OpcClient): tags hold their value in memory and
+// raise ValueChange when it changes; a controller (DataSourceContainer) holds its PLC data items, each with a
+// value, and computes nothing; GlobalController (the base of the project's Tags) keeps the index registers and
+// creates the controllers they name.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Interfaces.Events;
+using Neo.ApplicationFramework.Interop.DataSource;
+
+namespace Neo.ApplicationFramework.Interop.DataSource
+{
+    public enum BEDATATYPE { BE_DT_I2, BE_DT_UI2, BE_DT_R4, BE_DT_STRING }
+}
+
+namespace Neo.ApplicationFramework.Interfaces
+{
+    public enum NEOTAGDATATYPE { NEOTAGDATATYPE_UNSIGNED32 }
+}
+
+namespace Neo.ApplicationFramework.Interfaces.Events
+{
+    public class ValueChangedEventArgs : EventArgs
+    {
+        public ValueChangedEventArgs(object value) { Value = value; }
+
+        /// <summary>The new value, as the plain number, bool or string it holds.</summary>
+        public object Value { get; private set; }
+    }
+
+    public delegate void ValueChangedEventHandler(object sender, ValueChangedEventArgs e);
+}
+
+namespace Neo.ApplicationFramework.Generated
+{
+    /// <summary>Base of the project's counter tag classes.</summary>
+    public class Counter
+    {
+        public NEOTAGDATATYPE ValueType { get; set; }
+    }
+}
+
+namespace Neo.ApplicationFramework.Tools.OpcClient
+{
+    public class DataItemBase : ISupportInitialize
+    {
+        private VariantValue m_Value = new VariantValue(null);
+
+        public event ValueChangedEventHandler ValueChange;
+
+        public VariantValue Value
+        {
+            get { return m_Value; }
+            set
+            {
+                VariantValue newValue = new VariantValue(value == (object)null ? null : value.Value);
+                bool changed = newValue != m_Value;
+                m_Value = newValue;
+                if (!changed) return;
+                ValueChangedEventHandler handler = ValueChange;
+                if (handler != null) handler(this, new ValueChangedEventArgs(newValue.Value));
+            }
+        }
+
+        /// <summary>Sets a digital tag to 1 when it is 0 and to 0 otherwise.</summary>
+        public void ToggleTag()
+        {
+            Value = Value.Bool ? 0 : 1;
+        }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
+    }
+
+    public class GlobalDataItem : DataItemBase
+    {
+        /// <summary>Reads the value again from the controller; a tag linked to no data item keeps its value.</summary>
+        public void Read() { }
+
+        public void SetAnalog(VariantValue value)
+        {
+            Value = value;
+        }
+    }
+
+    public class LightweightTag : DataItemBase { }
+
+    public class SystemDataItem : DataItemBase { }
+
+    /// <summary>A PLC data item: a register of the controller with its value.</summary>
+    public class DataItem : DataItemBase
+    {
+        public DataItem(string name, string itemId, BEDATATYPE dataType, short size, int offset, int gain, short indexRegisterNumber, bool poll)
+        {
+            Name = name;
+            ItemId = itemId;
+            DataType = dataType;
+        }
+
+        public string Name { get; private set; }
+
+        public string ItemId { get; private set; }
+
+        public BEDATATYPE DataType { get; private set; }
+    }
+
+    public class PollGroup { }
+
+    public class DataTrigger : ISupportInitialize
+    {
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
+    }
+
+    public class IndexRegister : ISupportInitialize
+    {
+        public string ControllerName { get; set; }
+
+        public string DataConnection { get; set; }
+
+        public short IndexNumber { get; set; }
+
+        public string Name { get; set; }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
+    }
+
+    /// <summary>A controller: the PLC link, holding its data items.</summary>
+    public class DataSourceContainer : Component, ISupportInitialize
+    {
+        private readonly List<DataItem> m_DataItems = new List<DataItem>();
+
+        public List<DataItem> DataItems { get { return m_DataItems; } }
+
+        public string Driver { get; set; }
+
+        public string ID { get; set; }
+
+        public string Node { get; set; }
+
+        public string Servername { get; set; }
+
+        public string TargetInfoString { get; set; }
+
+        protected virtual void ApplyLanguage() { }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
+    }
+
+    public class GlobalController : Component, ISupportInitialize
+    {
+        private readonly List<IndexRegister> m_IndexRegisters = new List<IndexRegister>();
+        private readonly Dictionary<string, DataSourceContainer> m_Controllers = new Dictionary<string, DataSourceContainer>();
+
+        public GlobalController()
+        {
+            Instance = this;
+        }
+
+        /// <summary>The tags of the running project (the last GlobalController made).</summary>
+        internal static GlobalController Instance { get; private set; }
+
+        public List<IndexRegister> IndexRegisters { get { return m_IndexRegisters; } }
+
+        /// <summary>The controllers made for the index registers, by name.</summary>
+        public IDictionary<string, DataSourceContainer> Controllers { get { return m_Controllers; } }
+
+        public virtual void ConnectDataBindings() { }
+
+        protected virtual void ApplyLanguage() { }
+
+        /// <summary>
+        /// Makes the controllers the index registers name active: each one not yet running is created from the
+        /// project's class of that name (beside the tags' class).
+        /// </summary>
+        public void SetActiveControllers()
+        {
+            foreach (IndexRegister indexRegister in m_IndexRegisters)
+            {
+                string name = indexRegister.ControllerName;
+                if (string.IsNullOrEmpty(name) || m_Controllers.ContainsKey(name)) continue;
+                Type type = GetType().Assembly.GetType(GetType().Namespace + "." + name, true);
+                m_Controllers[name] = (DataSourceContainer)Activator.CreateInstance(type);
+            }
+        }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit()
+        {
+            SetActiveControllers();
+        }
+    }
+}
