@@ -40,6 +40,7 @@ namespace Examples
             }
 
             IntegratorSwapActiveProjectExample.Run();
+            TextScriptureExample.Run();
         }
     }
 

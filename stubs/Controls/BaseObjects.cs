@@ -96,7 +96,6 @@ namespace Neo.ApplicationFramework.Controls.Controls
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (Environment.GetEnvironmentVariable("DIAG_PAINT") != null) Console.WriteLine("PAINT " + Name + " " + e.ClipRectangle + " " + Environment.TickCount);
             if (!m_BlinkHidden)
                 Draw(e.Graphics);
         }
@@ -105,7 +104,6 @@ namespace Neo.ApplicationFramework.Controls.Controls
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             base.OnPaintBackground(e);
-            if (Environment.GetEnvironmentVariable("DIAG_PAINT") != null) Console.WriteLine("PAINTBG " + Name + " " + e.ClipRectangle + " " + Environment.TickCount);
             if (Parent == null)
                 return;
             for (int i = Parent.Controls.Count - 1; i > Parent.Controls.GetChildIndex(this); i--)
@@ -118,13 +116,6 @@ namespace Neo.ApplicationFramework.Controls.Controls
                 below.Draw(e.Graphics);
                 e.Graphics.Restore(state);
             }
-        }
-
-        protected override void OnParentVisibleChanged(EventArgs e)
-        {
-            base.OnParentVisibleChanged(e);
-            if (IsHandleCreated)
-                BeginInvoke((MethodInvoker)Invalidate);
         }
 
         protected virtual void Draw(Graphics graphics) { }
@@ -235,7 +226,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>A text box: background, border and its text (DisplayText) in its font, colour and alignment.</summary>
+    /// <summary>A text box: background, border and its text in its font, colour and alignment.</summary>
     public class TextBase : FontObject
     {
         private BrushCF m_Background;
@@ -266,11 +257,6 @@ namespace Neo.ApplicationFramework.Controls.Controls
             set { m_Foreground = value; Invalidate(); }
         }
 
-        protected virtual string DisplayText
-        {
-            get { return Text; }
-        }
-
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
@@ -283,7 +269,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
             if (!Transparent)
                 FillArea(graphics, m_Background, bounds);
             DrawBorder(graphics, BorderBrush, BorderThickness == null ? 0 : (float)BorderThickness.Left, bounds);
-            string text = DisplayText ?? string.Empty;
+            string text = Text ?? string.Empty;
             if (!MultiLine && text.IndexOf('\n') >= 0)
                 text = text.Substring(0, text.IndexOf('\n'));
             using (StringFormat format = new StringFormat())

@@ -28,6 +28,8 @@ namespace Neo.ApplicationFramework.Controls.Controls
         {
             if (TextIntervalMapper != null)
                 Text = IntervalText.Map(TextIntervalMapper, Value);
+            else if (Value != null && !(Value is DBNull))
+                Text = Convert.ToString(Value, CultureInfo.CurrentCulture);
             base.OnValueChanged(e);
         }
     }
@@ -45,6 +47,8 @@ namespace Neo.ApplicationFramework.Controls.Controls
             if (ReadOnly || m_Editor != null)
                 return;
             m_Editor = new System.Windows.Forms.TextBox { Bounds = ClientRectangle, Font = Font, Text = EditText };
+            if (MaxEditLength > 0)
+                m_Editor.MaxLength = MaxEditLength;
             m_Editor.KeyDown += (sender, args) =>
             {
                 if (args.KeyCode == Keys.Enter || args.KeyCode == Keys.Escape)
@@ -89,6 +93,12 @@ namespace Neo.ApplicationFramework.Controls.Controls
     {
         private int m_NumberOfDecimals;
 
+        public AnalogNumeric()
+        {
+            TextHorizontalAlignment = TextHorizontalAlignment.Center;
+            TextVerticalAlignment = TextVerticalAlignment.Center;
+        }
+
         public AnalogNumericDisplayFormat DisplayFormat { get; set; }
 
         public int NumberOfDecimals
@@ -115,9 +125,16 @@ namespace Neo.ApplicationFramework.Controls.Controls
 
         public string Suffix { get; set; }
 
-        protected override string DisplayText
+        protected override int MaxEditLength
+        {
+            get { return LimitNumberOfCharacters ? MaxNumberOfCharacters : 0; }
+        }
+
+        /// <summary>What the field shows: Prefix, the formatted Value and Suffix.</summary>
+        public override string Text
         {
             get { return Prefix + EditText + Suffix; }
+            set { base.Text = value; }
         }
 
         protected override string EditText
@@ -142,6 +159,14 @@ namespace Neo.ApplicationFramework.Controls.Controls
             }
         }
 
+        /// <summary>An operator's entry is confirmed: the property's bindings write it to their tags now.</summary>
+        internal static void WriteBindings(Control control, string propertyName)
+        {
+            foreach (Binding binding in control.DataBindings)
+                if (binding.PropertyName == propertyName && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                    binding.WriteValue();
+        }
+
         protected override void Accept(string text)
         {
             double number;
@@ -150,6 +175,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
             if (ValidateValueOnInput && (number < MinValue || number > MaxValue))
                 return;
             Value = number;
+            WriteBindings(this, "Value");
         }
     }
 
@@ -384,7 +410,8 @@ namespace Neo.ApplicationFramework.Controls.Controls
 
         public bool ShowSeconds { get; set; }
 
-        protected override string DisplayText
+        /// <summary>The current time (and date) as DisplayFormat says.</summary>
+        public override string Text
         {
             get
             {
@@ -393,6 +420,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
                 string date = (ShowDayOfWeek ? now.ToString("dddd ", CultureInfo.CurrentCulture) : string.Empty) + now.ToString("d", CultureInfo.CurrentCulture);
                 return DisplayFormat == DateTimeDisplayFormat.Time ? time : DisplayFormat == DateTimeDisplayFormat.Date ? date : date + " " + time;
             }
+            set { base.Text = value; }
         }
 
         protected override void Dispose(bool disposing)
@@ -506,6 +534,12 @@ namespace Neo.ApplicationFramework.Controls.Controls
         public void BeginInit() { }
 
         public void EndInit() { }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            AnalogNumeric.WriteBindings(this, "Checked");
+        }
     }
 
     /// <summary>A list; Value is the text of the selected item.</summary>

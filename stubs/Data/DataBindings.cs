@@ -20,12 +20,24 @@ namespace Neo.ApplicationFramework.Common.Data
     public class DynamicBinding : Binding
     {
         private readonly IValueConverterCF m_Converter;
-        private object m_Formatted;
 
         public DynamicBinding(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode dataSourceUpdateMode, IValueConverterCF converter)
             : base(propertyName, dataSource, dataMember, formattingEnabled, dataSourceUpdateMode)
         {
             m_Converter = converter;
+            // A named expression reads other tags too: its result is taken again whenever a tag changes.
+            if (!string.IsNullOrEmpty(ExpressionName))
+                DataItemBase.AnyValueChange += OnAnyValueChange;
+        }
+
+        private string ExpressionName
+        {
+            get
+            {
+                VariantValueConverterCF valueConverter = m_Converter as VariantValueConverterCF;
+                BoolDynamicsConverterCF boolConverter = m_Converter as BoolDynamicsConverterCF;
+                return valueConverter != null ? valueConverter.ExpressionName : boolConverter != null ? boolConverter.ExpressionName : null;
+            }
         }
 
         protected override void OnFormat(ConvertEventArgs cevent)
@@ -35,18 +47,23 @@ namespace Neo.ApplicationFramework.Common.Data
                 cevent.Value = m_Converter.Convert(cevent.Value, cevent.DesiredType, null, CultureInfo.CurrentCulture);
             if (cevent.Value is IConvertible && !cevent.DesiredType.IsInstanceOfType(cevent.Value))
                 cevent.Value = Convert.ChangeType(cevent.Value, cevent.DesiredType, CultureInfo.InvariantCulture);
-            m_Formatted = cevent.Value;
         }
 
         protected override void OnParse(ConvertEventArgs cevent)
         {
             base.OnParse(cevent);
-            // No value, the value this binding just gave the control, or one its converter cannot take back, leaves
-            // the tag as it is.
-            VariantValueConverterCF valueConverter = m_Converter as VariantValueConverterCF;
-            bool takesBack = m_Converter == null || m_Converter is RawConverterCF || (valueConverter != null && valueConverter.TakesBack);
-            if (!takesBack || cevent.Value == null || cevent.Value is DBNull || object.Equals(cevent.Value, m_Formatted))
+            // No value, or one its converter cannot take back, leaves the tag as it is.
+            bool takesBack = m_Converter == null || m_Converter is RawConverterCF || (m_Converter is VariantValueConverterCF && string.IsNullOrEmpty(ExpressionName));
+            if (!takesBack || cevent.Value == null || cevent.Value is DBNull)
                 cevent.Value = ((DataItemProxy)DataSource).Value;
+        }
+
+        private void OnAnyValueChange(object sender, EventArgs e)
+        {
+            if (Control != null && Control.IsDisposed)
+                DataItemBase.AnyValueChange -= OnAnyValueChange;
+            else
+                ReadValue();
         }
     }
 

@@ -36,8 +36,7 @@ namespace Neo.ApplicationFramework.Common.Dynamics
 
         public static VariantValueConverterCF Default { get { return s_Default; } }
 
-        /// <summary>Whether a control's value can go back to the tag (no expression in between).</summary>
-        internal bool TakesBack { get { return string.IsNullOrEmpty(m_ExpressionName); } }
+        internal string ExpressionName { get { return m_ExpressionName; } }
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
@@ -89,6 +88,8 @@ namespace Neo.ApplicationFramework.Common.Dynamics
         public BoolDynamicsConverterCF(string expressionName, BoolDynamicsConvertType convertType) : this(expressionName, (VariantValue)null) { }
 
         public BoolDynamicsConverterCF(string expressionName, Operator compareOperator) : this(expressionName, (VariantValue)null) { }
+
+        internal string ExpressionName { get { return m_ExpressionName; } }
 
         public static BoolDynamicsConverterCF TrueValueOne { get { return s_TrueValueOne; } }
 

@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Neo.ApplicationFramework.Common.Runtime;
 using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Interfaces.Events;
 using Neo.ApplicationFramework.Interop.DataSource;
@@ -49,6 +50,9 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
 
         public event ValueChangedEventHandler ValueChange;
 
+        /// <summary>Raised after any tag's value changed.</summary>
+        internal static event EventHandler AnyValueChange;
+
         public VariantValue Value
         {
             get { return m_Value; }
@@ -60,6 +64,7 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
                 if (!changed) return;
                 ValueChangedEventHandler handler = ValueChange;
                 if (handler != null) handler(this, new ValueChangedEventArgs(newValue.Value));
+                if (AnyValueChange != null) AnyValueChange(this, EventArgs.Empty);
             }
         }
 
@@ -87,7 +92,23 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
 
     public class LightweightTag : DataItemBase { }
 
-    public class SystemDataItem : DataItemBase { }
+    /// <summary>A value of the panel itself; of these the stand-in follows only the signed-in user ("CurrentUser").</summary>
+    public class SystemDataItem : DataItemBase
+    {
+        private string m_SystemItem;
+
+        public string SystemItem
+        {
+            get { return m_SystemItem; }
+            set
+            {
+                m_SystemItem = value;
+                if (value != "CurrentUser") return;
+                Tools.Security.Security security = GlobalsBase.GetObject<Tools.Security.Security>();
+                security.CurrentUserChanged += (sender, e) => Value = security.CurrentUser == null ? string.Empty : security.CurrentUser.Username;
+            }
+        }
+    }
 
     /// <summary>A PLC data item: a register of the controller with its value.</summary>
     public class DataItem : DataItemBase
@@ -96,14 +117,11 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
         {
             Name = name;
             ItemId = itemId;
-            DataType = dataType;
         }
 
         public string Name { get; private set; }
 
         public string ItemId { get; private set; }
-
-        public BEDATATYPE DataType { get; private set; }
     }
 
     public class PollGroup { }

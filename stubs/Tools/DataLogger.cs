@@ -18,12 +18,7 @@ namespace Neo.ApplicationFramework.Tools.DataLogger
     public class DataLogger : Component
     {
         private readonly List<LogItem> m_LogItems = new List<LogItem>();
-        private readonly System.Windows.Forms.Timer m_Timer = new System.Windows.Forms.Timer();
-
-        public DataLogger()
-        {
-            m_Timer.Tick += (sender, e) => Log();
-        }
+        private System.Threading.Timer m_Timer;
 
         public List<LogItem> LogItems { get { return m_LogItems; } }
 
@@ -39,11 +34,12 @@ namespace Neo.ApplicationFramework.Tools.DataLogger
         {
         }
 
-        /// <summary>Starts logging on the timer (the only trigger the project uses).</summary>
+        /// <summary>Starts logging on the timer (the only trigger the project uses), on a thread of its own.</summary>
         public void Start()
         {
-            m_Timer.Interval = Math.Max(1, (int)LogInterval.TotalMilliseconds);
-            m_Timer.Enabled = true;
+            if (m_Timer == null)
+                m_Timer = new System.Threading.Timer(state => Log());
+            m_Timer.Change(LogInterval, LogInterval);
         }
 
         protected virtual void ApplyLanguage()
@@ -52,7 +48,7 @@ namespace Neo.ApplicationFramework.Tools.DataLogger
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) m_Timer.Dispose();
+            if (disposing && m_Timer != null) m_Timer.Dispose();
             base.Dispose(disposing);
         }
 

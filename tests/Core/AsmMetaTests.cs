@@ -104,7 +104,7 @@ namespace Tests.Core
             var root = Path.Combine(Path.GetTempPath(), "asmmeta-" + Guid.NewGuid().ToString("N"));
             var sdk = Directory.CreateDirectory(Path.Combine(root, "sdk")).FullName;
             var project = Directory.CreateDirectory(Path.Combine(root, "project", "DesignerMetadata")).Parent.FullName;
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(root, "registry"));
+            Assert.NotNull(TestRegistry.Folder);
             const string key = @"SOFTWARE\Microsoft\.NETCompactFramework\v3.5.0.0\WindowsCE\AssemblyFoldersEx";
             try
             {

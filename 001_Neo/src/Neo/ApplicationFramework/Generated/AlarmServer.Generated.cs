@@ -386,34 +386,31 @@ namespace Neo.ApplicationFramework.Generated
         public override void ConnectDataBindings()
         {
             base.ConnectDataBindings();
-            Bind(m_Default_AlarmIOX1, "Alarm_IOX1_Error", "ActiveIOX1", Globals.Tags.Active_IOX1);
-            Bind(m_Default_AlarmIOX2, "Alarm_IOX2_Error", "ActiveIOX2", Globals.Tags.Active_IOX2);
-            Bind(m_Default_AlarmAxiomatic, "Alarm_Axiomatic_Error", "ActiveAxiomatic", Globals.Tags.Active_Axiomatic);
-            Bind(m_Default_AlarmPlus1PVGError, "Alarm_Plus1_PVG_Error", "ActivePVG_ErrorCode", Globals.Tags.Active_Plus1_PVG1);
-            Bind(m_Default_AlarmPlus1S90Error, "Alarm_Plus1_S90_Error", "ActiveS90_ErrorCode", Globals.Tags.Active_Plus1_S90);
-            Bind(m_Default_AlarmGHAugers, "Alarm_AugerGH_Error", "ActiveAugerGH", Globals.Tags.Active_AugerGH);
-            Bind(m_Default_AlarmGHChem1, "Alarm_Chem1GH_Error", "ActiveChem1", Globals.Tags.Active_Chem1);
-            Bind(m_Default_AlarmGHChem2, "Alarm_Chem2GH_Error", "ActiveChem2", Globals.Tags.Active_Chem2);
-            Bind(m_Default_AlarmGHChem3, "Alarm_Chem3GH_Error", "ActiveChem3", Globals.Tags.Active_Chem3);
-            Bind(m_Default_AlarmGHChem4, "Alarm_Chem4GH_Error", "ActiveChem4", Globals.Tags.Active_Chem4);
-            Bind(m_Default_AlarmGHChem5, "Alarm_Chem5GH_Error", "ActiveChem5", Globals.Tags.Active_Chem5);
-            Bind(m_Default_AlarmGHChem6, "Alarm_Chem6GH_Error", "ActiveChem6", Globals.Tags.Active_Chem6);
-            Bind(m_Default_AlarmGHChem7, "Alarm_Chem7GH_Error", "ActiveChem7", Globals.Tags.Active_Chem7);
-            Bind(m_Default_AlarmGHChem8, "Alarm_Chem8GH_Error", "ActiveChem8", Globals.Tags.Active_Chem8);
-            Bind(m_Default_AlarmGHSystem, "Alarm_SystemGH_Error", "", null);
-            Bind(m_Default_AlarmGHTubPaddle, "Alarm_TubPaddleGH_Error", "ActivePaddle", Globals.Tags.Active_Paddle);
-            Bind(m_Default_AlarmGHSuction, "Alarm_SuctionGH_Error", "ActiveSuction", Globals.Tags.Active_Suction);
-            Bind(m_Default_AlarmGHDischarge, "Alarm_DischargeGH_Error", "ActiveDischarge", Globals.Tags.Active_Discharge);
+            Bind(m_Default_AlarmIOX1, "Alarm_IOX1_Error", "ActiveIOX1");
+            Bind(m_Default_AlarmIOX2, "Alarm_IOX2_Error", "ActiveIOX2");
+            Bind(m_Default_AlarmAxiomatic, "Alarm_Axiomatic_Error", "ActiveAxiomatic");
+            Bind(m_Default_AlarmPlus1PVGError, "Alarm_Plus1_PVG_Error", "ActivePVG_ErrorCode");
+            Bind(m_Default_AlarmPlus1S90Error, "Alarm_Plus1_S90_Error", "ActiveS90_ErrorCode");
+            Bind(m_Default_AlarmGHAugers, "Alarm_AugerGH_Error", "ActiveAugerGH");
+            Bind(m_Default_AlarmGHChem1, "Alarm_Chem1GH_Error", "ActiveChem1");
+            Bind(m_Default_AlarmGHChem2, "Alarm_Chem2GH_Error", "ActiveChem2");
+            Bind(m_Default_AlarmGHChem3, "Alarm_Chem3GH_Error", "ActiveChem3");
+            Bind(m_Default_AlarmGHChem4, "Alarm_Chem4GH_Error", "ActiveChem4");
+            Bind(m_Default_AlarmGHChem5, "Alarm_Chem5GH_Error", "ActiveChem5");
+            Bind(m_Default_AlarmGHChem6, "Alarm_Chem6GH_Error", "ActiveChem6");
+            Bind(m_Default_AlarmGHChem7, "Alarm_Chem7GH_Error", "ActiveChem7");
+            Bind(m_Default_AlarmGHChem8, "Alarm_Chem8GH_Error", "ActiveChem8");
+            Bind(m_Default_AlarmGHSystem, "Alarm_SystemGH_Error", "");
+            Bind(m_Default_AlarmGHTubPaddle, "Alarm_TubPaddleGH_Error", "ActivePaddle");
+            Bind(m_Default_AlarmGHSuction, "Alarm_SuctionGH_Error", "ActiveSuction");
+            Bind(m_Default_AlarmGHDischarge, "Alarm_DischargeGH_Error", "ActiveDischarge");
         }
 
-        private static void Bind(Neo.ApplicationFramework.Tools.Alarm.AlarmItem item, string tagName, string expressionName, Neo.ApplicationFramework.Tools.OpcClient.GlobalDataItem enableTag)
+        private static void Bind(Neo.ApplicationFramework.Tools.Alarm.AlarmItem item, string tagName, string expressionName)
         {
-            Neo.ApplicationFramework.Common.Data.DynamicBinding binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value",
+            item.DataBindings.Add(new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value",
                 Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags." + tagName), "Value", true,
-                System.Windows.Forms.DataSourceUpdateMode.Never, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(expressionName, true));
-            item.DataBindings.Add(binding);
-            if (enableTag != null)
-                enableTag.ValueChange += delegate { binding.ReadValue(); };
+                System.Windows.Forms.DataSourceUpdateMode.Never, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF(expressionName, true)));
         }
 
 		private void InitializeObjectCreations()

@@ -1770,13 +1770,13 @@ using Neo.ApplicationFramework.Common.Toolkit;
             }
             // Trimming before and after the removal keeps surrounding spaces from counting as
             // characters. Removing the last character of "12.5" gives "12.". Removing the only
-            // digit of "7" leaves an empty string, which becomes "0".
+            // digit of "7" (or of "-7") leaves an empty string (or "-"), which becomes "0".
             string txt = this.Display.Text;
             txt = txt.Trim();
             int len = txt.Length;
             txt = txt.Remove((len - 1), 1);
             txt = txt.Trim();
-            if ((txt.Length == 0)) {
+            if ((txt.Length == 0) || (txt == "-")) {
                 txt = "0";
             }
             SetDisplayValue(txt);
@@ -1823,7 +1823,13 @@ using Neo.ApplicationFramework.Common.Toolkit;
                 case Calculator.Operator.Exponeniate:
                     // The power is computed in double, so the result has double precision only.
                     // For example, 2 xⁿ 10 = gives 1024.
-                    stack = ((decimal)(System.Math.Pow(((double)(stack)), ((double)(num)))));
+                    double power = System.Math.Pow(((double)(stack)), ((double)(num)));
+                    if (double.IsNaN(power)) {
+                        this.SetDisplayValue("error");
+                        error = true;
+                        return;
+                    }
+                    stack = ((decimal)(System.Math.Max(-1E13, System.Math.Min(1E13, power))));
                     SetDisplayValue(stack);
                     break;
             }

@@ -731,6 +731,13 @@ namespace Neo.ApplicationFramework.Generated
 
         private void InitializeObjects()
         {
+            this.SystemTagCommunicationErrors.SystemItem = "CommunicationErrors";
+            this.SystemTagBacklightBrightnessLevel.SystemItem = "BacklightBrightnessLevel";
+            this.SystemTagCPULoad.SystemItem = "CPULoad";
+            this.SystemTagCurrentUser.SystemItem = "CurrentUser";
+            this.SystemTagInternalTemperature.SystemItem = "InternalTemperature";
+            this.SystemTagUsedRAMPercent.SystemItem = "UsedRAMPercent";
+            this.SystemTagUsedStoragePercent.SystemItem = "UsedStoragePercent";
             this.SystemTagCurrentUser.ValueChange += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.SystemTagCurrentUser_ValueChange);
             this.SystemTagCommunicationErrors.ValueChange += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.SystemTagCommunicationErrors_ValueChange);
             this.Diags_ControllerFirmwareVersion.ValueChange += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.Diags_ControllerFirmwareVersion_ValueChange);

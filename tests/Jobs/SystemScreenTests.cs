@@ -1,0 +1,83 @@
+using System.IO;
+using System.Linq;
+using Neo.ApplicationFramework.Generated;
+using Xunit;
+using static Tests.Jobs.Operator;
+using AnalogNumeric = Neo.ApplicationFramework.Controls.Controls.AnalogNumeric;
+using Form = Neo.ApplicationFramework.Controls.Controls.Form;
+using Label = Neo.ApplicationFramework.Controls.Controls.Label;
+using ListBox = Neo.ApplicationFramework.Controls.Controls.ListBox;
+
+namespace Tests.Jobs
+{
+    /// <summary>The screens of jobs 24 and 25: diagnostics and the PDF bookshelf.</summary>
+    [Collection("Program")]
+    public class SystemScreenTests
+    {
+        private readonly ProgramFixture m_Program;
+
+        public SystemScreenTests(ProgramFixture program)
+        {
+            m_Program = program;
+        }
+
+        [Fact]
+        public void Diagnostic_ShowsTheDensityErrorsAndDiagnosticsTheSystemValuesAndTheClockDialog()
+        {
+            m_Program.Run(() =>
+            {
+                Globals.Tags.RT_TargetDensity.Value = 10.0;
+                Globals.Tags.RT_CalculatedDensity.Value = 11.0;
+                Show("Diagnostic");
+            });
+            m_Program.Until(() => new Neo.ApplicationFramework.Interfaces.VariantValue(Element<AnalogNumeric>(ProgramFixture.Screens.CurrentScreen, "m_AnalogNumeric1").Value).Double == 10.0);
+            m_Program.Run(() =>
+            {
+                Globals.Tags.AccuFrac_HMI_Firmware_Version.Value = "3.1.7";
+                Globals.Tags.ComErrorCounter.Value = 4;
+                Form diagnostics = Touch(ProgramFixture.Screens.CurrentScreen, "m_Text41");
+                Assert.Equal("3.1.7", Element<Label>(diagnostics, "m_Text4").Text);
+                Assert.Equal("4", Element<Label>(diagnostics, "m_Text3").Text);
+                Assert.Equal("Date and Time", DialogOf(diagnostics, "m_Text17"));
+            });
+        }
+
+        [Fact]
+        public void Bookshelf_ListsTheLibraryAndMovesAPdfFromTheUsbDriveIntoIt()
+        {
+            string library = "/FlashDrive/Project/Project Files", usb = "/Hard Disk";
+            bool madeLibrary = !Directory.Exists("/FlashDrive"), madeUsb = !Directory.Exists(usb);
+            try
+            {
+                Directory.CreateDirectory(library);
+                Directory.CreateDirectory(usb);
+                File.WriteAllText(Path.Combine(library, "jobs-manual.pdf"), "%PDF-1.4");
+                File.WriteAllText(Path.Combine(usb, "jobs-guide.pdf"), "%PDF-1.4");
+                m_Program.Run(() =>
+                {
+                    Globals.Tags.PDF_Move.Value = true;
+                    Form guide = Touch(Show("More"), "m_Button1");
+                    Assert.Contains("jobs-manual.pdf", Element<ListBox>(guide, "m_lstLibrary").Items.Cast<object>());
+
+                    Form bookshelf = Touch(guide, "m_txtBookshelf");
+                    ListBox usbList = Element<ListBox>(bookshelf, "m_lstUSB");
+                    usbList.SelectedIndex = usbList.Items.IndexOf("jobs-guide.pdf");
+                    Touch(bookshelf, "m_btnToLibrary");
+                    Assert.Contains("jobs-guide.pdf", Element<ListBox>(bookshelf, "m_lstLibrary").Items.Cast<object>());
+                });
+                Assert.True(File.Exists(Path.Combine(library, "jobs-guide.pdf")));
+                Assert.False(File.Exists(Path.Combine(usb, "jobs-guide.pdf")));
+            }
+            finally
+            {
+                File.Delete(Path.Combine(library, "jobs-manual.pdf"));
+                File.Delete(Path.Combine(library, "jobs-guide.pdf"));
+                File.Delete(Path.Combine(usb, "jobs-guide.pdf"));
+                if (madeLibrary)
+                    Directory.Delete("/FlashDrive", true);
+                if (madeUsb)
+                    Directory.Delete(usb, true);
+            }
+        }
+    }
+}
