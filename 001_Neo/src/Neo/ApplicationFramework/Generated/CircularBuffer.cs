@@ -100,8 +100,8 @@ namespace Neo.ApplicationFramework.Generated
 					nextIndex = 0;
 				
 				// An evicted sample that held a bound may have been the only one, so both bounds
-				// are recomputed by scanning the whole list.
-				if (oldValue == Minimum || oldValue == Maximum)	// recalculate min and max
+				// are recomputed by scanning the whole list. A widened maximum sits 0.001 above it.
+				if (oldValue == Minimum || oldValue == Maximum || oldValue + 0.001F == Maximum)	// recalculate min and max
 				{
 					Minimum = FindMinimum();
 					Maximum = FindMaximum();

@@ -153,7 +153,7 @@ namespace Neo.ApplicationFramework.Generated {
                 if (yMax - yMin <= powerOfTen*5) {
                     yMax = yMin + powerOfTen*5;
                 } 
-                else {
+                else if (yMax - yMin <= powerOfTen*10) {
                     yMax = yMin + powerOfTen*10;
                 }
 
