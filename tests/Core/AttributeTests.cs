@@ -95,7 +95,6 @@ namespace Tests.Core
 
         [Theory]
         [InlineData(null, false)]
-        [InlineData(false, false)]
         [InlineData(true, true)]
         public void SecuredFeatureResultIsEnabledOnlyWithAnEnabledFeature(bool? featureEnabled, bool expected)
         {

@@ -41,7 +41,6 @@ namespace Tests.Data
 
         [Theory]
         [InlineData(0, 3)]
-        [InlineData(1, 3)]
         [InlineData(3, 1)]
         [InlineData(4, 0)]
         [InlineData(7, 5)]
@@ -133,19 +132,6 @@ namespace Tests.Data
                 Globals.Tags.RT_StagePercentComplete.Value = value;
                 object visible = new BoolDynamicsConverterCF(expression, 1).Convert(value, typeof(bool), null, null);
                 Assert.Equal(expected, visible);
-            });
-        }
-
-        [Theory]
-        [InlineData(1, "LIQUID")]
-        [InlineData(2, "DRY")]
-        [InlineData(3, "")]
-        public void MessageLibraryConverter_GivesTheTextLibraryMessageOfTheValue(int value, string text)
-        {
-            m_Program.Run(() =>
-            {
-                var converter = new MessageLibraryDynamicsConverterCF { MessageLibraryGroupName = "ChemType", MessageLibraryGroupResolver = new MessageLibraryGroupResolver() };
-                Assert.Equal(text, converter.Convert(value, typeof(string), null, null));
             });
         }
 

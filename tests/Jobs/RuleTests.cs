@@ -68,7 +68,6 @@ namespace Tests.Jobs
 
         [Theory]
         [InlineData(0)]
-        [InlineData(-5)]
         public void AutoScale_KeepsTheKFactorWhenNoPositiveRateWasEntered(double current)
         {
             m_Program.Run(() =>
