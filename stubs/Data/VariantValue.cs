@@ -123,8 +123,5 @@ namespace Neo.ApplicationFramework.Interfaces
         public static bool operator <(VariantValue left, VariantValue right) { return Compare(left, right) < 0; }
         public static bool operator >(VariantValue left, VariantValue right) { return Compare(left, right) > 0; }
 
-        public static bool operator true(VariantValue value) { return value.Bool; }
-        public static bool operator false(VariantValue value) { return !value.Bool; }
-        public static VariantValue operator &(VariantValue left, VariantValue right) { return left.Bool && right.Bool; }
     }
 }

@@ -157,21 +157,15 @@ namespace Neo.ApplicationFramework.Controls.Controls
 
 namespace Neo.ApplicationFramework.Common.Runtime
 {
-    /// <summary>Keeps which controls of a screen delay their mouse input, and by how long.</summary>
+    /// <summary>Which controls of a screen delay their mouse input, and by how long: a panel input setting with no effect here.</summary>
     public class DelayInputExtender
     {
-        private readonly Dictionary<object, bool> m_DelayMouseInput = new Dictionary<object, bool>();
-
-        private readonly Dictionary<object, int> m_DelayMouseInputPeriod = new Dictionary<object, int>();
-
         public void SetDelayMouseInput(object control, bool delay)
         {
-            m_DelayMouseInput[control] = delay;
         }
 
         public void SetDelayMouseInputPeriod(object control, int period)
         {
-            m_DelayMouseInputPeriod[control] = period;
         }
     }
 }

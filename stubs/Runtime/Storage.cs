@@ -1,5 +1,6 @@
 // Stand-in for the panel runtime's project storage settings (IStorageProviderSetting,
-// LocallyHostedProjectStorageProviderSettings): which storage provider the project's database uses.
+// LocallyHostedProjectStorageProviderSettings): the project names its storage provider; the stand-in keeps its
+// tables in memory (Tools/PlainTable.cs), so nothing reads the setting.
 using System.Collections.Generic;
 
 namespace Neo.ApplicationFramework.Storage.Settings
@@ -12,15 +13,6 @@ namespace Neo.ApplicationFramework.Storage.Settings
     {
         public LocallyHostedProjectStorageProviderSettings(string providerName, IList<IStorageProviderSetting> settings, string location)
         {
-            ProviderName = providerName;
-            Settings = settings;
-            Location = location;
         }
-
-        public string ProviderName { get; private set; }
-
-        public IList<IStorageProviderSetting> Settings { get; private set; }
-
-        public string Location { get; private set; }
     }
 }

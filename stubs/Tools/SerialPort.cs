@@ -19,21 +19,9 @@ namespace Neo.ApplicationFramework.Generated
         public SerialPort(string portName, int baudRate, Parity parity, int dataBits, StopBits stopBits)
         {
             PortName = portName;
-            BaudRate = baudRate;
-            Parity = parity;
-            DataBits = dataBits;
-            StopBits = stopBits;
         }
 
         public string PortName { get; private set; }
-
-        public int BaudRate { get; private set; }
-
-        public Parity Parity { get; private set; }
-
-        public int DataBits { get; private set; }
-
-        public StopBits StopBits { get; private set; }
 
         /// <summary>Opens the device for writing and starts collecting what arrives on it.</summary>
         public void Open()
