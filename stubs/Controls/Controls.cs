@@ -26,11 +26,17 @@ namespace Neo.ApplicationFramework.Controls.Controls
 
         protected override void OnValueChanged(EventArgs e)
         {
+            ShowValue();
+            base.OnValueChanged(e);
+        }
+
+        /// <summary>Shows the value as the text; again after the screen's language wrote its texts.</summary>
+        internal void ShowValue()
+        {
             if (TextIntervalMapper != null)
                 Text = IntervalText.Map(TextIntervalMapper, Value);
             else if (Value != null && !(Value is DBNull))
                 Text = Convert.ToString(Value, CultureInfo.CurrentCulture);
-            base.OnValueChanged(e);
         }
     }
 

@@ -108,13 +108,13 @@ namespace Neo.ApplicationFramework.Controls.Controls
 
         /// <summary>
         /// Set by the screen manager. The bindings are connected when the screen opens the first time; a cached
-        /// screen takes the language again when it opens again.
+        /// screen takes the language and its tags' values again when it opens again.
         /// </summary>
         internal void SetOpen(bool open)
         {
             IsOpen = open;
             if (open && m_BindingsConnected)
-                ApplyLanguage();
+                OnLanguageChanged(this, System.EventArgs.Empty);
             else if (open)
                 ConnectDataBindings();
             m_BindingsConnected |= open;
@@ -124,7 +124,11 @@ namespace Neo.ApplicationFramework.Controls.Controls
         {
             ApplyLanguage();
             foreach (Binding binding in m_DynamicBindings)
+            {
                 binding.ReadValue();
+                if (binding.Control is Label && binding.PropertyName == "Value")
+                    ((Label)binding.Control).ShowValue();
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -137,6 +137,20 @@ namespace Tests.Jobs
             });
         }
 
+        [Fact]
+        public void MainScreen_ShownAgain_ShowsItsTagsTexts()
+        {
+            m_Program.Run(() =>
+            {
+                Show("Main_Screen");
+                Globals.Tags.RT_StatusText.Value = "RUNNING";
+                Globals.Tags.RT_Chem1Name.Value = "FR";
+                Form main = Touch(Show("Job_Setup"), "m_btnHome");
+                Assert.Equal("RUNNING", Element<Label>(main, "m_Text2").Text);
+                Assert.Equal("FR", Element<Label>(main, "m_Text18").Text);
+            });
+        }
+
         [Theory]
         [InlineData("m_btnStart", 3)]
         [InlineData("m_btnNext", 4)]
