@@ -88,7 +88,10 @@ namespace Neo.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>A number field: shows Value as DisplayFormat/NumberOfDecimals say and takes a typed number.</summary>
+    /// <summary>
+    /// A number field: shows Value as DisplayFormat/NumberOfDecimals say and takes a typed number; shown Standard or
+    /// Unformatted it is a text field (the chemical names) and takes the typed text.
+    /// </summary>
     public class AnalogNumeric : TextBox
     {
         private int m_NumberOfDecimals;
@@ -125,6 +128,11 @@ namespace Neo.ApplicationFramework.Controls.Controls
 
         public string Suffix { get; set; }
 
+        private bool IsText
+        {
+            get { return DisplayFormat == AnalogNumericDisplayFormat.Standard || DisplayFormat == AnalogNumericDisplayFormat.Unformatted; }
+        }
+
         protected override int MaxEditLength
         {
             get { return LimitNumberOfCharacters ? MaxNumberOfCharacters : 0; }
@@ -142,7 +150,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
             get
             {
                 double number;
-                if (!TryGetDouble(Value, out number))
+                if (IsText || !TryGetDouble(Value, out number))
                     return Convert.ToString(Value, CultureInfo.CurrentCulture);
                 string decimals = Math.Max(0, m_NumberOfDecimals).ToString(CultureInfo.InvariantCulture);
                 switch (DisplayFormat)
@@ -170,11 +178,14 @@ namespace Neo.ApplicationFramework.Controls.Controls
         protected override void Accept(string text)
         {
             double number;
-            if (!double.TryParse(text.TrimEnd('%'), NumberStyles.Float, CultureInfo.CurrentCulture, out number))
+            if (IsText)
+                Value = text;
+            else if (!double.TryParse(text.TrimEnd('%'), NumberStyles.Float, CultureInfo.CurrentCulture, out number))
                 return;
-            if (ValidateValueOnInput && (number < MinValue || number > MaxValue))
+            else if (ValidateValueOnInput && (number < MinValue || number > MaxValue))
                 return;
-            Value = number;
+            else
+                Value = number;
             WriteBindings(this, "Value");
         }
     }

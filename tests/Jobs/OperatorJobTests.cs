@@ -140,6 +140,22 @@ namespace Tests.Jobs
         }
 
         [Fact]
+        public void ChemicalSetup_TakesAChemicalNameAndRefusesTextInANumberField()
+        {
+            m_Program.Run(() =>
+            {
+                Globals.Tags.Chem_Chem1Type.Value = 1;
+                Globals.Tags.Chem_Chem1BulkDensity.Value = 8.5;
+                Form setup = Show("Chemical_Setup");
+                Type(setup, "m_AnalogNumeric1", "Guar Slurry");
+                Type(setup, "m_AnalogNumeric2", "abc");
+
+                Assert.Equal("Guar Slurry", Globals.Tags.RT_Chem1Name.Value.String);
+                Assert.Equal(8.5, Globals.Tags.Chem_Chem1BulkDensity.Value.Double);
+            });
+        }
+
+        [Fact]
         public void ChemicalCalibration_PagesTheChannelAndHandsItToPidAndManualControl()
         {
             m_Program.Run(() =>
