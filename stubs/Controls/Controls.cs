@@ -393,7 +393,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>A clock: shows the current time (and date) in its text, renewed every second.</summary>
+    /// <summary>A clock: shows the panel's time (and date) in its text, renewed every second.</summary>
     public class DigitalClockCF : TextBase
     {
         private readonly Timer m_Timer = new Timer { Interval = 1000 };
@@ -410,12 +410,12 @@ namespace Neo.ApplicationFramework.Controls.Controls
 
         public bool ShowSeconds { get; set; }
 
-        /// <summary>The current time (and date) as DisplayFormat says.</summary>
+        /// <summary>The panel's time (and date) as DisplayFormat says.</summary>
         public override string Text
         {
             get
             {
-                DateTime now = DateTime.Now;
+                DateTime now = DateTimeEditService.Now;
                 string time = now.ToString(ShowSeconds ? "T" : "t", CultureInfo.CurrentCulture);
                 string date = (ShowDayOfWeek ? now.ToString("dddd ", CultureInfo.CurrentCulture) : string.Empty) + now.ToString("d", CultureInfo.CurrentCulture);
                 return DisplayFormat == DateTimeDisplayFormat.Time ? time : DisplayFormat == DateTimeDisplayFormat.Date ? date : date + " " + time;

@@ -4,7 +4,6 @@
 // (IDeviceManagerServiceCF, IPrinterDevice), the text object of text providers (ITextDataObject) and the
 // COM port settings (ComPort, PortMode).
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
@@ -59,24 +58,29 @@ namespace Neo.ApplicationFramework.Interfaces
         }
     }
 
-    /// <summary>Asks for a new date and time and sets the system clock to it.</summary>
+    /// <summary>Asks for a new date and time and sets the panel's clock to it; the machine's clock stays as it is.</summary>
     public class DateTimeEditService : IDateTimeEditService
     {
+        private static TimeSpan s_Offset;
+
+        /// <summary>The panel's date and time: the machine's clock moved by the offset last set in the dialog.</summary>
+        public static DateTime Now
+        {
+            get { return DateTime.Now + s_Offset; }
+        }
+
         public void ShowChangeDateTimeDialog()
         {
             using (Form dialog = new Form { Text = "Date and Time", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterScreen, ClientSize = new System.Drawing.Size(260, 80) })
             {
-                DateTimePicker picker = new DateTimePicker { Left = 10, Top = 10, Width = 240, Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss" };
-                Button ok = new Button { Text = "OK", Left = 175, Top = 45, DialogResult = DialogResult.OK };
-                dialog.Controls.AddRange(new Control[] { picker, ok });
+                DateTimePicker picker = new DateTimePicker { Left = 10, Top = 10, Width = 240, Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Value = Now };
+                Button ok = new Button { Text = "OK", Left = 95, Top = 45, DialogResult = DialogResult.OK };
+                Button cancel = new Button { Text = "Cancel", Left = 175, Top = 45, DialogResult = DialogResult.Cancel };
+                dialog.Controls.AddRange(new Control[] { picker, ok, cancel });
                 dialog.AcceptButton = ok;
-                if (dialog.ShowDialog() != DialogResult.OK) return;
-                using (Process date = Process.Start(new ProcessStartInfo("date", "-s \"" + picker.Value.ToString("yyyy-MM-dd HH:mm:ss") + "\"") { UseShellExecute = false, RedirectStandardError = true }))
-                {
-                    string error = date.StandardError.ReadToEnd();
-                    date.WaitForExit();
-                    if (date.ExitCode != 0) MessageBox.Show(error, "Date and Time");
-                }
+                dialog.CancelButton = cancel;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    s_Offset = picker.Value - DateTime.Now;
             }
         }
     }

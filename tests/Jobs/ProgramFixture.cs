@@ -145,8 +145,8 @@ namespace Tests.Jobs
             return ProgramFixture.Screens.CurrentScreen;
         }
 
-        /// <summary>Touches the element and gives the title of the modal dialog it opens (closed again, as with Cancel).</summary>
-        public static string DialogOf(Control screen, string element)
+        /// <summary>Touches the element and gives the title of the modal dialog it opens, answered by <paramref name="answer"/> (else closed again, as with Cancel).</summary>
+        public static string DialogOf(Control screen, string element, Action<System.Windows.Forms.Form> answer = null)
         {
             string title = null;
             var closer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -157,7 +157,10 @@ namespace Tests.Jobs
                     {
                         closer.Stop();
                         title = open.Text;
-                        open.Close();
+                        if (answer != null)
+                            answer(open);
+                        else
+                            open.Close();
                     }
             };
             closer.Start();

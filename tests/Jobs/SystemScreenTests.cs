@@ -1,9 +1,13 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Neo.ApplicationFramework.Generated;
 using Xunit;
 using static Tests.Jobs.Operator;
 using AnalogNumeric = Neo.ApplicationFramework.Controls.Controls.AnalogNumeric;
+using Button = System.Windows.Forms.Button;
+using DigitalClockCF = Neo.ApplicationFramework.Controls.Controls.DigitalClockCF;
 using Form = Neo.ApplicationFramework.Controls.Controls.Form;
 using Label = Neo.ApplicationFramework.Controls.Controls.Label;
 using ListBox = Neo.ApplicationFramework.Controls.Controls.ListBox;
@@ -22,7 +26,7 @@ namespace Tests.Jobs
         }
 
         [Fact]
-        public void Diagnostic_ShowsTheDensityErrorsAndDiagnosticsTheSystemValuesAndTheClockDialog()
+        public void Diagnostic_ShowsTheDensityErrorsAndDiagnosticsTheSystemValuesAndSetsThePanelClock()
         {
             m_Program.Run(() =>
             {
@@ -38,7 +42,13 @@ namespace Tests.Jobs
                 Form diagnostics = Touch(ProgramFixture.Screens.CurrentScreen, "m_Text41");
                 Assert.Equal("3.1.7", Element<Label>(diagnostics, "m_Text4").Text);
                 Assert.Equal("4", Element<Label>(diagnostics, "m_Text3").Text);
-                Assert.Equal("Date and Time", DialogOf(diagnostics, "m_Text17"));
+                DateTime set = new DateTime(2031, 5, 17, 8, 30, 0);
+                Action<System.Windows.Forms.Form> fill = dialog => dialog.Controls.OfType<DateTimePicker>().Single().Value = set;
+                DialogOf(diagnostics, "m_Text17", dialog => { fill(dialog); ((Button)dialog.CancelButton).PerformClick(); });
+                Assert.DoesNotContain(set.ToString("d"), Element<DigitalClockCF>(diagnostics, "m_DigitalClock3").Text);
+                Assert.Equal("Date and Time", DialogOf(diagnostics, "m_Text17", dialog => { fill(dialog); ((Button)dialog.AcceptButton).PerformClick(); }));
+                Assert.Contains(set.ToString("d"), Element<DigitalClockCF>(diagnostics, "m_DigitalClock3").Text);
+                Assert.NotEqual(2031, DateTime.Now.Year);
             });
         }
 
