@@ -5,6 +5,9 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
 using Neo.ApplicationFramework.Common.Runtime;
 using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Interfaces.Events;
@@ -92,10 +95,14 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
 
     public class LightweightTag : DataItemBase { }
 
-    /// <summary>A value of the panel itself; of these the stand-in follows only the signed-in user ("CurrentUser").</summary>
+    /// <summary>
+    /// A value of the panel itself; of these the stand-in follows the signed-in user ("CurrentUser") and measures the
+    /// CPU load, the used RAM and the used storage of this machine in percent every second.
+    /// </summary>
     public class SystemDataItem : DataItemBase
     {
         private string m_SystemItem;
+        private long m_Idle, m_Total;
 
         public string SystemItem
         {
@@ -103,9 +110,44 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
             set
             {
                 m_SystemItem = value;
+                if (value == "CPULoad" || value == "UsedRAMPercent" || value == "UsedStoragePercent")
+                {
+                    System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 1000 };
+                    timer.Tick += (sender, e) => Measure();
+                    timer.Start();
+                    Measure();
+                }
                 if (value != "CurrentUser") return;
                 Tools.Security.Security security = GlobalsBase.GetObject<Tools.Security.Security>();
                 security.CurrentUserChanged += (sender, e) => Value = security.CurrentUser == null ? string.Empty : security.CurrentUser.Username;
+            }
+        }
+
+        /// <summary>
+        /// Sets Value to the busy share of the CPU time since the last measure (/proc/stat), the share of RAM not
+        /// available (/proc/meminfo) or the used share of the program's drive, in percent.
+        /// </summary>
+        private void Measure()
+        {
+            if (m_SystemItem == "UsedStoragePercent")
+            {
+                DriveInfo drive = new DriveInfo(AppDomain.CurrentDomain.BaseDirectory);
+                Value = 100.0 * (drive.TotalSize - drive.TotalFreeSpace) / drive.TotalSize;
+            }
+            else if (m_SystemItem == "UsedRAMPercent")
+            {
+                Dictionary<string, double> memory = File.ReadAllLines("/proc/meminfo").Select(line => line.Split(':'))
+                    .ToDictionary(pair => pair[0], pair => double.Parse(pair[1].Trim().Split(' ')[0], CultureInfo.InvariantCulture));
+                Value = 100 * (1 - memory["MemAvailable"] / memory["MemTotal"]);
+            }
+            else
+            {
+                long[] times = File.ReadAllLines("/proc/stat")[0].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Skip(1).Take(8).Select(long.Parse).ToArray();
+                long idle = times[3] + times[4], total = times.Sum();
+                if (m_Total != 0 && total > m_Total)
+                    Value = 100.0 * (1 - (double)(idle - m_Idle) / (total - m_Total));
+                m_Idle = idle;
+                m_Total = total;
             }
         }
     }

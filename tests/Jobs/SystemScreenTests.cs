@@ -6,6 +6,7 @@ using Neo.ApplicationFramework.Generated;
 using Xunit;
 using static Tests.Jobs.Operator;
 using AnalogNumeric = Neo.ApplicationFramework.Controls.Controls.AnalogNumeric;
+using BaseObject = Neo.ApplicationFramework.Controls.Controls.BaseObject;
 using Button = System.Windows.Forms.Button;
 using DigitalClockCF = Neo.ApplicationFramework.Controls.Controls.DigitalClockCF;
 using Form = Neo.ApplicationFramework.Controls.Controls.Form;
@@ -50,6 +51,8 @@ namespace Tests.Jobs
                 Assert.Contains(set.ToString("d"), Element<DigitalClockCF>(diagnostics, "m_DigitalClock3").Text);
                 Assert.NotEqual(2031, DateTime.Now.Year);
             });
+            m_Program.Until(() => new[] { "m_CircularMeter2", "m_LinearMeter1", "m_LinearMeter2" }.All(meter =>
+                Element<BaseObject>(ProgramFixture.Screens.CurrentScreen, meter).Value is double percent && percent >= 0 && percent <= 100));
         }
 
         [Fact]
