@@ -79,5 +79,31 @@ namespace Tests.Jobs
                     Directory.Delete(usb, true);
             }
         }
+
+        [Fact]
+        public void OperationGuide_APdfThatCannotBeOpenedShowsWhyAndStaysOnTheGuide()
+        {
+            string library = "/FlashDrive/Project/Project Files";
+            bool madeLibrary = !Directory.Exists("/FlashDrive");
+            try
+            {
+                Directory.CreateDirectory(library);
+                File.WriteAllText(Path.Combine(library, "open-manual.pdf"), "%PDF-1.4");
+                m_Program.Run(() =>
+                {
+                    Form guide = Touch(Show("More"), "m_Button1");
+                    ListBox libraryList = Element<ListBox>(guide, "m_lstLibrary");
+                    libraryList.SelectedIndex = libraryList.Items.IndexOf("open-manual.pdf");
+                    Assert.Equal("Cannot Open PDF", DialogOf(guide, "m_txtOpen"));
+                    Assert.IsType<Screen2>(ProgramFixture.Screens.CurrentScreen);
+                });
+            }
+            finally
+            {
+                File.Delete(Path.Combine(library, "open-manual.pdf"));
+                if (madeLibrary)
+                    Directory.Delete("/FlashDrive", true);
+            }
+        }
     }
 }

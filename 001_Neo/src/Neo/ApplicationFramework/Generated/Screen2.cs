@@ -181,8 +181,15 @@ namespace Neo.ApplicationFramework.Generated
                 MessageBox.Show("Please select a PDF file to open", "Select PDF");
                 return;
             }
-            // The panel opens the document with the program registered for PDF files.
-            System.Diagnostics.Process.Start(GetProjectPath() + "\\" + lstLibrary.SelectedItem);
+            // The panel opens the document with the program registered for PDF files; without one it tells why.
+            try
+            {
+                System.Diagnostics.Process.Start(GetProjectPath() + "\\" + lstLibrary.SelectedItem);
+            }
+            catch (Win32Exception exception)
+            {
+                MessageBox.Show("The PDF could not be opened: " + exception.Message, "Cannot Open PDF");
+            }
         }
         private void txtBookshelf_MouseUp(object sender, EventArgs e)
         {
