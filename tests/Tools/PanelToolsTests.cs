@@ -108,6 +108,7 @@ namespace Tests.Tools
             {
                 DataLogger1 dataLogger = Globals.DataLogger1;
                 dataLogger.MaxNumberOfLogItems = 1;
+                Globals.Tags.RT_CurrentStage.Value = 4;
                 Globals.Tags.RT_TargetDensity.Value = 8.5;
                 Globals.Tags.RT_Chem12Rate.Value = 3;
                 dataLogger.Start();
@@ -119,7 +120,7 @@ namespace Tests.Tools
             Assert.Equal(2, lines.Length);
             Assert.StartsWith("Time,Stage,TargetDensity,", lines[0]);
             string[] row = lines[1].Split(',');
-            Assert.Equal(new[] { "", "8.5" }, row.Skip(1).Take(2));
+            Assert.Equal(new[] { "4", "8.5" }, row.Skip(1).Take(2));
             Assert.Equal("3", row[19]);
         }
 

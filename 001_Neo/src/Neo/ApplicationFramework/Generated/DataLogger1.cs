@@ -363,15 +363,14 @@ namespace Neo.ApplicationFramework.Generated {
         }
 
         /// <summary>
-        /// Each item logs the RT_ tag its name stands for (ChemicalNRate: RT_ChemNRate). Stage is not joined: RT_CurrentStage
-        /// and Job_StageIndex would both fit.
+        /// Each item logs the RT_ tag its name stands for (ChemicalNRate: RT_ChemNRate; Stage: RT_CurrentStage, the running
+        /// stage).
         /// </summary>
         public override void ConnectDataBindings() {
             base.ConnectDataBindings();
             foreach (Neo.ApplicationFramework.Tools.DataLogger.LogItem item in this.LogItems) {
-                if (item != this.Stage) {
-                    item.DataBindings.Add(new Neo.ApplicationFramework.Common.Data.DynamicBinding("DataSourceValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_" + item.Name.Replace("Chemical", "Chem")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
-                }
+                string tagName = item == this.Stage ? "CurrentStage" : item.Name.Replace("Chemical", "Chem");
+                item.DataBindings.Add(new Neo.ApplicationFramework.Common.Data.DynamicBinding("DataSourceValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_" + tagName), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
             }
         }
         
