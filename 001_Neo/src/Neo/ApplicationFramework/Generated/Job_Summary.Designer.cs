@@ -375,11 +375,11 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_txtPrev10.Bold = true;
 			this.m_txtPrev10.FontSizePixels = 16;
 			this.m_txtPrev10.Height = 40;
-			this.m_txtPrev10.Left = 552;
+			this.m_txtPrev10.Left = 530;
 			this.m_txtPrev10.Name = "m_txtPrev10";
 			this.m_txtPrev10.ScreenOwnerName = "Job_Summary";
 			this.m_txtPrev10.Top = 212;
-			this.m_txtPrev10.Width = 90;
+			this.m_txtPrev10.Width = 134;
 			this.m_txtPrev10.TextHorizontalAlignment = "Center";
 			this.m_btnNext10.Height = 60;
 			this.m_btnNext10.Left = 567;
@@ -427,6 +427,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_Text24.FontSizePixels = 11;
 			this.m_Text24.Height = 73;
 			this.m_Text24.Left = 524;
+			this.m_Text24.MultiLine = true;
 			this.m_Text24.Name = "m_Text24";
 			this.m_Text24.ScreenOwnerName = "Job_Summary";
 			this.m_Text24.Top = 527;

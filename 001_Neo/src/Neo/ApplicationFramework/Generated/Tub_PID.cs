@@ -112,6 +112,9 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text14.TextHorizontalAlignment = "Center";
             this.m_Text14.Top = 140;
             this.m_Text14.Width = 250;
+            this.m_AnalogNumeric1.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric1.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
+            this.m_AnalogNumeric1.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric1.DisplayFormat = AnalogNumericDisplayFormat.Floating;
             this.m_AnalogNumeric1.FontSizePixels = 22;
             this.m_AnalogNumeric1.Height = 36;
@@ -130,6 +133,9 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text15.TextHorizontalAlignment = "Center";
             this.m_Text15.Top = 188;
             this.m_Text15.Width = 250;
+            this.m_AnalogNumeric2.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
+            this.m_AnalogNumeric2.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric2.DisplayFormat = AnalogNumericDisplayFormat.Floating;
             this.m_AnalogNumeric2.FontSizePixels = 22;
             this.m_AnalogNumeric2.Height = 36;
@@ -148,6 +154,9 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text16.TextHorizontalAlignment = "Center";
             this.m_Text16.Top = 236;
             this.m_Text16.Width = 250;
+            this.m_AnalogNumeric3.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric3.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
+            this.m_AnalogNumeric3.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric3.DisplayFormat = AnalogNumericDisplayFormat.Floating;
             this.m_AnalogNumeric3.FontSizePixels = 22;
             this.m_AnalogNumeric3.Height = 36;
@@ -166,6 +175,9 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text17.TextHorizontalAlignment = "Center";
             this.m_Text17.Top = 284;
             this.m_Text17.Width = 250;
+            this.m_AnalogNumeric4.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric4.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
+            this.m_AnalogNumeric4.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric4.DisplayFormat = AnalogNumericDisplayFormat.Floating;
             this.m_AnalogNumeric4.FontSizePixels = 22;
             this.m_AnalogNumeric4.Height = 36;
@@ -184,6 +196,9 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text18.TextHorizontalAlignment = "Center";
             this.m_Text18.Top = 332;
             this.m_Text18.Width = 250;
+            this.m_AnalogNumeric5.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric5.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
+            this.m_AnalogNumeric5.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric5.DisplayFormat = AnalogNumericDisplayFormat.Floating;
             this.m_AnalogNumeric5.FontSizePixels = 22;
             this.m_AnalogNumeric5.Height = 36;
@@ -202,6 +217,9 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text19.TextHorizontalAlignment = "Center";
             this.m_Text19.Top = 380;
             this.m_Text19.Width = 250;
+            this.m_AnalogNumeric6.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric6.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
+            this.m_AnalogNumeric6.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric6.DisplayFormat = AnalogNumericDisplayFormat.Floating;
             this.m_AnalogNumeric6.FontSizePixels = 22;
             this.m_AnalogNumeric6.Height = 36;
@@ -221,6 +239,9 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text20.TextHorizontalAlignment = "Center";
             this.m_Text20.Top = 428;
             this.m_Text20.Width = 250;
+            this.m_AnalogNumeric7.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric7.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
+            this.m_AnalogNumeric7.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric7.DisplayFormat = AnalogNumericDisplayFormat.Floating;
             this.m_AnalogNumeric7.FontSizePixels = 22;
             this.m_AnalogNumeric7.Height = 36;
