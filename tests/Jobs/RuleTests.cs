@@ -49,6 +49,19 @@ namespace Tests.Jobs
         }
 
         [Theory]
+        [InlineData("Classic_Chemical_FI", "Fin_Channel_Acc", "15")]
+        [InlineData("Classic_Density_FI", "Fin_Channel_Adc", "0")]
+        public void ChannelEntry_TakesNoChannelOutsideItsRange(string screen, string tag, string typed)
+        {
+            m_Program.Run(() =>
+            {
+                Tag(tag).Value = 3;
+                Type(Show(screen), "m_AnalogNumericChannel", typed);
+                Assert.Equal(3, Tag(tag).Value.Int);
+            });
+        }
+
+        [Theory]
         [InlineData("Classic_Chemical_DI", "Din_Channel_Acc", 17, 1)]
         [InlineData("Classic_Chemical_DI", "Din_Channel_Acc", 0, 1)]
         [InlineData("Classic_Chemical_DI", "Din_Channel_Acc", 16, 16)]
