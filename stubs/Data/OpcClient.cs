@@ -115,13 +115,7 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
     {
         public DataItem(string name, string itemId, BEDATATYPE dataType, short size, int offset, int gain, short indexRegisterNumber, bool poll)
         {
-            Name = name;
-            ItemId = itemId;
         }
-
-        public string Name { get; private set; }
-
-        public string ItemId { get; private set; }
     }
 
     public class PollGroup { }
@@ -186,9 +180,6 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
         internal static GlobalController Instance { get; private set; }
 
         public List<IndexRegister> IndexRegisters { get { return m_IndexRegisters; } }
-
-        /// <summary>The controllers made for the index registers, by name.</summary>
-        public IDictionary<string, DataSourceContainer> Controllers { get { return m_Controllers; } }
 
         public virtual void ConnectDataBindings() { }
 

@@ -1,8 +1,7 @@
 // Stand-in for the panel runtime's message box and notifier services (IMessageBoxServiceCF, INotifierService,
-// INotification): each text is written to the console and the log, and kept for a reader; when the program
-// shows a window, a message box is shown over it.
+// INotification): each text is written to the console and the log; when the program shows a window, a message
+// box is shown over it.
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using log4net;
 
@@ -36,20 +35,8 @@ namespace Neo.ApplicationFramework.Common.Runtime
     {
         private static readonly ILog Log = LogManager.GetLogger(typeof(MessageBoxServiceCF));
 
-        public MessageBoxServiceCF()
-        {
-            Messages = new List<string>();
-        }
-
-        /// <summary>The texts shown so far.</summary>
-        public List<string> Messages { get; private set; }
-
         public void Show(string text)
         {
-            lock (Messages)
-            {
-                Messages.Add(text);
-            }
             Console.WriteLine(text);
             Log.Info(text);
             Form owner = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
@@ -62,14 +49,6 @@ namespace Neo.ApplicationFramework.Common.Runtime
     {
         private static readonly ILog Log = LogManager.GetLogger(typeof(NotifierService));
 
-        public NotifierService()
-        {
-            Notifications = new List<INotification>();
-        }
-
-        /// <summary>The notifications shown now.</summary>
-        public List<INotification> Notifications { get; private set; }
-
         public INotification CreateNotification()
         {
             return new Notification();
@@ -77,20 +56,12 @@ namespace Neo.ApplicationFramework.Common.Runtime
 
         public void Add(INotification notification)
         {
-            lock (Notifications)
-            {
-                Notifications.Add(notification);
-            }
             Console.WriteLine(notification.Message);
             Log.Info(notification.Message);
         }
 
         public void Remove(INotification notification)
         {
-            lock (Notifications)
-            {
-                Notifications.Remove(notification);
-            }
         }
 
         private sealed class Notification : INotification

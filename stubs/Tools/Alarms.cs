@@ -84,12 +84,6 @@ namespace Neo.ApplicationFramework.Tools.Alarm
             RaiseAlarmEventsChanged();
         }
 
-        public void AcknowledgeAll()
-        {
-            foreach (AlarmEvent alarmEvent in AlarmEvents)
-                Acknowledge(alarmEvent);
-        }
-
         /// <summary>Removes the alarms that are back to normal from the list.</summary>
         public void ClearNormalAlarms()
         {

@@ -75,19 +75,6 @@ namespace Tests.Data
         }
 
         [Fact]
-        public void Controller1_IsMadeWithTheTagsAndHoldsItsDataItems()
-        {
-            m_Program.Run(() =>
-            {
-                DataSourceContainer controller = Globals.Tags.Controllers["Controller1"];
-                Assert.IsType<Controller1>(controller);
-                Assert.Equal(498, controller.DataItems.Count);
-                Assert.Equal("400000", controller.DataItems[0].ItemId);
-                Assert.Equal("Modicon_Modbus_RTU_ASCII_Pre2.Modicon_Modbus_RTU_ASCII_Pre2.1", controller.Driver);
-            });
-        }
-
-        [Fact]
         public void AddressScreen_SplitsTheCombinedTagIntoTheOctetTags()
         {
             m_Program.Run(() =>

@@ -36,7 +36,8 @@ namespace Tests.Tools
             {
                 foreach (string errorTag in s_ErrorTags)
                     Tag(errorTag).Value = 0;
-                Globals.AlarmServer.AcknowledgeAll();
+                foreach (var alarmEvent in Globals.AlarmServer.AlarmEvents)
+                    Globals.AlarmServer.Acknowledge(alarmEvent);
                 Globals.AlarmServer.ClearNormalAlarms();
             });
         }
