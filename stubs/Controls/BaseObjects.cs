@@ -86,8 +86,22 @@ namespace Neo.ApplicationFramework.Controls.Controls
                 ValueChanged(this, e);
         }
 
+        /// <summary>Set by a screen's SecurityExtender while access is denied: a touch calls it (the sign-in) instead of acting.</summary>
+        internal System.Action SignIn { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (SignIn == null)
+                base.OnClick(e);
+        }
+
         protected override void OnMouseUp(MouseEventArgs e)
         {
+            if (SignIn != null)
+            {
+                SignIn();
+                return;
+            }
             base.OnMouseUp(e);
             if (MouseUp != null)
                 MouseUp(this, e);

@@ -1,8 +1,8 @@
 // Stand-in for the panel runtime's security: the security manager that is the project's Security component
 // (Tools.Security.Security: users and groups read from Users.txt beside the program, sign-in, Logout,
-// ShowUsersDialog as a plain sign-in dialog), the screens' SecurityExtender (a control is enabled or shown
-// only for a signed-in user of a required group), ScreenSecurityHandler, and SecurityGroups, ISecurityUser and
-// ISecurityGroup in Neo.ApplicationFramework.Interfaces.
+// ShowUsersDialog as a plain sign-in dialog), the screens' SecurityExtender (a control needing groups is hidden,
+// or a touch of it asks for a sign-in, until a user of a required group signs in), ScreenSecurityHandler, and
+// SecurityGroups, ISecurityUser and ISecurityGroup in Neo.ApplicationFramework.Interfaces.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -131,7 +131,7 @@ namespace Neo.ApplicationFramework.Tools.Security
         }
     }
 
-    /// <summary>A screen's access rules: a control needing groups is disabled, or hidden, while no such user is signed in.</summary>
+    /// <summary>A screen's access rules: while no user of a control's groups is signed in, it is hidden or a touch asks for a sign-in.</summary>
     public class SecurityExtender
     {
         private readonly Dictionary<Control, SecurityGroups> m_GroupsRequired = new Dictionary<Control, SecurityGroups>();
@@ -147,8 +147,6 @@ namespace Neo.ApplicationFramework.Tools.Security
         public void SetVisibilityOnAccessDenied(object control, VisibilityModes visibilityMode)
         {
             m_VisibilityOnAccessDenied[(Control)control] = visibilityMode;
-            // Until now the rule was applied by disabling.
-            ((Control)control).Enabled = true;
             Apply((Control)control);
         }
 
@@ -166,8 +164,8 @@ namespace Neo.ApplicationFramework.Tools.Security
             bool granted = m_Security.IsAccessGranted(groups);
             if (visibilityMode == VisibilityModes.Hidden)
                 control.Visible = granted;
-            else
-                control.Enabled = granted;
+            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)control).SignIn =
+                granted || visibilityMode == VisibilityModes.Hidden ? null : (System.Action)m_Security.ShowUsersDialog;
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -145,8 +146,11 @@ namespace Tests.Jobs
             return ProgramFixture.Screens.CurrentScreen;
         }
 
-        /// <summary>Touches the element and gives the title of the modal dialog it opens (closed again, as with Cancel).</summary>
-        public static string DialogOf(Control screen, string element)
+        /// <summary>
+        /// Touches the element and gives the title of the modal dialog it opens: closed again as with Cancel or, given
+        /// texts, with them typed into its text boxes in order and confirmed as with OK.
+        /// </summary>
+        public static string DialogOf(Control screen, string element, params string[] texts)
         {
             string title = null;
             var closer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -157,7 +161,13 @@ namespace Tests.Jobs
                     {
                         closer.Stop();
                         title = open.Text;
-                        open.Close();
+                        System.Windows.Forms.TextBox[] boxes = open.Controls.OfType<System.Windows.Forms.TextBox>().ToArray();
+                        for (int i = 0; i < texts.Length; i++)
+                            boxes[i].Text = texts[i];
+                        if (texts.Length > 0)
+                            open.AcceptButton.PerformClick();
+                        else
+                            open.Close();
                     }
             };
             closer.Start();

@@ -27,11 +27,14 @@ namespace Tests.Jobs
         {
             m_Program.Run(() =>
             {
+                Globals.Security.Users.Add(new SecurityUser("jobs-network", "pw", "ControlLevel_Administrator", "Service"));
+                Globals.Security.Login("jobs-network", "pw");
                 Form addresses = Touch(Touch(Show("Hardware_Setup"), "m_picNetwork"), "m_Button2");
                 Assert.IsType<Network_Addresses>(addresses);
                 Type(addresses, "m_Octet3", "12");
                 Type(addresses, "m_Octet4", "34");
                 Touch(addresses, "m_SetButton");
+                Globals.Security.Logout();
                 Assert.Equal((12 << 8) + 34, Globals.Tags.STW_IP_Address_Octets3and4.Value.Int);
             });
         }
@@ -116,9 +119,20 @@ namespace Tests.Jobs
         }
 
         [Fact]
-        public void MoreUserAccounts_OpensTheUsersDialogOfTheSecurityComponent()
+        public void LockedMoreButtons_AskForASignInAndWorkOnTheNextTouchOnceSignedIn()
         {
-            m_Program.Run(() => Assert.Equal("Sign in", DialogOf(Show("More"), "m_btnUsers")));
+            m_Program.Run(() =>
+            {
+                Globals.Security.Users.Add(new SecurityUser("jobs-manager", "pw", "Manager", "Technician"));
+                Globals.Security.Logout();
+                Form more = Show("More");
+                Assert.Equal("Sign in", DialogOf(more, "m_Button8", "jobs-manager", "pw"));
+                Assert.IsType<More>(ProgramFixture.Screens.CurrentScreen);
+                Assert.IsType<Hardware_Setup>(Touch(more, "m_Button8"));
+                Assert.IsType<Classic_Menu2>(Touch(more, "m_Button6"));
+                Assert.Equal("Sign in", DialogOf(more, "m_btnUsers"));
+                Globals.Security.Logout();
+            });
         }
 
         [Fact]

@@ -149,8 +149,9 @@ namespace Tests.Tools
                 Neo.ApplicationFramework.Tools.Security.Security security = Globals.Security;
                 security.Users.Add(new SecurityUser("user-" + group, "secret", group));
                 security.Users.Add(new SecurityUser("operator-" + group, "secret", "Operators"));
-                Control button = Element<Control>(Show(screen), buttonName);
-                Func<bool> open = () => hidden ? button.Visible : button.Enabled;
+                Control form = Show(screen);
+                Control button = Element<Control>(form, buttonName);
+                Func<bool> open = () => hidden ? button.Visible : DialogOf(form, buttonName) == null;
 
                 Assert.False(security.Login("user-" + group, "wrong"));
                 Assert.False(open());
