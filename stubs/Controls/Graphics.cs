@@ -22,7 +22,8 @@ namespace Neo.ApplicationFramework.Interfaces
         FormattedNumber, FDot, ExponentialNotation, NumberOfDecimals, Dec, Integer
     }
 
-    public enum DateTimeDisplayFormat { Time, Date, DateTime }
+    /// <summary>What a clock shows; the header clock's value 2 is Time, as its designer text ("9:11:28 AM") shows.</summary>
+    public enum DateTimeDisplayFormat { DateTime, Date, Time }
 
     /// <summary>Horizontal text alignment; the designer code assigns it as a value or by its name.</summary>
     public struct TextHorizontalAlignment

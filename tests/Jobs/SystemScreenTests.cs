@@ -43,12 +43,12 @@ namespace Tests.Jobs
                 Form diagnostics = Touch(ProgramFixture.Screens.CurrentScreen, "m_Text41");
                 Assert.Equal("3.1.7", Element<Label>(diagnostics, "m_Text4").Text);
                 Assert.Equal("4", Element<Label>(diagnostics, "m_Text3").Text);
-                DateTime set = new DateTime(2031, 5, 17, 8, 30, 0);
+                DateTime set = new DateTime(2031, 5, 17, (DateTime.Now.Hour + 12) % 24, 30, 0);
                 Action<System.Windows.Forms.Form> fill = dialog => dialog.Controls.OfType<DateTimePicker>().Single().Value = set;
                 DialogOf(diagnostics, "m_Text17", dialog => { fill(dialog); ((Button)dialog.CancelButton).PerformClick(); });
-                Assert.DoesNotContain(set.ToString("d"), Element<DigitalClockCF>(diagnostics, "m_DigitalClock3").Text);
+                Assert.NotEqual(set.Hour, DateTime.Parse(Element<DigitalClockCF>(diagnostics, "m_DigitalClock3").Text).Hour);
                 Assert.Equal("Date and Time", DialogOf(diagnostics, "m_Text17", dialog => { fill(dialog); ((Button)dialog.AcceptButton).PerformClick(); }));
-                Assert.Contains(set.ToString("d"), Element<DigitalClockCF>(diagnostics, "m_DigitalClock3").Text);
+                Assert.Equal(set.ToString("t"), DateTime.Parse(Element<DigitalClockCF>(diagnostics, "m_DigitalClock3").Text).ToString("t"));
                 Assert.NotEqual(2031, DateTime.Now.Year);
             });
             m_Program.Until(() => new[] { "m_CircularMeter2", "m_LinearMeter1", "m_LinearMeter2" }.All(meter =>
