@@ -64,7 +64,7 @@ namespace Neo.ApplicationFramework.Interfaces
         private static TimeSpan s_Offset;
 
         /// <summary>The panel's date and time: the machine's clock moved by the offset last set in the dialog.</summary>
-        public static DateTime Now
+        internal static DateTime Now
         {
             get { return DateTime.Now + s_Offset; }
         }
