@@ -56,7 +56,7 @@ namespace Tests.Jobs
         }
 
         [Fact]
-        public void Bookshelf_ListsTheLibraryAndMovesAPdfFromTheUsbDriveIntoIt()
+        public void Bookshelf_ListsTheLibraryNamesTheChosenPdfAndMovesAPdfFromTheUsbDriveIntoIt()
         {
             string library = "/FlashDrive/Project/Project Files", usb = "/Hard Disk";
             bool madeLibrary = !Directory.Exists("/FlashDrive"), madeUsb = !Directory.Exists(usb);
@@ -72,7 +72,11 @@ namespace Tests.Jobs
                     Form guide = Touch(Show("More"), "m_Button1");
                     Assert.Contains("jobs-manual.pdf", Element<ListBox>(guide, "m_lstLibrary").Items.Cast<object>());
 
+                    Globals.Tags.RT_Chem5Name.Value = "Guar";
                     Form bookshelf = Touch(guide, "m_txtBookshelf");
+                    Element<ListBox>(bookshelf, "m_lstLibrary").Value = "jobs-manual.pdf";
+                    Assert.Equal("jobs-manual.pdf", Globals.Tags.PDF_FileName.Value.ToString());
+                    Assert.Equal("Guar", Globals.Tags.RT_Chem5Name.Value.ToString());
                     ListBox usbList = Element<ListBox>(bookshelf, "m_lstUSB");
                     usbList.SelectedIndex = usbList.Items.IndexOf("jobs-guide.pdf");
                     Touch(bookshelf, "m_btnToLibrary");

@@ -772,10 +772,10 @@ namespace Neo.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(binding3);
 
             // This binding runs both ways. Changing the library list's Value writes it to
-            // RT_Chem5Name.
+            // PDF_FileName.
             Neo.ApplicationFramework.Common.Data.DynamicBinding binding4 = new Neo.ApplicationFramework.Common.Data.DynamicBinding(
                 "Value",
-                DataItemProxyFactory.CreateProxy("Tags.RT_Chem5Name"),
+                DataItemProxyFactory.CreateProxy("Tags.PDF_FileName"),
                 "Value",
                 true,
                 DataSourceUpdateMode.OnPropertyChanged,
