@@ -364,7 +364,8 @@ namespace Neo.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>A dial: the needle turns from StartAngle to EndAngle as Value goes from Minimum to Maximum.</summary>
+    /// <summary>A dial: an arc with MajorTickCount ticks from StartAngle to EndAngle (counted counter-clockwise from 3 o'clock,
+    /// swept clockwise when Clockwise is set); the needle turns along it as Value goes from Minimum to Maximum.</summary>
     public class CircularMeterCF : RenderableControlCF
     {
         public bool Clockwise { get; set; }
@@ -398,15 +399,25 @@ namespace Neo.ApplicationFramework.Controls.Controls
         protected override void Draw(Graphics graphics)
         {
             base.Draw(graphics);
+            float centerX = Width / 2f, centerY = Height / 2f, radius = Math.Min(centerX, centerY) - 1;
+            double sweep = ((Clockwise ? StartAngle - EndAngle : EndAngle - StartAngle) % 360 + 360) % 360;
+            Func<double, double> radians = share => (StartAngle + (Clockwise ? -sweep : sweep) * share) * Math.PI / 180;
+            Func<double, double, PointF> point = (angle, length) => new PointF(centerX + (float)(length * Math.Cos(angle)), centerY - (float)(length * Math.Sin(angle)));
+            using (Pen pen = new Pen(Color.Black))
+            {
+                graphics.DrawArc(pen, centerX - radius, centerY - radius, 2 * radius, 2 * radius, -StartAngle, (float)(Clockwise ? sweep : -sweep));
+                for (int tick = 0; tick < MajorTickCount; tick++)
+                {
+                    double angle = radians(MajorTickCount > 1 ? (double)tick / (MajorTickCount - 1) : 0);
+                    graphics.DrawLine(pen, point(angle, radius - 8), point(angle, radius));
+                }
+            }
             double number;
             if (IndicatorColor == null || !TryGetDouble(Value, out number) || !(Maximum > Minimum))
                 return;
-            double share = Math.Max(0, Math.Min(1, (number - Minimum) / (Maximum - Minimum)));
-            double sweep = (Clockwise ? 1 : -1) * Math.Abs(EndAngle - StartAngle) * share;
-            double radians = (StartAngle + sweep - 90) * Math.PI / 180;
-            float centerX = Width / 2f, centerY = Height / 2f, radius = Math.Min(centerX, centerY);
+            PointF tip = point(radians(Math.Max(0, Math.Min(1, (number - Minimum) / (Maximum - Minimum)))), radius - 10);
             using (Pen pen = new Pen(IndicatorColor.Color, (float)Math.Max(1, IndicatorWidth)))
-                graphics.DrawLine(pen, centerX, centerY, centerX + radius * (float)Math.Cos(radians), centerY + radius * (float)Math.Sin(radians));
+                graphics.DrawLine(pen, centerX, centerY, tip.X, tip.Y);
         }
     }
 
