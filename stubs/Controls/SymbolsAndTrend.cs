@@ -11,6 +11,7 @@ using Neo.ApplicationFramework.Common.Data;
 using Neo.ApplicationFramework.Common.Dynamics;
 using Neo.ApplicationFramework.Common.Graphics.Logic;
 using Neo.ApplicationFramework.Controls.Controls;
+using Neo.ApplicationFramework.Interfaces;
 
 namespace Neo.ApplicationFramework.Controls
 {
@@ -149,13 +150,13 @@ namespace Neo.ApplicationFramework.Controls.Trend
         /// <summary>"On" freezes the view at the current moment (history); "Off" follows the samples again.</summary>
         public void ShowHistory(string state)
         {
-            m_HistoryEnd = state == "On" ? DateTime.Now : (DateTime?)null;
+            m_HistoryEnd = state == "On" ? DateTimeEditService.Now : (DateTime?)null;
             Invalidate();
         }
 
         internal void Sample()
         {
-            DateTime now = DateTime.Now;
+            DateTime now = DateTimeEditService.Now;
             foreach (CurveCF curve in m_Curves)
             {
                 object proxy = DataItemProxyFactory.CreateProxy(curve.DataSourceName);
@@ -170,7 +171,7 @@ namespace Neo.ApplicationFramework.Controls.Trend
         {
             base.Draw(graphics);
             Rectangle bounds = IndicatorBounds;
-            DateTime end = (m_HistoryEnd ?? DateTime.Now) - TimeOffset;
+            DateTime end = (m_HistoryEnd ?? DateTimeEditService.Now) - TimeOffset;
             DateTime start = end - TimeRange;
             double minimum = ValueScaleMinimum, maximum = ValueScaleMaximum;
             if (!(maximum > minimum))

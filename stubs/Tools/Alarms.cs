@@ -79,7 +79,7 @@ namespace Neo.ApplicationFramework.Tools.Alarm
                     SetNormal(alarmEvent);
                 else
                     return;
-                alarmEvent.AcknowledgeTime = DateTime.Now;
+                alarmEvent.AcknowledgeTime = DateTimeEditService.Now;
             }
             RaiseAlarmEventsChanged();
         }
@@ -114,18 +114,18 @@ namespace Neo.ApplicationFramework.Tools.Alarm
                         return;
                     alarmEvent.Count++;
                     alarmEvent.State = AlarmState.Active;
-                    alarmEvent.ActiveTime = DateTime.Now;
+                    alarmEvent.ActiveTime = DateTimeEditService.Now;
                     alarmEvent.AcknowledgeTime = alarmEvent.InActiveTime = alarmEvent.NormalTime = null;
                     alarmEvent.Text = alarmEvent.DisplayText = item.StaticText ?? item.DefaultText;
                 }
                 else if (alarmEvent != null && alarmEvent.State == AlarmState.Active && item.AcknowledgeRequired)
                 {
                     alarmEvent.State = AlarmState.Inactive;
-                    alarmEvent.InActiveTime = DateTime.Now;
+                    alarmEvent.InActiveTime = DateTimeEditService.Now;
                 }
                 else if (alarmEvent != null && (alarmEvent.State == AlarmState.Active || alarmEvent.State == AlarmState.Acknowledged))
                 {
-                    alarmEvent.InActiveTime = DateTime.Now;
+                    alarmEvent.InActiveTime = DateTimeEditService.Now;
                     SetNormal(alarmEvent);
                 }
                 else
@@ -137,7 +137,7 @@ namespace Neo.ApplicationFramework.Tools.Alarm
         private static void SetNormal(AlarmEvent alarmEvent)
         {
             alarmEvent.State = AlarmState.Normal;
-            alarmEvent.NormalTime = DateTime.Now;
+            alarmEvent.NormalTime = DateTimeEditService.Now;
         }
 
         private void RaiseAlarmEventsChanged()

@@ -46,7 +46,7 @@ namespace Neo.ApplicationFramework.Tools.AuditTrail
             Neo.ApplicationFramework.Tools.Security.Security security = Neo.ApplicationFramework.Common.Runtime.GlobalsBase.GetObject<Neo.ApplicationFramework.Tools.Security.Security>();
             string userName = security.CurrentUser == null ? string.Empty : security.CurrentUser.Username;
             string message = (objectName + " " + eventName + " " + category).Trim();
-            Table.Add(new object[] { DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), userName, actionName, string.Empty, value, message }, 0);
+            Table.Add(new object[] { DateTimeEditService.Now.ToString("yyyy-MM-dd HH:mm:ss"), userName, actionName, string.Empty, value, message }, 0);
         }
 
         public virtual void ConnectDataBindings()

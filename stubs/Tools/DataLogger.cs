@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Tools.Storage;
 
 namespace Neo.ApplicationFramework.Interfaces
@@ -56,7 +57,7 @@ namespace Neo.ApplicationFramework.Tools.DataLogger
         {
             PlainTable table = PlainTable.Get("Database", GetType().Name);
             table.Columns = new[] { "Time" }.Concat(m_LogItems.Select(item => item.DatabaseFieldName)).ToArray();
-            table.Add(new object[] { DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") }.Concat(m_LogItems.Select(item => item.DataSourceValue)).ToArray(), MaxNumberOfLogItems);
+            table.Add(new object[] { DateTimeEditService.Now.ToString("yyyy-MM-dd HH:mm:ss") }.Concat(m_LogItems.Select(item => item.DataSourceValue)).ToArray(), MaxNumberOfLogItems);
         }
     }
 

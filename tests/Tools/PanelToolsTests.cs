@@ -128,14 +128,22 @@ namespace Tests.Tools
         [Fact]
         public void AuditTrailRecordsActionsButTheSuppressedAndItsScreenExportsThem()
         {
+            DateTime panelTime = DateTime.Now.AddDays(-400);
+            Action<DateTime> setPanelTime = time => DialogOf(Touch(Show("Diagnostic"), "m_Text41"), "m_Text17", dialog =>
+            {
+                dialog.Controls.OfType<DateTimePicker>().Single().Value = time;
+                dialog.AcceptButton.PerformClick();
+            });
             m_Program.Run(() =>
             {
+                setPanelTime(panelTime);
                 GlobalsBase.AuditTrailService.LogAction("m_Picture3", "MouseUp", "Show Screen", "", "");
                 GlobalsBase.AuditTrailService.LogAction("m_btnUsers", "MouseUp", "Show Users Dialog", "Security", "");
                 Touch(Show("Audit_Trail"), "m_Button1");
+                setPanelTime(DateTime.Now);
             });
             string text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RecipeFolder", "AuditLog.csv"));
-            Assert.Contains(",Show Users Dialog,", text);
+            Assert.Matches(panelTime.ToString("yyyy-MM-dd") + @" [0-9:]{8},[^,]*,Show Users Dialog,", text);
             Assert.Contains(",Database Export,", text);
             Assert.DoesNotContain("Show Screen", text);
         }
