@@ -118,6 +118,7 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
                     Measure();
                 }
                 if (value != "CurrentUser") return;
+                Value = string.Empty;
                 Tools.Security.Security security = GlobalsBase.GetObject<Tools.Security.Security>();
                 security.CurrentUserChanged += (sender, e) => Value = security.CurrentUser == null ? string.Empty : security.CurrentUser.Username;
             }

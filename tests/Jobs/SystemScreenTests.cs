@@ -43,6 +43,7 @@ namespace Tests.Jobs
                 Form diagnostics = Touch(ProgramFixture.Screens.CurrentScreen, "m_Text41");
                 Assert.Equal("3.1.7", Element<Label>(diagnostics, "m_Text4").Text);
                 Assert.Equal("4", Element<Label>(diagnostics, "m_Text3").Text);
+                Assert.Equal("", Element<Label>(diagnostics, "m_Text16").Text);
                 DateTime set = new DateTime(2031, 5, 17, (DateTime.Now.Hour + 12) % 24, 30, 0);
                 Action<System.Windows.Forms.Form> fill = dialog => dialog.Controls.OfType<DateTimePicker>().Single().Value = set;
                 DialogOf(diagnostics, "m_Text17", dialog => { fill(dialog); ((Button)dialog.CancelButton).PerformClick(); });
