@@ -111,11 +111,13 @@ namespace Neo.ApplicationFramework.Tools.Security
         {
             using (Form dialog = new Form { Text = "Sign in", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterScreen, ClientSize = new System.Drawing.Size(260, 110) })
             {
-                TextBox username = new TextBox { Left = 10, Top = 10, Width = 240 };
-                TextBox password = new TextBox { Left = 10, Top = 40, Width = 240, UseSystemPasswordChar = true };
+                TextBox username = new TextBox { Left = 85, Top = 10, Width = 165 };
+                TextBox password = new TextBox { Left = 85, Top = 40, Width = 165, UseSystemPasswordChar = true };
                 Button ok = new Button { Text = "OK", Left = 90, Top = 75, DialogResult = DialogResult.OK };
                 Button cancel = new Button { Text = "Cancel", Left = 175, Top = 75, DialogResult = DialogResult.Cancel };
-                dialog.Controls.AddRange(new Control[] { username, password, ok, cancel });
+                Label usernameCaption = new Label { Text = "User name", Left = 10, Top = 13, Width = 75 };
+                Label passwordCaption = new Label { Text = "Password", Left = 10, Top = 43, Width = 75 };
+                dialog.Controls.AddRange(new Control[] { username, password, ok, cancel, usernameCaption, passwordCaption });
                 dialog.AcceptButton = ok;
                 dialog.CancelButton = cancel;
                 if (dialog.ShowDialog() == DialogResult.OK && !Login(username.Text, password.Text))
