@@ -165,9 +165,10 @@ namespace Neo.ApplicationFramework.Controls.Controls
             return double.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out number);
         }
 
+        // "Arial Unicode MS", the designer's font, has Arial's widths and is drawn as Arial where it is missing.
         internal static Font CreateFont(string fontFamily, float sizePixels, bool bold)
         {
-            return new Font(fontFamily ?? "Arial", sizePixels > 0 ? sizePixels : 12, bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel);
+            return new Font(fontFamily == null || fontFamily == "Arial Unicode MS" ? "Arial" : fontFamily, sizePixels > 0 ? sizePixels : 12, bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel);
         }
 
         protected override void Dispose(bool disposing)

@@ -144,7 +144,7 @@ namespace Neo.ApplicationFramework.Controls.Alarm
 
         public void EndInit()
         {
-            Font = new System.Drawing.Font(FontFamily ?? Font.FontFamily.Name, FontSizePixels > 0 ? FontSizePixels : Font.Size, Bold ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            Font = Neo.ApplicationFramework.Controls.Controls.BaseObject.CreateFont(FontFamily ?? Font.FontFamily.Name, FontSizePixels > 0 ? FontSizePixels : Font.Size, Bold);
             foreach (IColumnInfo column in VisibleColumns ?? new IColumnInfo[0])
                 m_List.Columns.Add(column.HeaderName, (int)column.ColumnWidth);
         }

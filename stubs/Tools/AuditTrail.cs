@@ -95,7 +95,7 @@ namespace Neo.ApplicationFramework.Controls.AuditTrail
 
         public void EndInit()
         {
-            Font = new Font(FontFamily ?? Font.FontFamily.Name, FontSizePixels > 0 ? FontSizePixels : Font.Size, Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel);
+            Font = Neo.ApplicationFramework.Controls.Controls.BaseObject.CreateFont(FontFamily ?? Font.FontFamily.Name, FontSizePixels > 0 ? FontSizePixels : Font.Size, Bold);
             foreach (IColumnInfo column in VisibleColumns ?? new IColumnInfo[0])
                 Columns.Add(column.HeaderName, (int)column.ColumnWidth);
         }
