@@ -13,9 +13,33 @@ using Neo.ApplicationFramework.Interfaces;
 
 namespace Neo.ApplicationFramework.Controls.Controls
 {
+    /// <summary>A text; AutoSize, the designer's default (it writes false where a box keeps its width), widens the box to a wider text.</summary>
     public class Label : TextBase
     {
+        public Label()
+        {
+            AutoSize = true;
+        }
+
         public StringIntervalMapperCF TextIntervalMapper { get; set; }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            FitText();
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            FitText();
+        }
+
+        private void FitText()
+        {
+            if (AutoSize && !MultiLine)
+                Width = Math.Max(Width, TextRenderer.MeasureText(Text, Font, Size.Empty, TextFormatFlags.NoPadding).Width);
+        }
 
         /// <summary>The texts of TextIntervalMapper's intervals (the language's texts replace them).</summary>
         public string[] Texts
