@@ -153,6 +153,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_AnalogNumeric1.Foreground = System.Drawing.Color.White;
             this.m_AnalogNumeric1.Height = 36;
             this.m_AnalogNumeric1.Left = 390;
+            this.m_AnalogNumeric1.LimitNumberOfCharacters = true;
             this.m_AnalogNumeric1.MaxNumberOfCharacters = 15;
             this.m_AnalogNumeric1.Name = "m_AnalogNumeric1";
             this.m_AnalogNumeric1.ScreenOwnerName = "Classic_Chemical_Setup";
