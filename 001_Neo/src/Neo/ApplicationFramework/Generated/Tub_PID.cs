@@ -19,6 +19,7 @@ namespace Neo.ApplicationFramework.Generated
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class Tub_PID : Background
     {
+        private RectangleCF m_Rectangle1;
         private Label m_Text3;
         private Label m_Text14;
         private AnalogNumeric m_AnalogNumeric1;
@@ -53,6 +54,7 @@ namespace Neo.ApplicationFramework.Generated
 #region Component Designer generated code
         private void InitializeComponent()
         {
+            this.m_Rectangle1 = new RectangleCF();
             this.m_Text3 = new Label();
             this.m_Text14 = new Label();
             this.m_AnalogNumeric1 = new AnalogNumeric();
@@ -94,16 +96,27 @@ namespace Neo.ApplicationFramework.Generated
             this.SuspendLayout();
             this.BorderStyle = ScreenBorderStyle.None;
             this.ControlBox = false;
+            this.m_Rectangle1.Fill = new BrushCF(System.Drawing.Color.FromArgb(62, 101, 178), System.Drawing.Color.FromArgb(0, 0, 0), FillDirection.Down);
+            this.m_Rectangle1.Height = 38;
+            this.m_Rectangle1.Left = 26;
+            this.m_Rectangle1.Name = "m_Rectangle1";
+            this.m_Rectangle1.ScreenOwnerName = "Tub_PID";
+            this.m_Rectangle1.Stroke = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, FillDirection.None);
+            this.m_Rectangle1.Top = 78;
+            this.m_Rectangle1.Width = 627;
             this.m_Text3.Bold = true;
+            this.m_Text3.FontFamily = "Arial Unicode MS";
             this.m_Text3.FontSizePixels = 28;
-            this.m_Text3.Height = 40;
-            this.m_Text3.Left = 20;
+            this.m_Text3.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.m_Text3.Height = 43;
+            this.m_Text3.Left = 26;
             this.m_Text3.Name = "m_Text3";
             this.m_Text3.ScreenOwnerName = "Tub_PID";
             this.m_Text3.TextHorizontalAlignment = "Center";
-            this.m_Text3.Top = 80;
-            this.m_Text3.Width = 520;
+            this.m_Text3.Top = 73;
+            this.m_Text3.Width = 627;
             this.m_Text14.Bold = true;
+            this.m_Text14.FontFamily = "Arial Unicode MS";
             this.m_Text14.FontSizePixels = 20;
             this.m_Text14.Height = 40;
             this.m_Text14.Left = 40;
@@ -113,10 +126,12 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text14.Top = 140;
             this.m_Text14.Width = 250;
             this.m_AnalogNumeric1.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric1.Bold = true;
             this.m_AnalogNumeric1.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
             this.m_AnalogNumeric1.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric1.DisplayFormat = AnalogNumericDisplayFormat.Floating;
-            this.m_AnalogNumeric1.FontSizePixels = 22;
+            this.m_AnalogNumeric1.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric1.FontSizePixels = 20;
             this.m_AnalogNumeric1.Height = 36;
             this.m_AnalogNumeric1.Left = 310;
             this.m_AnalogNumeric1.Name = "m_AnalogNumeric1";
@@ -125,6 +140,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_AnalogNumeric1.Top = 140;
             this.m_AnalogNumeric1.Width = 160;
             this.m_Text15.Bold = true;
+            this.m_Text15.FontFamily = "Arial Unicode MS";
             this.m_Text15.FontSizePixels = 20;
             this.m_Text15.Height = 40;
             this.m_Text15.Left = 40;
@@ -134,10 +150,12 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text15.Top = 188;
             this.m_Text15.Width = 250;
             this.m_AnalogNumeric2.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric2.Bold = true;
             this.m_AnalogNumeric2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
             this.m_AnalogNumeric2.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric2.DisplayFormat = AnalogNumericDisplayFormat.Floating;
-            this.m_AnalogNumeric2.FontSizePixels = 22;
+            this.m_AnalogNumeric2.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric2.FontSizePixels = 20;
             this.m_AnalogNumeric2.Height = 36;
             this.m_AnalogNumeric2.Left = 310;
             this.m_AnalogNumeric2.Name = "m_AnalogNumeric2";
@@ -146,6 +164,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_AnalogNumeric2.Top = 188;
             this.m_AnalogNumeric2.Width = 160;
             this.m_Text16.Bold = true;
+            this.m_Text16.FontFamily = "Arial Unicode MS";
             this.m_Text16.FontSizePixels = 20;
             this.m_Text16.Height = 40;
             this.m_Text16.Left = 40;
@@ -155,10 +174,12 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text16.Top = 236;
             this.m_Text16.Width = 250;
             this.m_AnalogNumeric3.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric3.Bold = true;
             this.m_AnalogNumeric3.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
             this.m_AnalogNumeric3.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric3.DisplayFormat = AnalogNumericDisplayFormat.Floating;
-            this.m_AnalogNumeric3.FontSizePixels = 22;
+            this.m_AnalogNumeric3.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric3.FontSizePixels = 20;
             this.m_AnalogNumeric3.Height = 36;
             this.m_AnalogNumeric3.Left = 310;
             this.m_AnalogNumeric3.Name = "m_AnalogNumeric3";
@@ -167,6 +188,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_AnalogNumeric3.Top = 236;
             this.m_AnalogNumeric3.Width = 160;
             this.m_Text17.Bold = true;
+            this.m_Text17.FontFamily = "Arial Unicode MS";
             this.m_Text17.FontSizePixels = 20;
             this.m_Text17.Height = 40;
             this.m_Text17.Left = 40;
@@ -176,10 +198,12 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text17.Top = 284;
             this.m_Text17.Width = 250;
             this.m_AnalogNumeric4.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric4.Bold = true;
             this.m_AnalogNumeric4.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
             this.m_AnalogNumeric4.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric4.DisplayFormat = AnalogNumericDisplayFormat.Floating;
-            this.m_AnalogNumeric4.FontSizePixels = 22;
+            this.m_AnalogNumeric4.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric4.FontSizePixels = 20;
             this.m_AnalogNumeric4.Height = 36;
             this.m_AnalogNumeric4.Left = 310;
             this.m_AnalogNumeric4.Name = "m_AnalogNumeric4";
@@ -188,6 +212,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_AnalogNumeric4.Top = 284;
             this.m_AnalogNumeric4.Width = 160;
             this.m_Text18.Bold = true;
+            this.m_Text18.FontFamily = "Arial Unicode MS";
             this.m_Text18.FontSizePixels = 20;
             this.m_Text18.Height = 40;
             this.m_Text18.Left = 40;
@@ -197,10 +222,12 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text18.Top = 332;
             this.m_Text18.Width = 250;
             this.m_AnalogNumeric5.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric5.Bold = true;
             this.m_AnalogNumeric5.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
             this.m_AnalogNumeric5.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric5.DisplayFormat = AnalogNumericDisplayFormat.Floating;
-            this.m_AnalogNumeric5.FontSizePixels = 22;
+            this.m_AnalogNumeric5.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric5.FontSizePixels = 20;
             this.m_AnalogNumeric5.Height = 36;
             this.m_AnalogNumeric5.Left = 310;
             this.m_AnalogNumeric5.Name = "m_AnalogNumeric5";
@@ -209,6 +236,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_AnalogNumeric5.Top = 332;
             this.m_AnalogNumeric5.Width = 160;
             this.m_Text19.Bold = true;
+            this.m_Text19.FontFamily = "Arial Unicode MS";
             this.m_Text19.FontSizePixels = 20;
             this.m_Text19.Height = 40;
             this.m_Text19.Left = 40;
@@ -218,10 +246,12 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text19.Top = 380;
             this.m_Text19.Width = 250;
             this.m_AnalogNumeric6.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric6.Bold = true;
             this.m_AnalogNumeric6.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
             this.m_AnalogNumeric6.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric6.DisplayFormat = AnalogNumericDisplayFormat.Floating;
-            this.m_AnalogNumeric6.FontSizePixels = 22;
+            this.m_AnalogNumeric6.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric6.FontSizePixels = 20;
             this.m_AnalogNumeric6.Height = 36;
             this.m_AnalogNumeric6.Left = 310;
             this.m_AnalogNumeric6.Name = "m_AnalogNumeric6";
@@ -231,6 +261,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_AnalogNumeric6.Top = 380;
             this.m_AnalogNumeric6.Width = 160;
             this.m_Text20.Bold = true;
+            this.m_Text20.FontFamily = "Arial Unicode MS";
             this.m_Text20.FontSizePixels = 20;
             this.m_Text20.Height = 40;
             this.m_Text20.Left = 40;
@@ -240,10 +271,12 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text20.Top = 428;
             this.m_Text20.Width = 250;
             this.m_AnalogNumeric7.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), FillDirection.LeftToRight);
+            this.m_AnalogNumeric7.Bold = true;
             this.m_AnalogNumeric7.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, FillDirection.None);
             this.m_AnalogNumeric7.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric7.DisplayFormat = AnalogNumericDisplayFormat.Floating;
-            this.m_AnalogNumeric7.FontSizePixels = 22;
+            this.m_AnalogNumeric7.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric7.FontSizePixels = 20;
             this.m_AnalogNumeric7.Height = 36;
             this.m_AnalogNumeric7.Left = 310;
             this.m_AnalogNumeric7.Name = "m_AnalogNumeric7";
@@ -261,14 +294,19 @@ namespace Neo.ApplicationFramework.Generated
             this.m_btnGoToPaddle.Top = 141;
             this.m_btnGoToPaddle.Width = 70;
             this.m_lblGoToPaddle.Bold = true;
+            this.m_lblGoToPaddle.FontFamily = "Arial Unicode MS";
             this.m_lblGoToPaddle.FontSizePixels = 20;
+            this.m_lblGoToPaddle.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
             this.m_lblGoToPaddle.Height = 65;
             this.m_lblGoToPaddle.Left = 542;
+            this.m_lblGoToPaddle.MultiLine = true;
             this.m_lblGoToPaddle.Name = "m_lblGoToPaddle";
             this.m_lblGoToPaddle.ScreenOwnerName = "Tub_PID";
             this.m_lblGoToPaddle.TextHorizontalAlignment = "Center";
+            this.m_lblGoToPaddle.TextVerticalAlignment = "Center";
             this.m_lblGoToPaddle.Top = 209;
             this.m_lblGoToPaddle.Width = 141;
+            this.m_lblGoToPaddle.WordWrap = true;
             this.m_btnBack.Height = 65;
             this.m_btnBack.Left = 577;
             this.m_btnBack.Name = "m_btnBack";
@@ -278,7 +316,9 @@ namespace Neo.ApplicationFramework.Generated
             this.m_btnBack.Top = 480;
             this.m_btnBack.Width = 65;
             this.m_lblBack.Bold = true;
+            this.m_lblBack.FontFamily = "Arial Unicode MS";
             this.m_lblBack.FontSizePixels = 20;
+            this.m_lblBack.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
             this.m_lblBack.Height = 48;
             this.m_lblBack.Left = 552;
             this.m_lblBack.Name = "m_lblBack";
@@ -329,6 +369,7 @@ namespace Neo.ApplicationFramework.Generated
         public override void AddDrawingPrimitives()
         {
             base.AddDrawingPrimitives();
+            this.DrawingPrimitives.Add(this.m_Rectangle1);
             this.DrawingPrimitives.Add(this.m_Text3);
             this.DrawingPrimitives.Add(this.m_Text14);
             this.DrawingPrimitives.Add(this.m_AnalogNumeric1);
@@ -399,7 +440,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text18.Text = resources.GetText("Tub_PID.Text18.Text", "Max Rate");
             this.m_Text19.Text = resources.GetText("Tub_PID.Text19.Text", "Target");
             this.m_Text20.Text = resources.GetText("Tub_PID.Text20.Text", "Feedback");
-            this.m_lblGoToPaddle.Text = resources.GetText("Tub_PID.lblGoToPaddle.Text", "Paddle PID");
+            this.m_lblGoToPaddle.Text = resources.GetText("Tub_PID.lblGoToPaddle.Text", "Paddle\nPID");
             this.m_lblBack.Text = resources.GetText("Tub_PID.lblBack.Text", "Back");
             Neo.ApplicationFramework.Common.MultiLanguage.MultiLanguageCFExtension.ApplyResourcesOnForm(this);
         }
