@@ -76,10 +76,9 @@ namespace Neo.ApplicationFramework.Tools.Alarm
                 if (alarmEvent.State == AlarmState.Active)
                     alarmEvent.State = AlarmState.Acknowledged;
                 else if (alarmEvent.State == AlarmState.Inactive)
-                    SetNormal(alarmEvent);
+                    alarmEvent.State = AlarmState.Normal;
                 else
                     return;
-                alarmEvent.AcknowledgeTime = DateTimeEditService.Now;
             }
             RaiseAlarmEventsChanged();
         }
@@ -105,39 +104,25 @@ namespace Neo.ApplicationFramework.Tools.Alarm
                 {
                     if (alarmEvent == null)
                     {
-                        alarmEvent = new AlarmEvent { Item = item, Group = group, AlarmGroupName = group.Name, AlarmGroupText = group.Text, RepeatCount = item.RepeatCount, History = item.History };
+                        alarmEvent = new AlarmEvent { Item = item, Group = group, AlarmGroupName = group.Name };
                         m_AlarmEvents.Add(alarmEvent);
                         if (MaxNumberOfAlarms > 0 && m_AlarmEvents.Count > MaxNumberOfAlarms)
                             m_AlarmEvents.RemoveAt(0);
                     }
                     else if (alarmEvent.State == AlarmState.Active || alarmEvent.State == AlarmState.Acknowledged)
                         return;
-                    alarmEvent.Count++;
                     alarmEvent.State = AlarmState.Active;
                     alarmEvent.ActiveTime = DateTimeEditService.Now;
-                    alarmEvent.AcknowledgeTime = alarmEvent.InActiveTime = alarmEvent.NormalTime = null;
-                    alarmEvent.Text = alarmEvent.DisplayText = item.StaticText ?? item.DefaultText;
+                    alarmEvent.DisplayText = item.StaticText ?? item.DefaultText;
                 }
                 else if (alarmEvent != null && alarmEvent.State == AlarmState.Active && item.AcknowledgeRequired)
-                {
                     alarmEvent.State = AlarmState.Inactive;
-                    alarmEvent.InActiveTime = DateTimeEditService.Now;
-                }
                 else if (alarmEvent != null && (alarmEvent.State == AlarmState.Active || alarmEvent.State == AlarmState.Acknowledged))
-                {
-                    alarmEvent.InActiveTime = DateTimeEditService.Now;
-                    SetNormal(alarmEvent);
-                }
+                    alarmEvent.State = AlarmState.Normal;
                 else
                     return;
             }
             RaiseAlarmEventsChanged();
-        }
-
-        private static void SetNormal(AlarmEvent alarmEvent)
-        {
-            alarmEvent.State = AlarmState.Normal;
-            alarmEvent.NormalTime = DateTimeEditService.Now;
         }
 
         private void RaiseAlarmEventsChanged()
