@@ -25,16 +25,12 @@ namespace Neo.ApplicationFramework.Common.Runtime
 
     public class PlatformFactoryService : IPlatformFactoryService
     {
-        /// <summary>
-        /// Of the fitting classes, the one with the highest ExportTypePriorityOrder wins; at equal priority a class
-        /// whose assembly builds on (references) the assembly of another one wins over it.
-        /// </summary>
+        /// <summary>Of the fitting classes, one whose assembly builds on (references) the assembly of another one wins over it.</summary>
         public T Create<T>()
         {
             var application = ServiceContainerCF.GetServiceSafe<ICoreApplication>();
             bool simulates = application != null && application.IsInSimulationMode;
-            var platform = application is Neo.ApplicationFramework.Tools.Runtime.CoreApplicationCe || Environment.OSVersion.Platform == PlatformID.WinCE
-                ? TargetPlatform.WindowsCE : TargetPlatform.Windows;
+            var platform = application is Neo.ApplicationFramework.Tools.Runtime.CoreApplicationCe ? TargetPlatform.WindowsCE : TargetPlatform.Windows;
             string folder = application != null ? application.StartupPath : AppDomain.CurrentDomain.BaseDirectory;
 
             var candidates = Assemblies(folder, typeof(T).Assembly)
@@ -44,8 +40,7 @@ namespace Neo.ApplicationFramework.Common.Runtime
                     .Cast<PlatformFactoryUsageAttribute>().Select(Metadata).Any(usage => Fits(usage, platform, simulates)))
                 .ToList();
             var chosen = candidates
-                .OrderByDescending(factory => factory.ExportTypePriorityOrder)
-                .ThenByDescending(factory => candidates.Any(other => other.InstanceType.Assembly != factory.InstanceType.Assembly
+                .OrderByDescending(factory => candidates.Any(other => other.InstanceType.Assembly != factory.InstanceType.Assembly
                     && factory.InstanceType.Assembly.GetReferencedAssemblies().Any(name => name.FullName == other.InstanceType.Assembly.FullName)))
                 .FirstOrDefault();
             if (chosen == null)
@@ -55,8 +50,6 @@ namespace Neo.ApplicationFramework.Common.Runtime
 
         private static bool Fits(IDictionary<string, object> usage, TargetPlatform platform, bool simulates)
         {
-            if ((bool)usage["ForDesignTime"])
-                return false;
             if (simulates)
                 return (bool)usage["ForSimulation"];
             return !(bool)usage["ForSimulation"] && (((TargetPlatform)usage["Platform"]) & platform) == platform;
