@@ -47,12 +47,6 @@ namespace Neo.ApplicationFramework.Tools.DataLogger
         {
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && m_Timer != null) m_Timer.Dispose();
-            base.Dispose(disposing);
-        }
-
         private void Log()
         {
             PlainTable table = PlainTable.Get("Database", GetType().Name);
