@@ -331,8 +331,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
             get
             {
                 ThicknessCF margin = IndicatorMargin ?? new ThicknessCF();
-                Func<double, int> size = value => double.IsNaN(value) ? 0 : (int)value;
-                return Rectangle.FromLTRB(size(margin.Left), size(margin.Top), Width - size(margin.Right), Height - size(margin.Bottom));
+                return Rectangle.FromLTRB((int)margin.Left, (int)margin.Top, Width - (int)margin.Right, Height - (int)margin.Bottom);
             }
         }
 

@@ -64,67 +64,21 @@ namespace Neo.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>A text field; unless ReadOnly, a click opens an editor and Enter takes what the operator typed.</summary>
+    /// <summary>A text field.</summary>
     public class TextBox : TextBase
     {
-        private System.Windows.Forms.TextBox m_Editor;
-
         public bool ReadOnly { get; set; }
-
-        protected override void OnClick(EventArgs e)
-        {
-            base.OnClick(e);
-            if (ReadOnly || m_Editor != null)
-                return;
-            m_Editor = new System.Windows.Forms.TextBox { Bounds = ClientRectangle, Font = Font, Text = EditText };
-            if (MaxEditLength > 0)
-                m_Editor.MaxLength = MaxEditLength;
-            m_Editor.KeyDown += (sender, args) =>
-            {
-                if (args.KeyCode == Keys.Enter || args.KeyCode == Keys.Escape)
-                    CloseEditor(args.KeyCode == Keys.Enter);
-            };
-            m_Editor.LostFocus += (sender, args) => CloseEditor(false);
-            Controls.Add(m_Editor);
-            m_Editor.Focus();
-            m_Editor.SelectAll();
-        }
-
-        protected virtual string EditText
-        {
-            get { return Text; }
-        }
-
-        protected virtual int MaxEditLength
-        {
-            get { return 0; }
-        }
-
-        protected virtual void Accept(string text)
-        {
-            Text = text;
-        }
-
-        private void CloseEditor(bool accept)
-        {
-            System.Windows.Forms.TextBox editor = m_Editor;
-            if (editor == null)
-                return;
-            m_Editor = null;
-            if (accept)
-                Accept(editor.Text);
-            Controls.Remove(editor);
-            editor.Dispose();
-        }
     }
 
     /// <summary>
     /// A number field: shows Value as DisplayFormat/NumberOfDecimals say and takes a typed number; shown Standard or
-    /// Unformatted it is a text field (the chemical names) and takes the typed text.
+    /// Unformatted it is a text field (the chemical names) and takes the typed text. Unless ReadOnly, a click opens an
+    /// editor and Enter takes what the operator typed.
     /// </summary>
     public class AnalogNumeric : TextBox
     {
         private int m_NumberOfDecimals;
+        private System.Windows.Forms.TextBox m_Editor;
 
         public AnalogNumeric()
         {
@@ -163,11 +117,6 @@ namespace Neo.ApplicationFramework.Controls.Controls
             get { return DisplayFormat == AnalogNumericDisplayFormat.Standard || DisplayFormat == AnalogNumericDisplayFormat.Unformatted; }
         }
 
-        protected override int MaxEditLength
-        {
-            get { return LimitNumberOfCharacters ? MaxNumberOfCharacters : 0; }
-        }
-
         /// <summary>What the field shows: Prefix, the formatted Value and Suffix.</summary>
         public override string Text
         {
@@ -175,7 +124,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
             set { base.Text = value; }
         }
 
-        protected override string EditText
+        private string EditText
         {
             get
             {
@@ -205,7 +154,38 @@ namespace Neo.ApplicationFramework.Controls.Controls
                     binding.WriteValue();
         }
 
-        protected override void Accept(string text)
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (ReadOnly || m_Editor != null)
+                return;
+            m_Editor = new System.Windows.Forms.TextBox { Bounds = ClientRectangle, Font = Font, Text = EditText };
+            if (LimitNumberOfCharacters && MaxNumberOfCharacters > 0)
+                m_Editor.MaxLength = MaxNumberOfCharacters;
+            m_Editor.KeyDown += (sender, args) =>
+            {
+                if (args.KeyCode == Keys.Enter || args.KeyCode == Keys.Escape)
+                    CloseEditor(args.KeyCode == Keys.Enter);
+            };
+            m_Editor.LostFocus += (sender, args) => CloseEditor(false);
+            Controls.Add(m_Editor);
+            m_Editor.Focus();
+            m_Editor.SelectAll();
+        }
+
+        private void CloseEditor(bool accept)
+        {
+            System.Windows.Forms.TextBox editor = m_Editor;
+            if (editor == null)
+                return;
+            m_Editor = null;
+            if (accept)
+                Accept(editor.Text);
+            Controls.Remove(editor);
+            editor.Dispose();
+        }
+
+        private void Accept(string text)
         {
             double number;
             if (IsText)
