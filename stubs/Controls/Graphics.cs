@@ -73,7 +73,7 @@ namespace Neo.ApplicationFramework.Common.Graphics.Logic
 
     public enum BevelNames { Soft }
 
-    public enum ElevationThreshold { Low, Medium, High }
+    public enum ElevationThreshold { }
 
     public enum BevelStyle { Raised }
 
@@ -84,11 +84,9 @@ namespace Neo.ApplicationFramework.Common.Graphics.Logic
     {
         public BrushCF() : this(Color.Empty) { }
 
-        public BrushCF(Color color) : this(color, Color.Empty) { }
+        public BrushCF(Color color) : this(color, Color.Empty, null) { }
 
-        public BrushCF(Color color, Color color2, Enum fillDirection) : this(color, color2) { }
-
-        public BrushCF(Color color, Color color2)
+        public BrushCF(Color color, Color color2, Enum fillDirection)
         {
             Color = color;
             Color2 = color2;
