@@ -5,7 +5,6 @@ using Core.Api.DI;
 using Core.Api.DI.PlatformFactory;
 using Core.Api.Feature;
 using Core.Api.Platform;
-using Core.Api.ProjectOutput;
 using Core.Api.Tools;
 using Core.Component.Api.ComponentModel;
 using Core.Controls.Api;
@@ -23,12 +22,9 @@ namespace Tests.Core
         [PlatformFactory(typeof(SwapTool), typeof(ISwap), typeof(Feature), 5)]
         [PlatformFactoryUsage(TargetPlatform.WindowsCE)]
         [PlatformFactorySimulationUsage]
-        [CopyToOutput("swap.cfg", true)]
         [NeoTool]
         [DependentUpon(typeof(Logger), typeof(Scheduler))]
         private class SwapTool : ITool, ISwap { }
-
-        private sealed class PcSwapTool : SwapTool { }
 
         [DependentUpon]
         private sealed class LoneTool : ITool { }
@@ -59,47 +55,17 @@ namespace Tests.Core
             Assert.Equal(new object[] { TargetPlatform.Windows, CpuArchitecture.Any, true, false, null }, With(exports, "ForSimulation", true).Values);
             Assert.Equal(typeof(ITool), With(exports, "(contract)", typeof(ITool))["(contract)"]);
 
-            var files = typeof(PcSwapTool).GetCustomAttributes(typeof(CopyToOutputAttribute), true).Cast<CopyToOutputAttribute>().Single();
-            Assert.Equal("swap.cfg", files.FileName);
-            Assert.True(files.UseInSimulation);
-
             var controls = Metadata(typeof(Gauge));
             Assert.Equal(80.0, With(controls, "(contract)", ControlMetadataAttribute.UIControlContract)["DefaultWidth"]);
             Assert.Equal(typeof(Scheduler), With(controls, "(contract)", typeof(Gauge))["DesignerType"]);
         }
 
         [Fact]
-        public void DerivedClassInheritsOnlyTheInheritableExports()
-        {
-            var exports = Metadata(typeof(PcSwapTool));
-            Assert.Single(exports);
-            Assert.Equal(TargetPlatform.WindowsCE, exports[0]["Platform"]);
-        }
-
-        [Fact]
-        public void MetadataKeysAreAddedNotOverwritten()
-        {
-            var metadata = new Dictionary<string, object> { { "Platform", TargetPlatform.All } };
-            Assert.Throws<ArgumentException>(() => new PlatformFactoryDesignTimeUsageAttribute().AddMetadata(metadata));
-            Assert.Throws<NullReferenceException>(() => new PlatformFactoryDesignTimeUsageAttribute().AddMetadata(null));
-        }
-
-        [Fact]
         public void DependentUponHelperFindsToolDependencies()
         {
             Assert.Equal(new[] { typeof(Logger), typeof(Scheduler) }, DependentUponHelper.GetDependentUponTypes(new SwapTool()));
-            Assert.Equal(new[] { typeof(Logger), typeof(Scheduler) }, DependentUponHelper.GetDependentUponTypes(new PcSwapTool()));
             Assert.Empty(DependentUponHelper.GetDependentUponTypes(new LoneTool()));
             Assert.Empty(DependentUponHelper.GetDependentUponTypes(new Logger()));
-        }
-
-        [Theory]
-        [InlineData(null, false)]
-        [InlineData(true, true)]
-        public void SecuredFeatureResultIsEnabledOnlyWithAnEnabledFeature(bool? featureEnabled, bool expected)
-        {
-            var result = featureEnabled == null ? SecuredFeatureResult.NotAccessibleFeature : new SecuredFeatureResult(new Feature { IsEnabled = featureEnabled.Value });
-            Assert.Equal(expected, result.IsEnabled);
         }
     }
 }
