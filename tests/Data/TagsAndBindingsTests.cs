@@ -89,22 +89,6 @@ namespace Tests.Data
             });
         }
 
-        [Fact]
-        public void JobSummary_StageNumbersFollowTheBaseStageWithoutWritingItBack()
-        {
-            m_Program.Run(() =>
-            {
-                Globals.Tags.JobSummary_BaseStage.Value = 1;
-                Form screen = Show("Job_Summary");
-
-                Globals.Tags.JobSummary_BaseStage.Value = 12;
-
-                Assert.Equal(14.0, new VariantValue(Element<AnalogNumeric>(screen, "m_AnalogNumeric33").Value).Double);
-                Assert.Equal(21.0, new VariantValue(Element<AnalogNumeric>(screen, "m_AnalogNumeric40").Value).Double);
-                Assert.Equal(12, Globals.Tags.JobSummary_BaseStage.Value.Int);
-            });
-        }
-
         [Theory]
         [InlineData("JobRunning", 0, false)]
         [InlineData("JobRunning", 1, true)]

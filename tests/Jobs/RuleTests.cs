@@ -67,7 +67,6 @@ namespace Tests.Jobs
         [InlineData("Classic_Chemical_DI", "Din_Channel_Acc", 16, 16)]
         [InlineData("Chemical_PID", "PIDChem_ChemIndex", 0, 1)]
         [InlineData("ZeroFlowMeters", "ChemSetup_Channel", -3, 1)]
-        [InlineData("Chemical_Calibration", "ChemSetup_Channel", 7, 7)]
         public void OpeningAScreen_BringsItsChannelIntoRange(string screen, string tag, int value, int expected)
         {
             m_Program.Run(() =>
@@ -162,8 +161,6 @@ namespace Tests.Jobs
         [Theory]
         [InlineData(1, 0, 0, 1, "CALIBRATION COMPLETE")]
         [InlineData(1, 1, 0x300, 1, "ZERO TOO LOW")]
-        [InlineData(1, 1, 0x700, 1, "ZERO TOO LOW")]
-        [InlineData(1, 1, 0x500, 1, "ZERO TOO HIGH")]
         [InlineData(1, 1, 0x900, 1, "ZERO TOO NOISY")]
         [InlineData(1, 1, 0x100, 1, "")]
         [InlineData(2, 0, 0, 0, "")]

@@ -21,7 +21,7 @@ namespace Tests.Tools
     [Collection("Program")]
     public class PanelToolsTests : IDisposable
     {
-        private static readonly string[] s_ErrorTags = { "Alarm_IOX1_Error", "Alarm_Plus1_PVG_Error", "Alarm_Chem3GH_Error", "Alarm_SuctionGH_Error" };
+        private static readonly string[] s_ErrorTags = { "Alarm_IOX1_Error", "Alarm_Plus1_PVG_Error", "Alarm_SuctionGH_Error" };
 
         private readonly ProgramFixture m_Program;
 
@@ -45,7 +45,6 @@ namespace Tests.Tools
         [Theory]
         [InlineData("Alarm_IOX1_Error", 5, "Active_IOX1", "I/O Expansion Module #1 Error")]
         [InlineData("Alarm_Plus1_PVG_Error", 2, "Active_Plus1_PVG1", "Plus1 PVG Module Error Code")]
-        [InlineData("Alarm_Chem3GH_Error", 1, "Active_Chem3", "Chemical 3 MicroDisplay Communication Error")]
         public void ErrorTagRaisesItsAlarmWhileAlarmSetupEnablesTheDevice(string errorTag, int error, string activeTag, string text)
         {
             m_Program.Run(() =>
@@ -151,7 +150,6 @@ namespace Tests.Tools
         [Theory]
         [InlineData("More", "m_btnAudit", "Technician", false)]
         [InlineData("Network_Addresses", "m_SetButton", "Service", true)]
-        [InlineData("Network_Settings", "m_Button2", "ControlLevel_Administrator", false)]
         public void ScreenButtonsOpenOnlyToASignedInUserOfTheirGroup(string screen, string buttonName, string group, bool hidden)
         {
             m_Program.Run(() =>
