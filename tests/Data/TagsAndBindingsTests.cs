@@ -2,7 +2,6 @@ using Neo.ApplicationFramework.Common.Dynamics;
 using Neo.ApplicationFramework.Controls.Controls;
 using Neo.ApplicationFramework.Generated;
 using Neo.ApplicationFramework.Interfaces;
-using Neo.ApplicationFramework.Tools.MultiLanguage;
 using Neo.ApplicationFramework.Tools.OpcClient;
 using Tests.Jobs;
 using Xunit;
@@ -104,21 +103,6 @@ namespace Tests.Data
                 object visible = new BoolDynamicsConverterCF(expression, 1).Convert(value, typeof(bool), null, null);
                 Assert.Equal(expected, visible);
             });
-        }
-
-        [Fact]
-        public void LanguageIndex_SwitchesTheLanguageAndTheTextLibraryTakesItsTextsAgain()
-        {
-            var (language, message) = m_Program.Run(() =>
-            {
-                Globals.TextLibrary.ChemType_MessageItem1.Message = "changed";
-                Globals.Tags.Lang_CurrentIndex.Value = 2;
-                var switched = (MultiLanguageResourceManager.CurrentLanguage, Globals.TextLibrary.ChemType_MessageItem1.Message);
-                Globals.Tags.Lang_CurrentIndex.Value = 0;
-                return switched;
-            });
-            Assert.Equal(2, language);
-            Assert.Equal("LIQUID", message);
         }
     }
 }

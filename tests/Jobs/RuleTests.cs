@@ -78,15 +78,14 @@ namespace Tests.Jobs
             });
         }
 
-        [Theory]
-        [InlineData(0)]
-        public void AutoScale_KeepsTheKFactorWhenNoPositiveRateWasEntered(double current)
+        [Fact]
+        public void AutoScale_KeepsTheKFactorWhenNoPositiveRateWasEntered()
         {
             m_Program.Run(() =>
             {
                 Globals.Tags.Suction_PrimaryKfactor.Value = 33.0;
                 Globals.Tags.Suction_PrimaryHertz_Hidden.Value = 50.0;
-                Globals.Tags.Suction_CurrentValue.Value = current;
+                Globals.Tags.Suction_CurrentValue.Value = 0.0;
                 Touch(Show("Suction"), "m_btnAuto1");
                 Assert.Equal(33.0, Globals.Tags.Suction_PrimaryKfactor.Value.Double);
             });

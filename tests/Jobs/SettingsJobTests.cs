@@ -6,6 +6,7 @@ using Neo.ApplicationFramework.Tools.Security;
 using Xunit;
 using static Tests.Jobs.Operator;
 using Button = Neo.ApplicationFramework.Controls.Controls.Button;
+using ComboBox = Neo.ApplicationFramework.Controls.Controls.ComboBox;
 using Form = Neo.ApplicationFramework.Controls.Controls.Form;
 using Label = Neo.ApplicationFramework.Controls.Controls.Label;
 
@@ -40,12 +41,19 @@ namespace Tests.Jobs
         }
 
         [Fact]
-        public void DisplayUnits_SwitchesBetweenRatesAndConcentrations()
+        public void DisplayUnits_ListShowsAndWritesTheUnitAndTheSwitchChoosesConcentrations()
         {
             m_Program.Run(() =>
             {
+                Form screen = Show("Display_Units");
+                ComboBox units = Element<ComboBox>(screen, "m_ComboBox1");
+                Globals.Tags.Units_Suction_Discharge.Value = 2;
+                Assert.Equal("bbl", units.SelectedItem);
+                units.SelectedIndex = 4;
+                Assert.Equal(4, Globals.Tags.Units_Suction_Discharge.Value.Int);
+
                 Globals.Tags.Global_ConcentrationsSelected.Value = false;
-                Touch(Show("Display_Units"), "m_MultiPicture7");
+                Touch(screen, "m_MultiPicture7");
                 Assert.True(Globals.Tags.Global_ConcentrationsSelected.Value.Bool);
             });
         }
@@ -60,9 +68,11 @@ namespace Tests.Jobs
                 Form form = Show(screen);
                 Button frenchFlag = Element<Button>(GlobalsBase.GetObject<Main_Screen>(), "m_btnFrench");
                 System.Drawing.Color unselected = frenchFlag.Background.Color;
+                Globals.TextLibrary.ChemType_MessageItem1.Message = "changed";
                 Touch(form, russian);
                 Assert.Equal(1, Globals.Tags.Lang_CurrentIndex.Value.Int);
                 Assert.Equal(1, MultiLanguageResourceManager.CurrentLanguage);
+                Assert.Equal("LIQUID", Globals.TextLibrary.ChemType_MessageItem1.Message);
                 Assert.Equal(16, Globals.Tags.JobSummaryTitleFontSize.Value.Int);
 
                 Touch(form, french);
@@ -132,18 +142,6 @@ namespace Tests.Jobs
                 Assert.IsType<Classic_Menu2>(Touch(more, "m_Button6"));
                 Assert.Equal("Sign in", DialogOf(more, "m_btnUsers"));
                 Globals.Security.Logout();
-            });
-        }
-
-        [Fact]
-        public void TrendAutoCheckBox_FollowsTheAutoScale()
-        {
-            m_Program.Run(() =>
-            {
-                Globals.Tags.Trend_AutoScale.Value = false;
-                CheckBox box = Element<CheckBox>(Show("Trend_Display"), "m_CheckBox");
-                Globals.Tags.Trend_AutoScale.Value = true;
-                Assert.True(box.Checked);
             });
         }
     }

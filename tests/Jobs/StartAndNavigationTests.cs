@@ -46,9 +46,12 @@ namespace Tests.Jobs
         [Fact]
         public void TheStartedProgram_SendsItsRecordOnCom2EverySecond()
         {
+            m_Program.Run(() => Globals.Tags.RT_DischargeRate.Value = 12.5);
             long length = new System.IO.FileInfo(m_Program.Com2).Length;
             m_Program.Until(() => new System.IO.FileInfo(m_Program.Com2).Length > length);
-            Assert.EndsWith(",\r\n", System.IO.File.ReadAllText(m_Program.Com2));
+            string record = System.IO.File.ReadAllText(m_Program.Com2).Substring((int)length).Split('\n')[0];
+            Assert.EndsWith(",\r", record);
+            Assert.Equal("12.50", record.Split(',')[1]);
         }
 
         [Theory]

@@ -1,10 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
-using System.Text;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Neo.ApplicationFramework.Common.Runtime;
 using Neo.ApplicationFramework.Controls.Alarm;
@@ -17,7 +14,7 @@ using static Tests.Jobs.Operator;
 
 namespace Tests.Tools
 {
-    /// <summary>The project's alarm server, data logger, audit trail, security and serial output, run on the program's tags and screens.</summary>
+    /// <summary>The project's alarm server, data logger, audit trail and security, run on the program's tags and screens.</summary>
     [Collection("Program")]
     public class PanelToolsTests : IDisposable
     {
@@ -174,56 +171,10 @@ namespace Tests.Tools
             });
         }
 
-        [Fact]
-        public void SerialComWritesItsRecordEverySecondToCom2()
-        {
-            string com2 = Environment.GetEnvironmentVariable("COM2");
-            int master = posix_openpt(2 | 0x100);
-            Assert.True(master >= 0 && grantpt(master) == 0 && unlockpt(master) == 0);
-            Environment.SetEnvironmentVariable("COM2", Marshal.PtrToStringAnsi(ptsname(master)));
-
-            SerialCom serialCom = m_Program.Run(() =>
-            {
-                Globals.Tags.RT_DischargeRate.Value = 12.5;
-                return new SerialCom();
-            });
-            Environment.SetEnvironmentVariable("COM2", com2);
-            Thread.Sleep(TimeSpan.FromSeconds(1.5));
-            Task<string> reading = Task.Run(() =>
-            {
-                byte[] buffer = new byte[4096];
-                int count = read(master, buffer, (IntPtr)buffer.Length);
-                return Encoding.ASCII.GetString(buffer, 0, Math.Max(count, 0));
-            });
-            bool done = reading.Wait(TimeSpan.FromSeconds(5));
-            m_Program.Run(() => Element<System.Windows.Forms.Timer>(serialCom, "myComTimer").Dispose());
-            Assert.True(done);
-            string record = reading.Result.Split('\n')[0].TrimEnd('\r');
-            string[] fields = record.Split(',');
-            Assert.Equal("12.50", fields[1]);
-            Assert.Equal("", fields.Last());
-        }
-
         private static T Find<T>(Control parent, string name, string text = null) where T : Control
         {
             return parent.Controls.Cast<Control>()
                 .SelectMany(control => new[] { control as T }.Concat(new[] { Find<T>(control, name, text) }))
                 .FirstOrDefault(control => control != null && (name == null || control.Name == name) && (text == null || control.Text == text));
-        }
-
-        [DllImport("libc")]
-        private static extern int posix_openpt(int flags);
-
-        [DllImport("libc")]
-        private static extern int grantpt(int fd);
-
-        [DllImport("libc")]
-        private static extern int unlockpt(int fd);
-
-        [DllImport("libc")]
-        private static extern IntPtr ptsname(int fd);
-
-        [DllImport("libc")]
-        private static extern int read(int fd, byte[] buffer, IntPtr count);
-    }
+        }    }
 }

@@ -64,7 +64,7 @@ namespace Tests.Tools
         }
 
         [Fact]
-        public void AutoScale_FitsYminAndYmaxToBothCurvesOnlyWhileAutoIsOn()
+        public void AutoScale_FitsYminAndYmaxToBothCurvesOnlyWhileAutoIsOnAndTheAutoBoxFollows()
         {
             m_Program.Run(() =>
             {
@@ -77,6 +77,7 @@ namespace Tests.Tools
                 Assert.Equal(new[] { 0.0, 20.0 }, new[] { trend.ValueScaleMinimum, trend.ValueScaleMaximum });
 
                 Globals.Tags.Trend_AutoScale.Value = true;
+                Assert.True(Element<System.Windows.Forms.CheckBox>(screen, "m_CheckBox").Checked);
                 Assert.Equal(new[] { 7.0, 12.0 }, new[] { trend.ValueScaleMinimum, trend.ValueScaleMaximum });
                 Assert.Equal(12.0, Convert.ToDouble(Element<AnalogNumeric>(screen, "m_YmaxButton").Value));
                 Stop();
