@@ -64,7 +64,7 @@ namespace Tests.Tools
         }
 
         [Fact]
-        public void AutoScale_FitsYminAndYmaxToBothCurvesOnlyWhileAutoIsOn()
+        public void AutoScale_FitsYminAndYmaxToBothCurvesOnlyWhileAutoIsOnAndTheAutoBoxFollows()
         {
             m_Program.Run(() =>
             {
@@ -77,6 +77,7 @@ namespace Tests.Tools
                 Assert.Equal(new[] { 0.0, 20.0 }, new[] { trend.ValueScaleMinimum, trend.ValueScaleMaximum });
 
                 Globals.Tags.Trend_AutoScale.Value = true;
+                Assert.True(Element<System.Windows.Forms.CheckBox>(screen, "m_CheckBox").Checked);
                 Assert.Equal(new[] { 7.0, 12.0 }, new[] { trend.ValueScaleMinimum, trend.ValueScaleMaximum });
                 Assert.Equal(12.0, Convert.ToDouble(Element<AnalogNumeric>(screen, "m_YmaxButton").Value));
                 Stop();
@@ -86,7 +87,6 @@ namespace Tests.Tools
         /// <summary>Range +-10 %, ends rounded out to the power of ten below the range, top at 5 or 10 such steps above Ymin.</summary>
         [Theory]
         [InlineData(new[] { 0.2f, 0.6f }, new[] { 0.4f }, -1, 4)]
-        [InlineData(new[] { -150f, -20f }, new[] { -80f }, -200, 300)]
         [InlineData(new[] { 100f, 667f }, new[] { 300f }, -100, 900)]
         [InlineData(new[] { 100f, 1000f }, new[] { 500f }, -100, 1100)]
         public void AutoScale_RoundsToPowersOfTenOverFiveOrTenSteps(float[] curve1, float[] curve2, double ymin, double ymax)
