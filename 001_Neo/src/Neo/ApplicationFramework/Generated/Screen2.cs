@@ -30,8 +30,6 @@ namespace Neo.ApplicationFramework.Generated
         private Label m_txtBookshelf;
         private PictureCF m_Picture3;
         private Label m_Text4;
-        private string actualProjectPath = "\\FlashDrive\\Project\\Project Files";
-        private string simProjectPath = "\\VSS Work\\A12 HMI\\BRIVILIX - iX 2.0\\Project Files";
         private bool m_Initialized_Screen2;
 
         public Screen2()
@@ -176,7 +174,7 @@ namespace Neo.ApplicationFramework.Generated
 #endregion
         private void txtOpen_MouseUp(object sender, EventArgs e)
         {
-            if (lstLibrary.SelectedIndex < 0 || GetProjectPath() == null)
+            if (lstLibrary.SelectedIndex < 0 || Screen3.GetProjectPath() == null)
             {
                 MessageBox.Show("Please select a PDF file to open", "Select PDF");
                 return;
@@ -184,7 +182,7 @@ namespace Neo.ApplicationFramework.Generated
             // The panel opens the document with the program registered for PDF files; without one it tells why.
             try
             {
-                System.Diagnostics.Process.Start(GetProjectPath() + "\\" + lstLibrary.SelectedItem);
+                System.Diagnostics.Process.Start(Screen3.GetProjectPath() + "\\" + lstLibrary.SelectedItem);
             }
             catch (Win32Exception exception)
             {
@@ -212,10 +210,9 @@ namespace Neo.ApplicationFramework.Generated
         }
         private void Screen2_Opened(object sender, EventArgs e)
         {
-            // The same library folder as Screen3: the panel's folder first, then the simulator's. Without
-            // one the list stays empty.
+            // Screen3's library folder; without one the list stays empty.
             lstLibrary.Items.Clear();
-            string projectPath = GetProjectPath();
+            string projectPath = Screen3.GetProjectPath();
             if (projectPath == null)
             {
                 return;
@@ -224,18 +221,6 @@ namespace Neo.ApplicationFramework.Generated
             {
                 lstLibrary.Items.Add(System.IO.Path.GetFileName(file));
             }
-        }
-        private string GetProjectPath()
-        {
-            if (System.IO.Directory.Exists(actualProjectPath))
-            {
-                return actualProjectPath;
-            }
-            if (System.IO.Directory.Exists(simProjectPath))
-            {
-                return simProjectPath;
-            }
-            return null;
         }
         #region Multilanguage support
         [EditorBrowsable(EditorBrowsableState.Never)]

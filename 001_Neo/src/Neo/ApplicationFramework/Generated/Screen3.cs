@@ -84,8 +84,8 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private string ProjectPath;
         private string UsbPath;
-        private string simProjectPath = "\\VSS Work\\A12 HMI\\BRIVILIX - iX 2.0\\Project Files";
-        private string actualProjectPath = "\\FlashDrive\\Project\\Project Files";
+        private static string simProjectPath = "\\VSS Work\\A12 HMI\\BRIVILIX - iX 2.0\\Project Files";
+        private static string actualProjectPath = "\\FlashDrive\\Project\\Project Files";
         private string simUsbPath = "E:";
         private string actualUsbPath = "\\Hard Disk";
 
@@ -841,7 +841,7 @@ namespace Neo.ApplicationFramework.Generated
             }
         }
 
-        private string GetProjectPath()
+        internal static string GetProjectPath()
         {
 
             // Same order as GetUsbPath: the panel folder first, then the fallback folder, else
