@@ -2,7 +2,6 @@
 // binding between a control property and a tag, passing the tag's value through the converter the designer
 // code names; the data source is a proxy for the tag "Tags.X" of the running project.
 using System;
-using System.ComponentModel;
 using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
@@ -68,7 +67,7 @@ namespace Neo.ApplicationFramework.Common.Data
     }
 
     /// <summary>The data source of a binding: the tag's value as the property "Value", with change notification.</summary>
-    public class DataItemProxy : INotifyPropertyChanged
+    public class DataItemProxy
     {
         private readonly DataItemBase m_DataItem;
 
@@ -77,8 +76,6 @@ namespace Neo.ApplicationFramework.Common.Data
             m_DataItem = dataItem;
             m_DataItem.ValueChange += OnValueChange;
         }
-
-        public event PropertyChangedEventHandler PropertyChanged;
 
         public event EventHandler ValueChanged;
 
@@ -91,7 +88,6 @@ namespace Neo.ApplicationFramework.Common.Data
         private void OnValueChange(object sender, ValueChangedEventArgs e)
         {
             if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
-            if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("Value"));
         }
     }
 

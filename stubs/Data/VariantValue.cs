@@ -106,7 +106,6 @@ namespace Neo.ApplicationFramework.Interfaces
             if (left.m_Value is string || right.m_Value is string) return new VariantValue(left.String + right.String);
             return Arithmetic(left, right, (a, b) => a + b, (a, b) => a + b);
         }
-        public static string operator +(VariantValue left, string right) { return left.String + right; }
         public static string operator +(string left, VariantValue right) { return left + right.String; }
         public static VariantValue operator -(VariantValue left, VariantValue right) { return Arithmetic(left, right, (a, b) => a - b, (a, b) => a - b); }
         public static VariantValue operator *(VariantValue left, VariantValue right) { return Arithmetic(left, right, (a, b) => a * b, (a, b) => a * b); }
