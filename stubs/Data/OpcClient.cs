@@ -61,7 +61,7 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
             get { return m_Value; }
             set
             {
-                VariantValue newValue = new VariantValue(value == (object)null ? null : value.Value);
+                VariantValue newValue = new VariantValue(value);
                 bool changed = newValue != m_Value;
                 m_Value = newValue;
                 if (!changed) return;
