@@ -1,6 +1,5 @@
 // Stand-in for the panel runtime's host services: the one place that registers the host-service stand-ins
 // in Core.Api.Service.ServiceContainerCF at start (called before the tools of Modules.cfgtool load).
-// Each helper adds its services here, one Add line each.
 using System;
 using Core.Api.Service;
 using Neo.ApplicationFramework.Interfaces;
