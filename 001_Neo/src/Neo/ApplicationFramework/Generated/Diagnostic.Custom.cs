@@ -8,10 +8,11 @@ namespace Neo.ApplicationFramework.Generated
     {
         #region User Code
         /// <summary>
-        /// Static, so it is shared by every Diagnostic instance and only the first opening in the
-        /// process creates the timer; later openings reuse it.
+        /// Per instance, so each Diagnostic instance creates its own timer on its first opening;
+        /// the timer of an earlier instance is stopped then.
         /// </summary>
-        private static bool firstTime = true;
+        private bool firstTime = true;
+        private static Timer activeTimer;
         #endregion
         /// <summary>
         /// This event handler is executed when the screen opens.
@@ -25,10 +26,13 @@ namespace Neo.ApplicationFramework.Generated
             if (firstTime)
             {
                 firstTime = false;
+                if (activeTimer != null)
+                    activeTimer.Dispose();
                 g_Timer = new Timer();
                 g_Timer.Tick += this.TimerEvent;
                 g_Timer.Interval = 500;
                 g_Timer.Enabled = true;
+                activeTimer = g_Timer;
             }
         }
 
