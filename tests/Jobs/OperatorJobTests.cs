@@ -77,7 +77,11 @@ namespace Tests.Jobs
             m_Program.Run(() =>
             {
                 Globals.Tags.JobTotals_ResetOnStart.Value = 0;
+                Globals.Tags.Chem_Chem8Type.Value = 0;
+                Globals.Tags.Chem_Chem9Type.Value = Globals.Tags.Chem_Chem10Type.Value = Globals.Tags.Chem_Chem11Type.Value = Globals.Tags.Chem_Chem12Type.Value = 1;
                 Form totals = Show("Job_Totals");
+                foreach (string total in new[] { "m_AnalogNumeric", "m_AnalogNumeric23", "m_AnalogNumeric24", "m_AnalogNumeric25", "m_AnalogNumeric26", "m_AnalogNumeric27", "m_AnalogNumeric28", "m_AnalogNumeric29" })
+                    Assert.True(Element<Control>(totals, total).Visible, total);
                 Touch(totals, "m_btnReset");
                 Assert.Equal(12, Globals.Tags.ButtonPressed.Value.Int);
                 Touch(totals, "m_MultiPicture7");
