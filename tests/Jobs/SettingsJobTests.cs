@@ -136,10 +136,12 @@ namespace Tests.Jobs
                 Globals.Security.Users.Add(new SecurityUser("jobs-manager", "pw", "Manager", "Technician"));
                 Globals.Security.Logout();
                 Form more = Show("More");
+                Assert.Equal("Sign in", DialogOf(more, "m_Button7"));
                 Assert.Equal("Sign in", DialogOf(more, "m_Button8", dialog => { dialog.Controls[0].Text = "jobs-manager"; dialog.Controls[1].Text = "pw"; dialog.AcceptButton.PerformClick(); }));
                 Assert.IsType<More>(ProgramFixture.Screens.CurrentScreen);
                 Assert.IsType<Hardware_Setup>(Touch(more, "m_Button8"));
                 Assert.IsType<Classic_Menu2>(Touch(more, "m_Button6"));
+                Assert.IsType<Chemical_Setup>(Touch(more, "m_Button7"));
                 Assert.Equal("Sign in", DialogOf(more, "m_btnUsers"));
                 Globals.Security.Logout();
             });

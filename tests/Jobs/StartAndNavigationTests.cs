@@ -64,7 +64,6 @@ namespace Tests.Jobs
         [InlineData("More", "m_Button4", "Display_Units", 6)]
         [InlineData("More", "m_Button2", "Languages", 6)]
         [InlineData("More", "m_Button5", "Diagnostic", 6)]
-        [InlineData("More", "m_Button7", "Chemical_Setup", 0)]
         [InlineData("Hardware_Setup", "m_picTubLevel", "Tub_Level_Cal", 6)]
         [InlineData("Hardware_Setup", "m_Picture3", "Discharge", 6)]
         [InlineData("Hardware_Setup", "m_Picture4", "Auger_Calibration", 6)]

@@ -926,6 +926,7 @@ namespace Neo.ApplicationFramework.Generated
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_btnAudit, Neo.ApplicationFramework.Interfaces.SecurityGroups.Technician);
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button6, Neo.ApplicationFramework.Interfaces.SecurityGroups.Manager);
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text6, Neo.ApplicationFramework.Interfaces.SecurityGroups.Manager);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button7, Neo.ApplicationFramework.Interfaces.SecurityGroups.Manager);
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text7, Neo.ApplicationFramework.Interfaces.SecurityGroups.Manager);
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button8, Neo.ApplicationFramework.Interfaces.SecurityGroups.Manager);
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text8, Neo.ApplicationFramework.Interfaces.SecurityGroups.Manager);
