@@ -48,7 +48,15 @@ namespace Tests.Jobs
         {
             m_Program.Run(() => Globals.Tags.RT_DischargeRate.Value = 12.5);
             long length = new System.IO.FileInfo(m_Program.Com2).Length;
-            m_Program.Until(() => new System.IO.FileInfo(m_Program.Com2).Length > length);
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                m_Program.Until(() => new System.IO.FileInfo(m_Program.Com2).Length > length);
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null;
+            }
             string record = System.IO.File.ReadAllText(m_Program.Com2).Substring((int)length).Split('\n')[0];
             Assert.EndsWith(",\r", record);
             Assert.Equal("12.50", record.Split(',')[1]);

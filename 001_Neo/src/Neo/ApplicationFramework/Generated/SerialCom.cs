@@ -1,6 +1,7 @@
 namespace Neo.ApplicationFramework.Generated
 {
     using System;
+    using System.Globalization;
     using System.IO.Ports;
     using System.Windows.Forms;
     using Neo.ApplicationFramework.Interfaces;
@@ -67,7 +68,11 @@ namespace Neo.ApplicationFramework.Generated
 
 			// Field order is the record layout a reader parses by position, so inserting or
 			// reordering fields shifts every column after it. Each value is formatted with the
-			// current culture, so a comma decimal separator would add extra fields.
+			// invariant culture, so the decimal separator is always a point.
+			CultureInfo savedCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+			try
+			{
 			dataOut = DateTime.Now.ToString("HH:mm:ss") + ","                               // time
                       + Globals.Tags.RT_DischargeRate.Value.Double.ToString("F2") + ","              // Discharge Flow Rate 
                       + Globals.Tags.RT_DischargeTotal.Value.Double.ToString("F3") + ","              // Discharge Flow Total
@@ -131,10 +136,22 @@ namespace Neo.ApplicationFramework.Generated
                       + Globals.Tags.RT_Chem12Total.Value.Double.ToString("F3") + ","                  // SCADA CONC 12 Total Mass Flow
                       + Globals.Tags.RT_Chem12PPT.Value.Double.ToString("F3") + ","                    // SCADA CONC 12 ppt
                       + Globals.Tags.RT_CalculatedCleanRate.Value.Double.ToString("F2") + ",";    // Calculated Clean Mass Rate
+			}
+			finally
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = savedCulture;
+			}
 
 
 		// send output
-		SendData(dataOut, true);
+		try
+		{
+			SendData(dataOut, true);
+		}
+		catch (Exception)
+		{
+			return;
+		}
 
 
 		try
@@ -146,7 +163,7 @@ namespace Neo.ApplicationFramework.Generated
 		catch (Exception) 
 		{
 			// A read failure only ends this tick, and the next tick still sends. A write failure
-			// in SendData is not caught here.
+			// in SendData also only ends this tick.
 			return;		// result is an error, but then so what?
 		}
 
