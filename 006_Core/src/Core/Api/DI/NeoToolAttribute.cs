@@ -11,7 +11,7 @@ namespace Core.Api.DI
         /// The qualified name is resolved once and reused as both the contract type and the name
         /// used for name-based queries.
         /// </summary>
-        private static readonly string ToolTypeQualifiedName = typeof(ITool).AssemblyQualifiedName;
+        private static readonly string ToolTypeQualifiedName = typeof(ITool).FullName + ", " + typeof(ITool).Assembly.GetName().Name;
 
         /// <summary>
         /// Type.GetType is told to throw, so a name that cannot be resolved fails the construction
