@@ -76,6 +76,7 @@ namespace Tests.Core
 
                 var clicked = TypeDescriptor.GetEvents(typeof(Gauge))["Clicked"];
                 Assert.Equal("Click", ((MappedCFEventAttribute)clicked.Attributes[typeof(MappedCFEventAttribute)]).MappedEventName);
+                Assert.NotNull(TypeDescriptor.GetEvents(typeof(Gauge), new Attribute[] { BrowsableAttribute.Yes })["Clicked"]);
             }
             finally
             {

@@ -55,7 +55,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
         private PropertyDescriptorCollection InternalGetProperties(Type type, Attribute[] attributes)
         {
             PropertyDescriptorCollection propertyDescriptors;
-            if (ConvertedPropertyDescriptors.TryGetValue(type, out propertyDescriptors))
+            if (attributes == null && ConvertedPropertyDescriptors.TryGetValue(type, out propertyDescriptors))
             {
                 return propertyDescriptors;
             }
@@ -66,9 +66,12 @@ namespace Core.Controls.Api.AsmMeta.Internal
                 propertyDescriptors = AddFullFrameworkPropertyAttributes(type, attributes);
             }
 
-            lock (ConvertedPropertyDescriptors)
+            if (attributes == null)
             {
-                ConvertedPropertyDescriptors[type] = propertyDescriptors;
+                lock (ConvertedPropertyDescriptors)
+                {
+                    ConvertedPropertyDescriptors[type] = propertyDescriptors;
+                }
             }
 
             return propertyDescriptors;
@@ -231,25 +234,12 @@ namespace Core.Controls.Api.AsmMeta.Internal
                 {
                     eventDescriptors.Add(eventDescriptor);
                 }
-                else
+                else if (eventDescriptor.Attributes.Contains(filterAttributes))
                 {
-                    foreach (Attribute eventAttribute in eventDescriptor.Attributes)
-                    {
-                        if (AttributeMatch(filterAttributes, eventAttribute))
-                        {
-                            eventDescriptors.Add(eventDescriptor);
-                            break;
-                        }
-                    }
+                    eventDescriptors.Add(eventDescriptor);
                 }
             }
             return eventDescriptors;
-        }
-
-        private static bool AttributeMatch(Attribute[] filterAttributes, Attribute attribute)
-        {
-            AttributeCollection attributeCollection = new AttributeCollection(filterAttributes);
-            return attributeCollection[attribute.GetType()] != null;
         }
 
         private static EventDescriptor MapEventDescriptorAttibutes(EventDescriptor eventDescriptor)
