@@ -10,7 +10,7 @@ using Label = Neo.ApplicationFramework.Controls.Controls.Label;
 
 namespace Tests.Jobs
 {
-    /// <summary>Jobs 5-15: the job profile, totals, augers, chemicals, flow meters, densitometer, tub and classic I/O.</summary>
+    /// <summary>The job profile, totals, augers, chemicals, flow meters, densitometer, tub and classic I/O.</summary>
     [Collection("Program")]
     public class OperatorJobTests
     {

@@ -12,7 +12,7 @@ using Label = Neo.ApplicationFramework.Controls.Controls.Label;
 
 namespace Tests.Jobs
 {
-    /// <summary>Jobs 16-19 and the links of issue 5: network, units, languages, calculator, log-in flags, user accounts, trend.</summary>
+    /// <summary>Network, units, languages, calculator, log-in flags, user accounts, trend.</summary>
     [Collection("Program")]
     public class SettingsJobTests
     {

@@ -10,7 +10,7 @@ using Label = Neo.ApplicationFramework.Controls.Controls.Label;
 
 namespace Tests.Jobs
 {
-    /// <summary>Jobs 1-4: start-up, moving between screens, watching the blend and running the job.</summary>
+    /// <summary>Start-up, moving between screens, watching the blend and running the job.</summary>
     [Collection("Program")]
     public class StartAndNavigationTests
     {

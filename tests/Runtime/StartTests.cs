@@ -6,7 +6,7 @@ using static Tests.Jobs.Operator;
 
 namespace Tests.Runtime
 {
-    /// <summary>The start of issue 4, on the program the Jobs tests start (Globals.Main, once per test run).</summary>
+    /// <summary>The program's start, on the program the Jobs tests start (Globals.Main, once per test run).</summary>
     [Collection("Program")]
     public class StartTests
     {
