@@ -79,7 +79,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
 
     private bool PreconditionsSetForRunTemplateProject()
     {
-      var templateProjectPath = Path.Combine(ActiveProjectPath, "tem_TemplateProject.zip");
+      var templateProjectPath = Path.Combine(ActiveProjectPath, IntegratorSwapActiveProjectConstants.TemplateProjectZipFilename);
       if (File.Exists(templateProjectPath))
       {
         return true;
@@ -91,7 +91,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
 
     private bool PreconditionsSetForRunExtensionProject()
     {
-      var templateProjectPath = Path.Combine(ActiveProjectPath, "tem_TemplateProject.zip");
+      var templateProjectPath = Path.Combine(ActiveProjectPath, IntegratorSwapActiveProjectConstants.TemplateProjectZipFilename);
       // The template zip sits only in the template project's folder, so its absence means an
       // extension project is already the active one.
       if (!File.Exists(templateProjectPath))
@@ -141,7 +141,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
       var notification = ShowNotification(IntegratorSwapActiveProjectTexts.UnzipTemplateProjects);
       try
       {
-        using (var zip = ZipFile.Read(Path.Combine(activeProjectPath, "tem_TemplateProject.zip")))
+        using (var zip = ZipFile.Read(Path.Combine(activeProjectPath, IntegratorSwapActiveProjectConstants.TemplateProjectZipFilename)))
         {
           foreach (var entry in zip)
           {
