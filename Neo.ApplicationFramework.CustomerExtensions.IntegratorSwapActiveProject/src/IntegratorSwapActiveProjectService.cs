@@ -18,7 +18,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
   /// <summary>
   /// The unpacking code depends on the Ionic.Zip assembly, so it has to ship next to this one.
   /// </summary>
-  [CopyToOutput("Ionic.Zip.dll", true)]
+  [CopyToOutput(IntegratorSwapActiveProjectConstants.DotNetZipAssembly, true)]
   [PlatformFactory(typeof(IntegratorSwapActiveProjectService), typeof(IIntegratorSwapActiveProjectActions))]
   [PlatformFactoryUsage(TargetPlatform.All)]
   internal sealed class IntegratorSwapActiveProjectService : IntegratorSwapActiveProjectServiceBase, IIntegratorSwapActiveProjectActions

@@ -14,7 +14,8 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
         public const string DotNetZipAssembly = "Ionic.Zip.dll";
 
         /// <summary>
-        /// Only this CF name is copied to output by the service's attribute.
+        /// IntegratorSwapActiveProjectServiceCF copies this to output; IntegratorSwapActiveProjectService
+        /// copies DotNetZipAssembly.
         /// </summary>
         public const string DotNetZipAssemblyCF = "Ionic.Zip.CF.dll";
     }

@@ -17,7 +17,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
     /// output because UnzipProject uses DotNetZip.
     /// </summary>
     [PlatformFactory(typeof(IntegratorSwapActiveProjectServiceCF), typeof(IIntegratorSwapActiveProjectActions))]
-    [CopyToOutput("Ionic.Zip.CF.dll")]
+    [CopyToOutput(IntegratorSwapActiveProjectConstants.DotNetZipAssemblyCF)]
     [PlatformFactoryUsage(TargetPlatform.WindowsCE)]
     [PlatformFactoryUsage(TargetPlatform.Windows)]
     internal sealed class IntegratorSwapActiveProjectServiceCF : IntegratorSwapActiveProjectServiceBase, IIntegratorSwapActiveProjectActions
