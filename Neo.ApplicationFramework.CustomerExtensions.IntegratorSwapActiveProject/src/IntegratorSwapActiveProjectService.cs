@@ -79,8 +79,8 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
 
     private bool PreconditionsSetForRunTemplateProject()
     {
-      var templateProjectPath = Path.Combine(ActiveProjectPath, IntegratorSwapActiveProjectConstants.TemplateProjectZipFilename);
-      if (File.Exists(templateProjectPath))
+      var templateProjectZipPath = Path.Combine(ActiveProjectPath, IntegratorSwapActiveProjectConstants.TemplateProjectZipFilename);
+      if (File.Exists(templateProjectZipPath))
       {
         return true;
       }
@@ -91,10 +91,10 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
 
     private bool PreconditionsSetForRunExtensionProject()
     {
-      var templateProjectPath = Path.Combine(ActiveProjectPath, IntegratorSwapActiveProjectConstants.TemplateProjectZipFilename);
+      var templateProjectZipPath = Path.Combine(ActiveProjectPath, IntegratorSwapActiveProjectConstants.TemplateProjectZipFilename);
       // The template zip sits only in the template project's folder, so its absence means an
       // extension project is already the active one.
-      if (!File.Exists(templateProjectPath))
+      if (!File.Exists(templateProjectZipPath))
       {
         return true;
       }

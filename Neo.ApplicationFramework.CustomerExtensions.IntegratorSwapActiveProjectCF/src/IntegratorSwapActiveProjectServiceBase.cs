@@ -35,7 +35,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
         /// </summary>
         protected void RunAsyncBlockUI(Action swapAction, string notificationMessage)
         {
-            var t = new Thread(() =>
+            var swapThread = new Thread(() =>
             {
                 // A background thread does not keep the process alive, so an exit started inside
                 // swapAction does not wait for it.
@@ -59,7 +59,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
                 } 
             });
             
-            t.Start();
+            swapThread.Start();
         }
         /// <summary>
         /// The returned notification is the handle that HideNotification needs later.

@@ -133,10 +133,10 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
 
             try
             {
-                using (var templateProject = ZipFile.Read(templateProjectZipPath))
+                using (var templateProjectZip = ZipFile.Read(templateProjectZipPath))
                 {
                     // Only extract files that are newer than the file on flash drive
-                    foreach (var file in templateProject)
+                    foreach (var file in templateProjectZip)
                     {
                         var filePath = Path.Combine(outputPath, file.FileName);
                         // An entry stamped 10:05 over a file written at 10:00 is extracted. At
