@@ -18,7 +18,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
   /// <summary>
   /// The unpacking code depends on the Ionic.Zip assembly, so it has to ship next to this one.
   /// </summary>
-  [CopyToOutput("Ionic.Zip.dll", true)]
+  [CopyToOutput(IntegratorSwapActiveProjectConstants.DotNetZipAssembly, true)]
   [PlatformFactory(typeof(IntegratorSwapActiveProjectService), typeof(IIntegratorSwapActiveProjectActions))]
   [PlatformFactoryUsage(TargetPlatform.All)]
   internal sealed class IntegratorSwapActiveProjectService : IntegratorSwapActiveProjectServiceBase, IIntegratorSwapActiveProjectActions
@@ -79,8 +79,8 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
 
     private bool PreconditionsSetForRunTemplateProject()
     {
-      var templateProjectPath = Path.Combine(ActiveProjectPath, "tem_TemplateProject.zip");
-      if (File.Exists(templateProjectPath))
+      var templateProjectZipPath = Path.Combine(ActiveProjectPath, IntegratorSwapActiveProjectConstants.TemplateProjectZipFilename);
+      if (File.Exists(templateProjectZipPath))
       {
         return true;
       }
@@ -91,10 +91,10 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
 
     private bool PreconditionsSetForRunExtensionProject()
     {
-      var templateProjectPath = Path.Combine(ActiveProjectPath, "tem_TemplateProject.zip");
+      var templateProjectZipPath = Path.Combine(ActiveProjectPath, IntegratorSwapActiveProjectConstants.TemplateProjectZipFilename);
       // The template zip sits only in the template project's folder, so its absence means an
       // extension project is already the active one.
-      if (!File.Exists(templateProjectPath))
+      if (!File.Exists(templateProjectZipPath))
       {
         return true;
       }
@@ -141,7 +141,7 @@ namespace Neo.ApplicationFramework.CustomerExtensions.IntegratorSwapActiveProjec
       var notification = ShowNotification(IntegratorSwapActiveProjectTexts.UnzipTemplateProjects);
       try
       {
-        using (var zip = ZipFile.Read(Path.Combine(activeProjectPath, "tem_TemplateProject.zip")))
+        using (var zip = ZipFile.Read(Path.Combine(activeProjectPath, IntegratorSwapActiveProjectConstants.TemplateProjectZipFilename)))
         {
           foreach (var entry in zip)
           {
