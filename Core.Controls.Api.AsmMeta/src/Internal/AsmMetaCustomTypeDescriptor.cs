@@ -220,7 +220,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
             IEnumerable<EventDescriptor> filteredEventDescriptors = GetFilteredEventDescriptors(eventDescriptorCollection, filterAttributes);
             foreach (EventDescriptor eventDescriptor in filteredEventDescriptors)
             {
-                eventDescriptors.Add(MapEventDescriptorAttibutes(eventDescriptor));
+                eventDescriptors.Add(MapEventDescriptorAttributes(eventDescriptor));
             }
             return new EventDescriptorCollection(eventDescriptors.ToArray());
         }
@@ -242,7 +242,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
             return eventDescriptors;
         }
 
-        private static EventDescriptor MapEventDescriptorAttibutes(EventDescriptor eventDescriptor)
+        private static EventDescriptor MapEventDescriptorAttributes(EventDescriptor eventDescriptor)
         {
             NeoMappedCFEventAttribute neoMappedCFEventAttribute = eventDescriptor.Attributes[typeof(NeoMappedCFEventAttribute)] as NeoMappedCFEventAttribute;
             if (neoMappedCFEventAttribute == null)
@@ -250,7 +250,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
                 return eventDescriptor;
             }
 
-            List<Attribute> eventEventDescriptorAttributes = new List<Attribute>()
+            List<Attribute> eventDescriptorAttributes = new List<Attribute>()
                                     {
                                         new MappedCFEventAttribute(
                                             neoMappedCFEventAttribute.EventName, 
@@ -260,10 +260,10 @@ namespace Core.Controls.Api.AsmMeta.Internal
             
             foreach (Attribute attribute in eventDescriptor.Attributes)
             {
-                eventEventDescriptorAttributes.Add(attribute);
+                eventDescriptorAttributes.Add(attribute);
             }
             
-            return TypeDescriptor.CreateEvent(eventDescriptor.ComponentType, eventDescriptor, eventEventDescriptorAttributes.ToArray());
+            return TypeDescriptor.CreateEvent(eventDescriptor.ComponentType, eventDescriptor, eventDescriptorAttributes.ToArray());
         }
 
         public override AttributeCollection GetAttributes()
@@ -291,17 +291,17 @@ namespace Core.Controls.Api.AsmMeta.Internal
             List<Attribute> attributes = new List<Attribute>();
             for (int i = 0; i < attributeCollection.Count; i++)
             {
-                Attribute atribute = attributeCollection[i];
+                Attribute attribute = attributeCollection[i];
                 // NeoDesignerSerializerAttribute will be mapped to System.ComponentModel.Design.Serialization.DesignerSerializerAttribute
 
-                NeoDesignerSerializerAttribute nedeoDesignerSerializerAttribute = atribute as NeoDesignerSerializerAttribute;
-                if (nedeoDesignerSerializerAttribute != null)
+                NeoDesignerSerializerAttribute neoDesignerSerializerAttribute = attribute as NeoDesignerSerializerAttribute;
+                if (neoDesignerSerializerAttribute != null)
                 {
-                    attributes.Add(new DesignerSerializerAttribute(nedeoDesignerSerializerAttribute.SerializerTypeName, nedeoDesignerSerializerAttribute.SerializerBaseTypeName));
+                    attributes.Add(new DesignerSerializerAttribute(neoDesignerSerializerAttribute.SerializerTypeName, neoDesignerSerializerAttribute.SerializerBaseTypeName));
                     continue;
                 }
 
-                NeoDesignerAttribute neoDesignerAttribute = atribute as NeoDesignerAttribute;
+                NeoDesignerAttribute neoDesignerAttribute = attribute as NeoDesignerAttribute;
                 if (neoDesignerAttribute != null)
                 {
                     attributes.Add(new DesignerAttribute(neoDesignerAttribute.DesignerTypeName, neoDesignerAttribute.DesignerBaseTypeName));
@@ -309,28 +309,28 @@ namespace Core.Controls.Api.AsmMeta.Internal
                     continue;
                 }
 
-                NeoTypeConverterAttribute neoTypeConverterAttribute = atribute as NeoTypeConverterAttribute;
+                NeoTypeConverterAttribute neoTypeConverterAttribute = attribute as NeoTypeConverterAttribute;
                 if (neoTypeConverterAttribute != null)
                 {
                     attributes.Add(new TypeConverterAttribute(neoTypeConverterAttribute.ConverterTypeName));
                     continue;
                 }
 
-                NeoEditorAttribute neoEditorAttribute = atribute as NeoEditorAttribute;
+                NeoEditorAttribute neoEditorAttribute = attribute as NeoEditorAttribute;
                 if (neoEditorAttribute != null)
                 {
                     attributes.Add(new EditorAttribute(neoEditorAttribute.EditorTypeName, neoEditorAttribute.EditorBaseTypeName));
                     continue;
                 }
 
-                NeoDefaultPropertyAttribute neoDefaultPropertyAttribute = atribute as NeoDefaultPropertyAttribute;
+                NeoDefaultPropertyAttribute neoDefaultPropertyAttribute = attribute as NeoDefaultPropertyAttribute;
                 if (neoDefaultPropertyAttribute != null)
                 {
                     attributes.Add(new DefaultPropertyAttribute(neoDefaultPropertyAttribute.Name));
                     continue;
                 }
 
-                NeoMappedCFEventAttribute neoMappedCFEventAttribute = atribute as NeoMappedCFEventAttribute;
+                NeoMappedCFEventAttribute neoMappedCFEventAttribute = attribute as NeoMappedCFEventAttribute;
                 if (neoMappedCFEventAttribute != null)
                 {
                     attributes.Add(new MappedCFEventAttribute(neoMappedCFEventAttribute.EventName, neoMappedCFEventAttribute.MappedEventName, neoMappedCFEventAttribute.SupportedTargets));

@@ -15,7 +15,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
         #region Fields
 
         // Cache of all converted meta data per type
-        private readonly Dictionary<Type, AsmMetaCustomTypeDescriptor> m_AssmetaTypeDescriptorCache;
+        private readonly Dictionary<Type, AsmMetaCustomTypeDescriptor> m_AsmMetaTypeDescriptorCache;
 
         private readonly IEnumerable<IAttributeProvider> m_AttributeProviders;
         private readonly IEnumerable<IPropertyDescriptorProvider> m_PropertyDescriptorProviders;
@@ -35,7 +35,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
         {
             Assert.IsNotNull(attributeProviders, "The value cannot be null");
             Assert.IsNotNull(propertyDescriptorProviders, "The value cannot be null");
-            m_AssmetaTypeDescriptorCache = new Dictionary<Type, AsmMetaCustomTypeDescriptor>();
+            m_AsmMetaTypeDescriptorCache = new Dictionary<Type, AsmMetaCustomTypeDescriptor>();
             m_AttributeProviders = attributeProviders;
             m_PropertyDescriptorProviders = propertyDescriptorProviders;
             
@@ -64,7 +64,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
             // Only type-level lookups, where instance is null, are cached. A request for a
             // specific instance always gets a new descriptor over that instance's parent
             // descriptor.
-            if (instance == null && m_AssmetaTypeDescriptorCache.TryGetValue(objectType, out customTypeDescriptor))
+            if (instance == null && m_AsmMetaTypeDescriptorCache.TryGetValue(objectType, out customTypeDescriptor))
             {
                 return customTypeDescriptor;
             }
@@ -80,7 +80,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
             {
                 // Dictionary.Add throws on a duplicate key. This relies on the cache check above
                 // running first for the same type, and on there being no concurrent callers.
-                m_AssmetaTypeDescriptorCache.Add(objectType, customTypeDescriptor);
+                m_AsmMetaTypeDescriptorCache.Add(objectType, customTypeDescriptor);
             }
             return customTypeDescriptor;
         }
