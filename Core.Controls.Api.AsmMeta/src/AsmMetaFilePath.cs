@@ -67,12 +67,7 @@ namespace Core.Controls.Api.AsmMeta
             // No name rewriting happens here. The caller must pass the full ASMMETA file name, and
             // only the compact-framework folder is searched.
             Assert.IsNotNullOrEmpty(assemblyFileName, "The value cannot be null or an empty string");
-            string path = ProbeAsmMetaFilePath(Directories.CompactFrameworkPath, assemblyFileName);
-            if (path != null)
-            {
-                return path;
-            }
-            return null;
+            return ProbeAsmMetaFilePath(Directories.CompactFrameworkPath, assemblyFileName);
         }
 
         #endregion

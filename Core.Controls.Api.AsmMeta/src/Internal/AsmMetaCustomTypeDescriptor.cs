@@ -168,8 +168,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
                 else if (attributeType == typeof(NeoMappedCFEventAttribute))
                 {
                     NeoMappedCFEventAttribute neoMappedCFEventAttribute = (NeoMappedCFEventAttribute)attribute;
-                    MappedCFEventAttribute mappedCFEventAttribute = new MappedCFEventAttribute(neoMappedCFEventAttribute.EventName, neoMappedCFEventAttribute.MappedEventName);
-                    extraAttributes.Add(mappedCFEventAttribute);
+                    extraAttributes.Add(new MappedCFEventAttribute(neoMappedCFEventAttribute.EventName, neoMappedCFEventAttribute.MappedEventName));
                 }
                 else if (attributeType == typeof(NeoMergablePropertyAttribute))
                 {
@@ -338,8 +337,7 @@ namespace Core.Controls.Api.AsmMeta.Internal
                 }
             }
 
-            AttributeCollection mappedAttributeCollection = AttributeCollection.FromExisting(attributeCollection, attributes.ToArray());
-            return mappedAttributeCollection;
+            return AttributeCollection.FromExisting(attributeCollection, attributes.ToArray());
         }
     }
 }
