@@ -32,12 +32,12 @@ namespace Core.Api.CrossReference.Storage
             // mappings that shape the XML.
             m_XmlSerializer = GetXmlSerializer();
             m_CrossReferenceFinders = GetInitializedCrossReferenceFinders(crossReferenceService, crossReferenceItemSource);
-            var internalTargetProvider = crossReferenceItemSource as ICrossReferenceItemSourceInternal;
+            var internalItemSource = crossReferenceItemSource as ICrossReferenceItemSourceInternal;
             // An internal source may reject some detail providers; only those it allows are
             // walked.
-            m_DetailedCrossReferenceTargetProviders = internalTargetProvider == null
+            m_DetailedCrossReferenceTargetProviders = internalItemSource == null
                                                        ? detailedCrossReferenceTargetProviders
-                                                       : detailedCrossReferenceTargetProviders.Where(internalTargetProvider.AllowExaminationBy);
+                                                       : detailedCrossReferenceTargetProviders.Where(internalItemSource.AllowExaminationBy);
         }
         #endregion Constructors
 
@@ -58,16 +58,16 @@ namespace Core.Api.CrossReference.Storage
         private System.Lazy<System.Xml.Serialization.XmlSerializer> GetXmlSerializer()
         {
             var xmlStorageMappings = GetXmlStorageMappings().ToArray();
-            var caheKey = new DictonaryKey(xmlStorageMappings);
+            var cacheKey = new SerializerCacheKey(xmlStorageMappings);
             // The cache is a static Dictionary with no locking, so concurrent construction from
             // several threads is not covered.
-            if (CachedSerializers.ContainsKey(caheKey))
+            if (CachedSerializers.ContainsKey(cacheKey))
             {
-                return CachedSerializers[caheKey];
+                return CachedSerializers[cacheKey];
             }
 
             var xmlSerializerFromMapping = GetXmlSerializerInternal(xmlStorageMappings);
-            CachedSerializers.Add(caheKey, xmlSerializerFromMapping);
+            CachedSerializers.Add(cacheKey, xmlSerializerFromMapping);
             return xmlSerializerFromMapping;
         }
         private static System.Lazy<System.Xml.Serialization.XmlSerializer> GetXmlSerializerInternal(XmlStorageMapping[] xmlStorageMappings)
@@ -137,8 +137,8 @@ namespace Core.Api.CrossReference.Storage
         {
             // Only providers that can create a finder for this source contribute mappings,
             // matching the finders created in the constructor.
-            var allSupportedFinders = m_CrossReferenceService.GetAllProviders(item => item.SupportsFinding && item.SupportsCreatingFinderFor(m_CrossReferenceItemSource));
-            var storageMappings = allSupportedFinders.SelectMany(item => item.AdditionalXmlStorageMapping).Distinct();
+            var supportedProviders = m_CrossReferenceService.GetAllProviders(item => item.SupportsFinding && item.SupportsCreatingFinderFor(m_CrossReferenceItemSource));
+            var storageMappings = supportedProviders.SelectMany(item => item.AdditionalXmlStorageMapping).Distinct();
             return storageMappings;
         }
         /// <summary>
@@ -287,8 +287,8 @@ namespace Core.Api.CrossReference.Storage
             }
             visitedTargets.Add(target, true);
 
-            var appliableFinders = m_CrossReferenceFinders.Where(finder => categoryNames.Contains(finder.CategoryName));
-            foreach (var finder in appliableFinders)
+            var applicableFinders = m_CrossReferenceFinders.Where(finder => categoryNames.Contains(finder.CategoryName));
+            foreach (var finder in applicableFinders)
             {
                 // Each finder writes into the container of its own category, which the constructor
                 // made sure exists.
@@ -379,7 +379,7 @@ namespace Core.Api.CrossReference.Storage
         #region Fields
 
         private const bool isNullable = true;
-        private static readonly Dictionary<DictonaryKey, System.Lazy<XmlSerializer>> CachedSerializers = new Dictionary<DictonaryKey, System.Lazy<XmlSerializer>>();
+        private static readonly Dictionary<SerializerCacheKey, System.Lazy<XmlSerializer>> CachedSerializers = new Dictionary<SerializerCacheKey, System.Lazy<XmlSerializer>>();
         private readonly CrossReferenceContainerStorage m_CrossReferenceContainerStorage;
         private readonly ICrossReferenceItemSource m_CrossReferenceItemSource;
         private readonly Lazy<XmlSerializer> m_XmlSerializer;
@@ -392,11 +392,11 @@ namespace Core.Api.CrossReference.Storage
 
         #region Nested Types
 
-        private sealed class DictonaryKey
+        private sealed class SerializerCacheKey
         {
             public XmlStorageMapping[] XmlStorageMappings { get; private set; }
 
-            public DictonaryKey(XmlStorageMapping[] xmlStorageMappings)
+            public SerializerCacheKey(XmlStorageMapping[] xmlStorageMappings)
             {
                 Core.Utilities.Assertion.Assert.IsNotNull(xmlStorageMappings, "The value cannot be null");
                 XmlStorageMappings = xmlStorageMappings;
@@ -411,10 +411,10 @@ namespace Core.Api.CrossReference.Storage
 
             public override bool Equals(object obj)
             {
-                var otherKey = obj as DictonaryKey;
+                var otherKey = obj as SerializerCacheKey;
                 if (otherKey == null)
                 {
-                    // Any object that is not a DictonaryKey compares as equal here.
+                    // Any object that is not a SerializerCacheKey compares as equal here.
                     return true;
                 }
                 return XmlStorageMappings.SequenceEqual(otherKey.XmlStorageMappings);
