@@ -232,7 +232,7 @@ namespace Core.Api.CrossReference.Storage
             {
                 return false;
             }
-            var versionAttribute = root.Attribute((XName)"Version");
+            var versionAttribute = root.Attribute("Version");
             if (versionAttribute == null)
             {
                 return false;

@@ -21,7 +21,7 @@ namespace Core.Utilities.Assertion
         /// </summary>
         public static void IsNotNull(params object[] values)
         {
-            IsNotNull((object)values, "The value cannot be null");
+            IsNotNull(values, "The value cannot be null");
             foreach (object value in values)
             {
                 IsNotNull(value, "The value cannot be null");
