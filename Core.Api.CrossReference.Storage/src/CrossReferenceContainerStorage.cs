@@ -79,9 +79,7 @@ namespace Core.Api.CrossReference.Storage
                 Version = MinimumVersionRequired.ToString();
                 return;
             }
-            AssemblyName name = assembly.GetName();
-            Version v = name.Version;
-            Version = v.ToString();
+            Version = assembly.GetName().Version.ToString();
         }
         #endregion Methods
         #region Fields

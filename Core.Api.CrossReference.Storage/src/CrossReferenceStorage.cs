@@ -48,8 +48,7 @@ namespace Core.Api.CrossReference.Storage
             var categories = m_CrossReferenceContainerStorage.CrossReferenceContainers.Where(
                 container => storageNames.Contains(container.CategoryName));
             // Items in the collection that do not implement ICrossReferenceItem are skipped here.
-            var references = categories.SelectMany(container => container.References.OfType<ICrossReferenceItem>());
-            return references;
+            return categories.SelectMany(container => container.References.OfType<ICrossReferenceItem>());
         }
         /// <summary>
         /// Serializers are cached per mapping set, since building an XmlSerializer with overrides
@@ -80,8 +79,7 @@ namespace Core.Api.CrossReference.Storage
 
             var additionalTypes = xmlStorageMappings.Select(item => item.TargetType).ToArray();
             // Lazy defers the costly serializer build until the first load or save.
-            var lazy = new Lazy<XmlSerializer>(() => new XmlSerializer(typeof(CrossReferenceContainerStorage), attrOverrides, additionalTypes, null, null));
-            return lazy;
+            return new Lazy<XmlSerializer>(() => new XmlSerializer(typeof(CrossReferenceContainerStorage), attrOverrides, additionalTypes, null, null));
         }
         private static XmlAttributes GetXmlAttributes(XmlStorageMapping[] xmlStorageMappings)
         {
@@ -138,8 +136,7 @@ namespace Core.Api.CrossReference.Storage
             // Only providers that can create a finder for this source contribute mappings,
             // matching the finders created in the constructor.
             var supportedProviders = m_CrossReferenceService.GetAllProviders(item => item.SupportsFinding && item.SupportsCreatingFinderFor(m_CrossReferenceItemSource));
-            var storageMappings = supportedProviders.SelectMany(item => item.AdditionalXmlStorageMapping).Distinct();
-            return storageMappings;
+            return supportedProviders.SelectMany(item => item.AdditionalXmlStorageMapping).Distinct();
         }
         /// <summary>
         /// A valid file is loaded as is; otherwise, for a persisted source, every category is
@@ -239,8 +236,7 @@ namespace Core.Api.CrossReference.Storage
             }
             // A Version value that is not a version string throws here instead of returning false.
             var documentVersion = new Version(versionAttribute.Value);
-            var isValid = (documentVersion >= minimumVersion);
-            return isValid;
+            return documentVersion >= minimumVersion;
         }
         private void Load(XDocument document)
         {
@@ -350,8 +346,7 @@ namespace Core.Api.CrossReference.Storage
         /// </summary>
         private void Deserialize(Func<XmlSerializer, object> deserializer)
         {
-            CrossReferenceContainerStorage storage = null;
-            storage = deserializer(m_XmlSerializer.Value) as CrossReferenceContainerStorage;
+            var storage = deserializer(m_XmlSerializer.Value) as CrossReferenceContainerStorage;
             if (storage == null)
             {
                 return;

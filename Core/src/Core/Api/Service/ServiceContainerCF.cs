@@ -459,8 +459,7 @@ namespace Core.Api.Service
 
         public ServiceCreatorCallbackCF GetServiceCreatorCallback(Type serviceType)
         {
-            var callBack = Services[serviceType] as ServiceCreatorCallbackCF;
-            return callBack;
+            return Services[serviceType] as ServiceCreatorCallbackCF;
         }
 
         public void RemoveService(Type serviceType)
