@@ -50,45 +50,45 @@ namespace Neo.ApplicationFramework.Generated
 			{
 				// Snapshot every value before the stage index moves; the write-back below relies
 				// on these tag values being read while the current stage is still selected.
-				float V = (float)Globals.Tags.Job_Volume.Value;
-				float V1 = (float)Globals.Tags.Job_FluidSG.Value;
-				float V2 = (float)Globals.Tags.Job_ProppantSG.Value;
-				float V3 = (float)Globals.Tags.Job_PropBulkDensity.Value;
-				float V4 = (float)Globals.Tags.Job_StartDensity.Value;
-				float V5 = (float)Globals.Tags.Job_EndDensity.Value;
-				float V6 = (float)Globals.Tags.Job_Chem1Loading.Value;
-				float V7 = (float)Globals.Tags.Job_Chem2Loading.Value;
-				float V8 = (float)Globals.Tags.Job_Chem3Loading.Value;
-				float V9 = (float)Globals.Tags.Job_Chem4Loading.Value;
-				float V10 = (float)Globals.Tags.Job_Chem5Loading.Value;
-				float V11 = (float)Globals.Tags.Job_Chem6Loading.Value;
-				float V12 = (float)Globals.Tags.Job_Chem7Loading.Value;
-				float V13 = (float)Globals.Tags.Job_Chem8Loading.Value;
-				float V14 = (float)Globals.Tags.Job_Chem9Loading.Value;
-				float V15 = (float)Globals.Tags.Job_Chem10Loading.Value;
-				float V16 = (float)Globals.Tags.Job_Chem11Loading.Value;
-				float V17 = (float)Globals.Tags.Job_Chem12Loading.Value;
+				float volume = (float)Globals.Tags.Job_Volume.Value;
+				float fluidSG = (float)Globals.Tags.Job_FluidSG.Value;
+				float proppantSG = (float)Globals.Tags.Job_ProppantSG.Value;
+				float propBulkDensity = (float)Globals.Tags.Job_PropBulkDensity.Value;
+				float startDensity = (float)Globals.Tags.Job_StartDensity.Value;
+				float endDensity = (float)Globals.Tags.Job_EndDensity.Value;
+				float chem1Loading = (float)Globals.Tags.Job_Chem1Loading.Value;
+				float chem2Loading = (float)Globals.Tags.Job_Chem2Loading.Value;
+				float chem3Loading = (float)Globals.Tags.Job_Chem3Loading.Value;
+				float chem4Loading = (float)Globals.Tags.Job_Chem4Loading.Value;
+				float chem5Loading = (float)Globals.Tags.Job_Chem5Loading.Value;
+				float chem6Loading = (float)Globals.Tags.Job_Chem6Loading.Value;
+				float chem7Loading = (float)Globals.Tags.Job_Chem7Loading.Value;
+				float chem8Loading = (float)Globals.Tags.Job_Chem8Loading.Value;
+				float chem9Loading = (float)Globals.Tags.Job_Chem9Loading.Value;
+				float chem10Loading = (float)Globals.Tags.Job_Chem10Loading.Value;
+				float chem11Loading = (float)Globals.Tags.Job_Chem11Loading.Value;
+				float chem12Loading = (float)Globals.Tags.Job_Chem12Loading.Value;
 				// Advance the stage first, so the following writes land on the new stage rather
 				// than overwriting the source.
 				Globals.Tags.Job_StageIndex.SetAnalog(Globals.Tags.Job_StageIndex.Value + 1);
-				Globals.Tags.Job_Volume.SetAnalog(V);
-				Globals.Tags.Job_FluidSG.SetAnalog(V1);
-				Globals.Tags.Job_ProppantSG.SetAnalog(V2);
-				Globals.Tags.Job_PropBulkDensity.SetAnalog(V3);
-				Globals.Tags.Job_StartDensity.SetAnalog(V4);
-				Globals.Tags.Job_EndDensity.SetAnalog(V5);
-				Globals.Tags.Job_Chem1Loading.SetAnalog(V6);
-				Globals.Tags.Job_Chem2Loading.SetAnalog(V7);
-				Globals.Tags.Job_Chem3Loading.SetAnalog(V8);
-				Globals.Tags.Job_Chem4Loading.SetAnalog(V9);
-				Globals.Tags.Job_Chem5Loading.SetAnalog(V10);
-				Globals.Tags.Job_Chem6Loading.SetAnalog(V11);
-				Globals.Tags.Job_Chem7Loading.SetAnalog(V12);
-				Globals.Tags.Job_Chem8Loading.SetAnalog(V13);
-				Globals.Tags.Job_Chem9Loading.SetAnalog(V14);
-				Globals.Tags.Job_Chem10Loading.SetAnalog(V15);
-				Globals.Tags.Job_Chem11Loading.SetAnalog(V16);
-				Globals.Tags.Job_Chem12Loading.SetAnalog(V17);
+				Globals.Tags.Job_Volume.SetAnalog(volume);
+				Globals.Tags.Job_FluidSG.SetAnalog(fluidSG);
+				Globals.Tags.Job_ProppantSG.SetAnalog(proppantSG);
+				Globals.Tags.Job_PropBulkDensity.SetAnalog(propBulkDensity);
+				Globals.Tags.Job_StartDensity.SetAnalog(startDensity);
+				Globals.Tags.Job_EndDensity.SetAnalog(endDensity);
+				Globals.Tags.Job_Chem1Loading.SetAnalog(chem1Loading);
+				Globals.Tags.Job_Chem2Loading.SetAnalog(chem2Loading);
+				Globals.Tags.Job_Chem3Loading.SetAnalog(chem3Loading);
+				Globals.Tags.Job_Chem4Loading.SetAnalog(chem4Loading);
+				Globals.Tags.Job_Chem5Loading.SetAnalog(chem5Loading);
+				Globals.Tags.Job_Chem6Loading.SetAnalog(chem6Loading);
+				Globals.Tags.Job_Chem7Loading.SetAnalog(chem7Loading);
+				Globals.Tags.Job_Chem8Loading.SetAnalog(chem8Loading);
+				Globals.Tags.Job_Chem9Loading.SetAnalog(chem9Loading);
+				Globals.Tags.Job_Chem10Loading.SetAnalog(chem10Loading);
+				Globals.Tags.Job_Chem11Loading.SetAnalog(chem11Loading);
+				Globals.Tags.Job_Chem12Loading.SetAnalog(chem12Loading);
 			}
 		}
 
