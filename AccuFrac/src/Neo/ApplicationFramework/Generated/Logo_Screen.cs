@@ -349,7 +349,7 @@ namespace Neo.ApplicationFramework.Generated
 			base.ConnectDataBindings();
 			// Text3's font size follows the LogoFontSize tag. DataSourceUpdateMode.Never keeps the
 			// binding one-way, so the label never writes back to the tag.
-			var dynamicBinding4493 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.LogoFontSize"), @"Value",  true, System.Windows.Forms.DataSourceUpdateMode.Never, (Core.Controls.Api.Bindings.PropertyBinders.IValueConverterCF)Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			var dynamicBinding4493 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.LogoFontSize"), @"Value",  true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
 			m_Text3.DataBindings.Add(dynamicBinding4493);
 			m_DynamicBindings.Add(dynamicBinding4493);
 		}
