@@ -22,23 +22,23 @@ namespace Neo.ApplicationFramework.Generated
         /// through 8 with no gaps. A new language needs a new constant here and a matching branch
         /// in ResizeFonts.
         /// </summary>
-        private const int ENGLISH = ((int)(0));
+        private const int ENGLISH = 0;
         
-        private const int RUSSIAN = ((int)(1));
+        private const int RUSSIAN = 1;
         
-        private const int SPANISH = ((int)(2));
+        private const int SPANISH = 2;
         
-        private const int CHINESE = ((int)(3));
+        private const int CHINESE = 3;
         
-        private const int TURKISH = ((int)(4));
+        private const int TURKISH = 4;
         
-        private const int FRENCH = ((int)(5));
+        private const int FRENCH = 5;
         
-        private const int INDONESIAN = ((int)(6));
+        private const int INDONESIAN = 6;
         
-        private const int INDIAN = ((int)(7));
+        private const int INDIAN = 7;
         
-        private const int POLISH = ((int)(8));
+        private const int POLISH = 8;
         
         /// <summary>
         /// Sets up data bindings and then the language resources. Font sizes are not set here; the

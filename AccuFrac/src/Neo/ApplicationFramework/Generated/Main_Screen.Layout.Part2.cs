@@ -33,7 +33,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C2PPT)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C2PPT)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C2PPT)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C3PPT)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C3PPT)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C3PPT)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C3PPT)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C3PPT)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -55,7 +55,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C3PPT)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C3PPT)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C3PPT)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C4PPT)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C4PPT)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C4PPT)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C4PPT)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C4PPT)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -77,7 +77,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C4PPT)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C4PPT)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C4PPT)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C6PPT)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C6PPT)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C6PPT)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C6PPT)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C6PPT)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -99,7 +99,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C6PPT)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C6PPT)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C6PPT)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C7PPT)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C7PPT)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C7PPT)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C7PPT)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C7PPT)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -122,7 +122,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C7PPT)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C7PPT)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C7PPT)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C8PPT)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C8PPT)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C8PPT)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C8PPT)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C8PPT)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -144,7 +144,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C8PPT)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C8PPT)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C8PPT)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C1Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C1Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C1Rate)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C1Rate)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C1Rate)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -167,7 +167,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C1Rate)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C1Rate)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C1Rate)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C2Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C2Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C2Rate)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C2Rate)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C2Rate)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -190,7 +190,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C2Rate)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C2Rate)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C2Rate)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C3Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C3Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C3Rate)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C3Rate)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C3Rate)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -213,7 +213,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C3Rate)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C3Rate)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C3Rate)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C4Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C4Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C4Rate)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C4Rate)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C4Rate)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -236,7 +236,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C4Rate)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C4Rate)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C4Rate)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C6Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C6Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C6Rate)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C6Rate)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C6Rate)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -259,7 +259,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C6Rate)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C6Rate)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C6Rate)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C8Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(((int)(2)), ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C8Rate)).BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, ((Neo.ApplicationFramework.Common.Graphics.Logic.ElevationThreshold)(0)), ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C8Rate)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C8Rate)).Bold = true;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_C8Rate)).BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
@@ -282,15 +282,15 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C8Rate)).Transparent = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C8Rate)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C8Rate)).Width = 113;
-            ((Neo.ApplicationFramework.Controls.Controls.RenderableControlCF)(this.m_LinearMeter2)).Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            ((Neo.ApplicationFramework.Controls.Controls.RenderableControlCF)(this.m_LinearMeter2)).Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter2)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter2)).DelayMouseInputPeriod = 0;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter2)).EnabledDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter2)).FontSizePixels = 11;
             ((Neo.ApplicationFramework.Controls.Controls.RenderableControlCF)(this.m_LinearMeter2)).ForceTransparency = false;
-            ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter2)).Foreground = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter2)).Foreground = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter2)).Height = 70;
-            ((Neo.ApplicationFramework.Controls.Controls.LinearMeterBaseCF)(this.m_LinearMeter2)).IndicatorColor = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(26)), ((int)(116)), ((int)(21))), System.Drawing.Color.FromArgb(((int)(190)), ((int)(212)), ((int)(255))), ((Neo.ApplicationFramework.Interfaces.FillDirection)(4)));
+            ((Neo.ApplicationFramework.Controls.Controls.LinearMeterBaseCF)(this.m_LinearMeter2)).IndicatorColor = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.FromArgb(190, 212, 255), ((Neo.ApplicationFramework.Interfaces.FillDirection)(4)));
             ((Neo.ApplicationFramework.Controls.Controls.RenderableControlCF)(this.m_LinearMeter2)).IndicatorMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(28.284999999999975D, 27.276666666666667D, 28.285000000000025D, 25D);
             ((Neo.ApplicationFramework.Controls.Controls.LinearMeterBaseCF)(this.m_LinearMeter2)).InvalidateAtValueChanged = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter2)).Left = 390;
@@ -305,7 +305,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter2)).Name = "m_LinearMeter2";
             ((Neo.ApplicationFramework.Controls.Controls.LinearMeterBaseCF)(this.m_LinearMeter2)).Orientation = ((Neo.ApplicationFramework.Controls.Controls.OrientationCF)(0));
             ((Neo.ApplicationFramework.Controls.Controls.RenderableControlCF)(this.m_LinearMeter2)).RequiresTransparency = true;
-            ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter2)).ScaleColor = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter2)).ScaleColor = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter2)).ScaleVisible = false;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter2)).ScreenOwnerName = "Main_Screen";
             ((Neo.ApplicationFramework.Controls.Controls.LinearMeterBaseCF)(this.m_LinearMeter2)).TextScaleMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(18.279999999999973D, 12D, 18.28000000000003D, 44.72333333333333D);
@@ -319,7 +319,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text1)).EnabledDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text1)).FontFamily = "Arial Unicode MS";
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text1)).FontSizePixels = 20;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text1)).Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text1)).Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text1)).Height = 40;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text1)).Left = 26;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text1)).Name = "m_Text1";
@@ -335,7 +335,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text2)).EnabledDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text2)).FontFamily = "Arial Unicode MS";
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text2)).FontSizePixels = 20;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text2)).Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text2)).Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text2)).Height = 40;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text2)).Left = 189;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text2)).Name = "m_Text2";
@@ -361,15 +361,15 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text3)).VisibleDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text3)).Width = 354;
             ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text3)).WordWrap = true;
-            ((Neo.ApplicationFramework.Controls.Controls.RenderableControlCF)(this.m_LinearMeter1)).Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            ((Neo.ApplicationFramework.Controls.Controls.RenderableControlCF)(this.m_LinearMeter1)).Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter1)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter1)).DelayMouseInputPeriod = 0;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter1)).EnabledDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter1)).FontSizePixels = 11;
             ((Neo.ApplicationFramework.Controls.Controls.RenderableControlCF)(this.m_LinearMeter1)).ForceTransparency = false;
-            ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter1)).Foreground = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter1)).Foreground = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter1)).Height = 70;
-            ((Neo.ApplicationFramework.Controls.Controls.LinearMeterBaseCF)(this.m_LinearMeter1)).IndicatorColor = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(26)), ((int)(116)), ((int)(21))), System.Drawing.Color.FromArgb(((int)(190)), ((int)(212)), ((int)(255))), ((Neo.ApplicationFramework.Interfaces.FillDirection)(4)));
+            ((Neo.ApplicationFramework.Controls.Controls.LinearMeterBaseCF)(this.m_LinearMeter1)).IndicatorColor = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(26, 116, 21), System.Drawing.Color.FromArgb(190, 212, 255), ((Neo.ApplicationFramework.Interfaces.FillDirection)(4)));
             ((Neo.ApplicationFramework.Controls.Controls.RenderableControlCF)(this.m_LinearMeter1)).IndicatorMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(28.284999999999975D, 27.276666666666667D, 28.285000000000025D, 25D);
             ((Neo.ApplicationFramework.Controls.Controls.LinearMeterBaseCF)(this.m_LinearMeter1)).InvalidateAtValueChanged = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter1)).Left = 390;
@@ -384,7 +384,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter1)).Name = "m_LinearMeter1";
             ((Neo.ApplicationFramework.Controls.Controls.LinearMeterBaseCF)(this.m_LinearMeter1)).Orientation = ((Neo.ApplicationFramework.Controls.Controls.OrientationCF)(0));
             ((Neo.ApplicationFramework.Controls.Controls.RenderableControlCF)(this.m_LinearMeter1)).RequiresTransparency = true;
-            ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter1)).ScaleColor = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter1)).ScaleColor = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             ((Neo.ApplicationFramework.Controls.Controls.ScaleDynamicsBaseCF)(this.m_LinearMeter1)).ScaleVisible = false;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_LinearMeter1)).ScreenOwnerName = "Main_Screen";
             ((Neo.ApplicationFramework.Controls.Controls.LinearMeterBaseCF)(this.m_LinearMeter1)).TextScaleMargin = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(18.279999999999973D, 12D, 18.28000000000003D, 44.72333333333333D);
@@ -398,7 +398,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text4)).EnabledDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text4)).FontFamily = "Arial Unicode MS";
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text4)).FontSizePixels = 20;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text4)).Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text4)).Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text4)).Height = 40;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text4)).Left = 402;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text4)).Name = "m_Text4";
@@ -443,7 +443,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text25)).EnabledDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text25)).FontFamily = "Arial Unicode MS";
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text25)).FontSizePixels = 20;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text25)).Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text25)).Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text25)).Height = 34;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text25)).Left = 33;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text25)).Name = "m_Text25";
@@ -460,7 +460,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text26)).EnabledDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text26)).FontFamily = "Arial Unicode MS";
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text26)).FontSizePixels = 20;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text26)).Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text26)).Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text26)).Height = 34;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text26)).Left = 244;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text26)).Name = "m_Text26";
@@ -477,7 +477,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text28)).EnabledDynamicsValue = true;
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text28)).FontFamily = "Arial Unicode MS";
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text28)).FontSizePixels = 20;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text28)).Foreground = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(255)));
+            ((Neo.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text28)).Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text28)).Height = 34;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text28)).Left = 489;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text28)).Name = "m_Text28";
@@ -493,7 +493,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.ShapeCF)(this.m_Line3)).Fill = ((Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(null));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Line3)).Name = "m_Line3";
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Line3)).ScreenOwnerName = "Main_Screen";
-            ((Neo.ApplicationFramework.Controls.Controls.ShapeCF)(this.m_Line3)).Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(0))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            ((Neo.ApplicationFramework.Controls.Controls.ShapeCF)(this.m_Line3)).Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Line3)).VisibleDynamicsValue = true;
             this.m_Line3.X1 = 27;
             this.m_Line3.X2 = 653;
@@ -503,7 +503,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Rectangle1)).BlinkDynamicsValue = false;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Rectangle1)).DelayMouseInputPeriod = 0;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Rectangle1)).EnabledDynamicsValue = true;
-            ((Neo.ApplicationFramework.Controls.Controls.ShapeCF)(this.m_Rectangle1)).Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(219)), ((int)(226)), ((int)(230))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            ((Neo.ApplicationFramework.Controls.Controls.ShapeCF)(this.m_Rectangle1)).Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(219, 226, 230), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Rectangle1)).Height = 21;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Rectangle1)).Left = 27;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Rectangle1)).Name = "m_Rectangle1";

@@ -35,7 +35,7 @@ namespace Neo.ApplicationFramework.Generated
       private void InitializeComponentPart6()
       {
          this.m_C10PPT.Width = 113;
-         this.m_C11PPT.BitmapEffect = new BitmapEffectCF(((uint)(2)), ((int)(0)), ((LightAngle)(315)));
+         this.m_C11PPT.BitmapEffect = new BitmapEffectCF(((uint)(2)), 0, ((LightAngle)(315)));
          this.m_C11PPT.BlinkDynamicsValue = false;
          this.m_C11PPT.Bold = true;
          this.m_C11PPT.BorderThickness = new ThicknessCF(1d,1d,1d,1d);
@@ -57,7 +57,7 @@ namespace Neo.ApplicationFramework.Generated
          this.m_C11PPT.Transparent = true;
          this.m_C11PPT.VisibleDynamicsValue = true;
          this.m_C11PPT.Width = 113;
-         this.m_C12PPT.BitmapEffect = new BitmapEffectCF(((uint)(2)), ((int)(0)), ((LightAngle)(315)));
+         this.m_C12PPT.BitmapEffect = new BitmapEffectCF(((uint)(2)), 0, ((LightAngle)(315)));
          this.m_C12PPT.BlinkDynamicsValue = false;
          this.m_C12PPT.Bold = true;
          this.m_C12PPT.BorderThickness = new ThicknessCF(1d,1d,1d,1d);
@@ -79,7 +79,7 @@ namespace Neo.ApplicationFramework.Generated
          this.m_C12PPT.Transparent = true;
          this.m_C12PPT.VisibleDynamicsValue = true;
          this.m_C12PPT.Width = 113;
-         this.m_C9Rate.BitmapEffect = new BitmapEffectCF(((uint)(2)), ((int)(0)), ((LightAngle)(315)));
+         this.m_C9Rate.BitmapEffect = new BitmapEffectCF(((uint)(2)), 0, ((LightAngle)(315)));
          this.m_C9Rate.BlinkDynamicsValue = false;
          this.m_C9Rate.Bold = true;
          this.m_C9Rate.BorderThickness = new ThicknessCF(1d,1d,1d,1d);
@@ -102,7 +102,7 @@ namespace Neo.ApplicationFramework.Generated
          this.m_C9Rate.Transparent = true;
          this.m_C9Rate.VisibleDynamicsValue = true;
          this.m_C9Rate.Width = 113;
-         this.m_C10Rate.BitmapEffect = new BitmapEffectCF(((uint)(2)), ((int)(0)), ((LightAngle)(315)));
+         this.m_C10Rate.BitmapEffect = new BitmapEffectCF(((uint)(2)), 0, ((LightAngle)(315)));
          this.m_C10Rate.BlinkDynamicsValue = false;
          this.m_C10Rate.Bold = true;
          this.m_C10Rate.BorderThickness = new ThicknessCF(1d,1d,1d,1d);
@@ -125,7 +125,7 @@ namespace Neo.ApplicationFramework.Generated
          this.m_C10Rate.Transparent = true;
          this.m_C10Rate.VisibleDynamicsValue = true;
          this.m_C10Rate.Width = 113;
-         this.m_C11Rate.BitmapEffect = new BitmapEffectCF(((uint)(2)), ((int)(0)), ((LightAngle)(315)));
+         this.m_C11Rate.BitmapEffect = new BitmapEffectCF(((uint)(2)), 0, ((LightAngle)(315)));
          this.m_C11Rate.BlinkDynamicsValue = false;
          this.m_C11Rate.Bold = true;
          this.m_C11Rate.BorderThickness = new ThicknessCF(1d,1d,1d,1d);
@@ -148,7 +148,7 @@ namespace Neo.ApplicationFramework.Generated
          this.m_C11Rate.Transparent = true;
          this.m_C11Rate.VisibleDynamicsValue = true;
          this.m_C11Rate.Width = 113;
-         this.m_C12Rate.BitmapEffect = new BitmapEffectCF(((uint)(2)), ((int)(0)), ((LightAngle)(315)));
+         this.m_C12Rate.BitmapEffect = new BitmapEffectCF(((uint)(2)), 0, ((LightAngle)(315)));
          this.m_C12Rate.BlinkDynamicsValue = false;
          this.m_C12Rate.Bold = true;
          this.m_C12Rate.BorderThickness = new ThicknessCF(1d,1d,1d,1d);
