@@ -819,8 +819,7 @@ private void InitializeComponent()
     /// </summary>
     private void ResizeFonts()
     {
-      FontResizeModule module = new FontResizeModule();
-      module.ResizeFonts();
+      new FontResizeModule().ResizeFonts();
     }
   }
 

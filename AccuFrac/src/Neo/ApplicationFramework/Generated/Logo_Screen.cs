@@ -918,8 +918,7 @@ Globals.Tags.Calc_Timer.Value--;
 		}
 
 		private void ResizeFonts() {
-FontResizeModule mymodule11377 = new FontResizeModule();
-mymodule11377.ResizeFonts();
+new FontResizeModule().ResizeFonts();
 		}
 
 	}
