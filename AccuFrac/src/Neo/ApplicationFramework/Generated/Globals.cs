@@ -69,10 +69,10 @@ namespace Neo.ApplicationFramework.Generated
             
             // The list is created empty and passed as is, so the storage provider receives no
             // extra settings from here.
-            var cSettings = new System.Collections.Generic.List<IStorageProviderSetting>();
+            var storageProviderSettings = new System.Collections.Generic.List<IStorageProviderSetting>();
             
             // The third argument is passed as an empty string.
-            m_ProjectSettings.StorageProviderSettings = new LocallyHostedProjectStorageProviderSettings("SQLite Database", cSettings, "");
+            m_ProjectSettings.StorageProviderSettings = new LocallyHostedProjectStorageProviderSettings("SQLite Database", storageProviderSettings, "");
 
             m_SystemSettings.AutomaticallyTurnOfBacklight = false;
             // With AutomaticallyTurnOfBacklight false on the line above, this timeout has no
