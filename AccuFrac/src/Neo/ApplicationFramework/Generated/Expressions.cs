@@ -199,17 +199,17 @@ namespace Neo.ApplicationFramework.Generated
             // The bound value is a status code. 1 selects the communication-error indicator and 2
             // the error-code indicator, and any other value gives false for both. Both also
             // require the unit's Active flag.
-            return (VariantValue)(value == 1) && Globals.Tags.Active_Plus1_PVG1.Value;
+            return value == 1 && Globals.Tags.Active_Plus1_PVG1.Value;
         }
 
         public VariantValue ActiveS90_ComError(VariantValue value)
         {
-            return (VariantValue)(value == 1) && Globals.Tags.Active_Plus1_S90.Value;
+            return value == 1 && Globals.Tags.Active_Plus1_S90.Value;
         }
 
         public VariantValue ActiveS90_ErrorCode(VariantValue value)
         {
-            return (VariantValue)(value == 2) && Globals.Tags.Active_Plus1_S90.Value;
+            return value == 2 && Globals.Tags.Active_Plus1_S90.Value;
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         public VariantValue ActivePVG_ErrorCode(VariantValue value)
         {
-            return (VariantValue)(value == 2) && Globals.Tags.Active_Plus1_PVG1.Value;
+            return value == 2 && Globals.Tags.Active_Plus1_PVG1.Value;
         }
 
         public VariantValue ActiveChem1(VariantValue value)
@@ -303,7 +303,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             // For setup type 1 the liquid unit code splits the choice. Above 0 selects per-litre
             // and exactly 0 selects per-gallon, so a negative code selects neither.
-            return (VariantValue)(Globals.Tags.ChemSetup_Type.Value == 1) && Globals.Tags.Units_LiquidChem.Value > 0;
+            return Globals.Tags.ChemSetup_Type.Value == 1 && Globals.Tags.Units_LiquidChem.Value > 0;
         }
 
         public VariantValue UsePulsesPerGal(VariantValue value)
@@ -394,124 +394,124 @@ namespace Neo.ApplicationFramework.Generated
             // Concentration fields need the chemical enabled and concentrations selected. The
             // matching IsChemNRateEnabled needs it enabled and not selected, so for an enabled
             // chemical exactly one of the pair is true.
-            return Globals.Tags.Chem_Chem1Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem1Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc2Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem2Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem2Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc3Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem3Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem3Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc4Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem4Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem4Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc5Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem5Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem5Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc6Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem6Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem6Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc7Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem7Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem7Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc8Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem8Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem8Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc9Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem9Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem9Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc10Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem10Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem10Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc11Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem11Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem11Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChemConc12Enabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem12Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == true);
+            return Globals.Tags.Chem_Chem12Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == true;
         }
 
         public VariantValue IsChem9RateEnabled(VariantValue value)
         {
             // This is the rate counterpart of IsChemConc9Enabled. It is true only when the
             // concentrations flag compares equal to false.
-            return Globals.Tags.Chem_Chem9Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem9Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem10RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem10Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem10Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem11RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem11Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem11Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem12RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem12Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem12Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem5RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem5Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem5Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem7RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem7Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem7Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem1RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem1Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem1Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem2RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem2Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem2Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem3RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem3Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem3Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem6RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem6Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem6Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem8RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem8Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem8Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         public VariantValue IsChem4RateEnabled(VariantValue value)
         {
-            return Globals.Tags.Chem_Chem4Type.Value > 0 && (VariantValue)(Globals.Tags.Global_ConcentrationsSelected.Value == false);
+            return Globals.Tags.Chem_Chem4Type.Value > 0 && Globals.Tags.Global_ConcentrationsSelected.Value == false;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
