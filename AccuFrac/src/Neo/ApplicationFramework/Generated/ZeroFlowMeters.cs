@@ -653,17 +653,15 @@ namespace Neo.ApplicationFramework.Generated
             Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
             this.m_ZeroButton.DataBindings.Add(EnabledDynamicsValueDynamicBinding);
             this.m_DynamicBindings.Add(EnabledDynamicsValueDynamicBinding);
-            // Both buttons take their font size from the same tag, so each binding name fits
-            // either button.
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_ZeroButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
-            this.m_CancelButton.DataBindings.Add(m_ZeroButtonFontSizePixelsBoundBinding);
-            this.m_DynamicBindings.Add(m_ZeroButtonFontSizePixelsBoundBinding);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CancelButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            this.m_CancelButton.DataBindings.Add(m_CancelButtonFontSizePixelsBoundBinding);
+            this.m_DynamicBindings.Add(m_CancelButtonFontSizePixelsBoundBinding);
             Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValueDynamicBinding1 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
             this.m_CancelButton.DataBindings.Add(EnabledDynamicsValueDynamicBinding1);
             this.m_DynamicBindings.Add(EnabledDynamicsValueDynamicBinding1);
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CancelButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
-            this.m_ZeroButton.DataBindings.Add(m_CancelButtonFontSizePixelsBoundBinding);
-            this.m_DynamicBindings.Add(m_CancelButtonFontSizePixelsBoundBinding);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_ZeroButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            this.m_ZeroButton.DataBindings.Add(m_ZeroButtonFontSizePixelsBoundBinding);
+            this.m_DynamicBindings.Add(m_ZeroButtonFontSizePixelsBoundBinding);
             // The tag value picks the picture. Per the interval mapper, 1 and 2 show their own
             // symbols and anything else falls to the first interval's symbol.
             Neo.ApplicationFramework.Common.Data.DynamicBinding ValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
@@ -693,7 +691,7 @@ namespace Neo.ApplicationFramework.Generated
         /// One state machine per channel, indexed 0 to 11 for channels 1 to 12. The entries stay
         /// null until the first open, so nothing may touch them before that.
         /// </summary>
-        private ZeroStateMachine[] state = new ZeroStateMachine[12];
+        private ZeroStateMachine[] stateMachines = new ZeroStateMachine[12];
         
         /// <summary>
         /// Handlers are wired after InitializeComponent because the adapters wrap controls that
@@ -760,13 +758,13 @@ namespace Neo.ApplicationFramework.Generated
         {
             for (int i = 0; i < 12; ++i)
             {
-                state[i] = new ZeroStateMachine();
-                state[i].Initialize(i);
+                stateMachines[i] = new ZeroStateMachine();
+                stateMachines[i].Initialize(i);
             }
         }
         
         /// <summary>
-        /// The channel is raised to 1 before anything indexes the state array with it. A value of 0
+        /// The channel is raised to 1 before anything indexes stateMachines with it. A value of 0
         /// or below would give index -1 in the click handlers. There is no upper clamp here; values
         /// above 12 rely on the numeric input's range.
         /// </summary>
@@ -806,27 +804,27 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void TimerEvent(System.Object sender, System.EventArgs myEventArgs)
         {
-            System.Windows.Forms.Timer tmp = (System.Windows.Forms.Timer)(sender);
+            System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)(sender);
             // The timer is disabled for the whole pass and enabled again at the end, so a slow
             // pass cannot stack ticks. If anything in the loop throws, the timer stays disabled
             // and polling stops.
-            tmp.Enabled = false;
+            timer.Enabled = false;
             for (int i = 0; i < 12; ++i)
             {
                 // Tags are refreshed before each step so the machine decides on the current
                 // values.
-                state[i].UpdateTags();
-                string s = state[i].RunStateMachine();
+                stateMachines[i].UpdateTags();
+                string message = stateMachines[i].RunStateMachine();
                 // The channel tag is 1-based and the array is 0-based. Only the selected channel's
                 // status string reaches the screen; the others are computed and dropped.
                 if (i == (int)(Globals.Tags.ChemSetup_Channel.Value) - 1)
                 {
-                    StatusText.Text = s;
+                    StatusText.Text = message;
                 }
             }
             // The rate is refreshed after the loop, once per tick.
             UpdateRate();
-            tmp.Enabled = true;
+            timer.Enabled = true;
         }
         
         /// <summary>
@@ -924,12 +922,12 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void ZeroButton_Click(object sender, System.EventArgs e)
         {
-            state[(int)(Globals.Tags.ChemSetup_Channel.Value) - 1].StartZero();
+            stateMachines[(int)(Globals.Tags.ChemSetup_Channel.Value) - 1].StartZero();
         }
         
         private void CancelButton_Click(object sender, System.EventArgs e)
         {
-            state[(int)(Globals.Tags.ChemSetup_Channel.Value) - 1].Cancel();
+            stateMachines[(int)(Globals.Tags.ChemSetup_Channel.Value) - 1].Cancel();
         }
 	}
 }
