@@ -74,7 +74,7 @@ public class Trend_Display : Background
     {
         this.InitializeComponent();
 
-        this.Adapter.Closed += this.Other_Trend_Closed;
+        this.Adapter.Closed += this.Trend_Display_Closed;
 
         this.Adapter.Opened += this.Trend_Display_Opened;
 
@@ -1360,9 +1360,9 @@ public class Trend_Display : Background
     /// </summary>
     private void btnBack100Percent_Click(object sender, EventArgs e)
     {
-              double intSpan = (double)Globals.Tags.Trend_Span.Value;
+              double span = (double)Globals.Tags.Trend_Span.Value;
               
-              Globals.Tags.Trend_Offset.Value = Globals.Tags.Trend_Offset.Value + intSpan;
+              Globals.Tags.Trend_Offset.Value = Globals.Tags.Trend_Offset.Value + span;
 
     }
     
@@ -1388,9 +1388,9 @@ public class Trend_Display : Background
     /// </summary>
     private void btnForward100Percent_Click(object sender, EventArgs e)
     {
-              double intSpan = (double)Globals.Tags.Trend_Span.Value;
+              double span = (double)Globals.Tags.Trend_Span.Value;
 
-              Globals.Tags.Trend_Offset.Value = Globals.Tags.Trend_Offset.Value - intSpan;
+              Globals.Tags.Trend_Offset.Value = Globals.Tags.Trend_Offset.Value - span;
               
               if (Globals.Tags.Trend_Offset.Value < 0) {
                   Globals.Tags.Trend_Offset.Value = 0;
@@ -1401,7 +1401,7 @@ public class Trend_Display : Background
     {
     }
 
-    private void Other_Trend_Closed(object sender, EventArgs e)
+    private void Trend_Display_Closed(object sender, EventArgs e)
     {
     }
     
