@@ -1902,8 +1902,7 @@ namespace Neo.ApplicationFramework.Generated
 		/// <param name="e">Event arguments.</param>
 		private void Tub_Level_Opened(object sender, System.EventArgs e)
 		{
-			var _NEO_VALUE_Global___Tags___Global_CurrentScreen__COMMA__local_VariantValue_1 = Globals.Tags.Global_CurrentScreen;
-			_NEO_VALUE_Global___Tags___Global_CurrentScreen__COMMA__local_VariantValue_1.Value = 4;
+			Globals.Tags.Global_CurrentScreen.Value = 4;
 		}
 
 		/// <summary>
@@ -1915,8 +1914,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (Globals.Tags.Tub_Target.Value < new Neo.ApplicationFramework.Interfaces.VariantValue(100))
 			{
-			var _NEO_VALUE_Globals___Tags___Tub_Target__COMMA__local_VariantValue_1 = Globals.Tags.Tub_Target;
-		_NEO_VALUE_Globals___Tags___Tub_Target__COMMA__local_VariantValue_1.Value = _NEO_VALUE_Globals___Tags___Tub_Target__COMMA__local_VariantValue_1.Value + 1;
+		Globals.Tags.Tub_Target.Value = Globals.Tags.Tub_Target.Value + 1;
 }
 		}
 
@@ -1929,8 +1927,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (Globals.Tags.Tub_Target.Value > new Neo.ApplicationFramework.Interfaces.VariantValue(0))
 			{
-			var _NEO_VALUE_Globals___Tags___Tub_Target__COMMA__local_VariantValue_1 = Globals.Tags.Tub_Target;
-		_NEO_VALUE_Globals___Tags___Tub_Target__COMMA__local_VariantValue_1.Value = _NEO_VALUE_Globals___Tags___Tub_Target__COMMA__local_VariantValue_1.Value - 1;
+		Globals.Tags.Tub_Target.Value = Globals.Tags.Tub_Target.Value - 1;
 }
 		}
 
