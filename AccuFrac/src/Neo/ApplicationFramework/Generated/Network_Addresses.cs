@@ -516,7 +516,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             // Skips the text refresh while the cached screen is deactivated. The text is applied
             // again when the language is next set.
-            if (((Neo.ApplicationFramework.Interfaces.IScreen)this).IsCachedDeactivated)
+            if (this.IsCachedDeactivated)
             {
                 return;
             }

@@ -237,7 +237,7 @@ namespace Neo.ApplicationFramework.Generated
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected override void ApplyLanguage()
         {
-            if (((IScreen)this).IsCachedDeactivated)
+            if (this.IsCachedDeactivated)
             {
                 return;
             }

@@ -77,12 +77,12 @@ namespace Neo.ApplicationFramework.Generated {
             btnAuto2.Click += new System.EventHandler(btnAuto2_Click);
             btnAuto1.Click += new System.EventHandler(btnAuto1_Click);
             btnAuto3.Click += new System.EventHandler(btnAuto3_Click);
-            ((Neo.ApplicationFramework.Controls.Script.ControlCFAdapter)lblBaseRate2).MouseUp += new System.Windows.Forms.MouseEventHandler(lblBaseRate2_MouseUp);
-            ((Neo.ApplicationFramework.Controls.Script.ControlCFAdapter)btnBaseRate2).MouseUp += new System.Windows.Forms.MouseEventHandler(btnBaseRate2_MouseUp);
+            lblBaseRate2.MouseUp += new System.Windows.Forms.MouseEventHandler(lblBaseRate2_MouseUp);
+            btnBaseRate2.MouseUp += new System.Windows.Forms.MouseEventHandler(btnBaseRate2_MouseUp);
             // Opened fires each time the screen is shown. The screen is cacheable, so the
             // constructor alone would run only once.
             Adapter.Opened += new System.EventHandler(Suction_Opened);
-            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)m_Picture3).MouseUp += new System.EventHandler(m_Picture3_Action_MouseUp);
+            m_Picture3.MouseUp += new System.EventHandler(m_Picture3_Action_MouseUp);
             // Texts are applied at construction time. ApplyLanguageInitialize returns early unless
             // InitializeComponent has finished and set the initialized flag.
             ApplyLanguageInitialize();
@@ -1123,7 +1123,7 @@ namespace Neo.ApplicationFramework.Generated {
         protected override void ApplyLanguage() {
             // A cached screen that is not active skips language updates. Its texts are applied
             // again when it is next shown.
-            if (((Neo.ApplicationFramework.Interfaces.IScreen)this).IsCachedDeactivated) {
+            if (this.IsCachedDeactivated) {
                 return;
             }
             ApplyLanguageInternal();

@@ -1690,7 +1690,7 @@ namespace Neo.ApplicationFramework.Generated
 		[EditorBrowsable(EditorBrowsableState.Never)]
                 protected override void ApplyLanguage()
 		{
-		    if (((IScreen)this).IsCachedDeactivated)
+		    if (this.IsCachedDeactivated)
 		    {
 		        return;
 		    }

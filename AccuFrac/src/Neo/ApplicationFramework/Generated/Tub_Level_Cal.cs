@@ -977,7 +977,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             // A cached screen that is not active skips the language update. Its text is refreshed
             // on a later call once it is active again.
-            if (((IScreen)this).IsCachedDeactivated)
+            if (this.IsCachedDeactivated)
             {
                 return;
             }

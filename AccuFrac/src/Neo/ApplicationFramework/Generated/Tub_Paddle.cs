@@ -602,7 +602,7 @@ namespace Neo.ApplicationFramework.Generated
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
         protected override void ApplyLanguage()
 		{
-			if (((Neo.ApplicationFramework.Interfaces.IScreen)(this)).IsCachedDeactivated)
+			if (this.IsCachedDeactivated)
 			{
 				return;
 			}

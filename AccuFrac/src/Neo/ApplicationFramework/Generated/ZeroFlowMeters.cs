@@ -731,7 +731,7 @@ namespace Neo.ApplicationFramework.Generated
         protected override void ApplyLanguage()
         {
             // If the screen is cached and we are not yet initialized, we will not apply the language and will exit. When not cached, IsCachedDeactivated will be false.
-            if (((Neo.ApplicationFramework.Interfaces.IScreen)(this)).IsCachedDeactivated == true)
+            if (this.IsCachedDeactivated == true)
             {
                 return;
             }
