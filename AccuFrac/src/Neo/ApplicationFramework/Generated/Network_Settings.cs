@@ -246,7 +246,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_SymbolControl2.RequiresTransparency = true;
             this.m_SymbolControl2.ScreenOwnerName = "Network_Settings";
             this.m_SymbolControl2.Top = 158;
-            this.m_SymbolControl2.Value = ((double)(0d));
+            this.m_SymbolControl2.Value = 0d;
             this.m_SymbolControl2.Visible = false;
             this.m_SymbolControl2.Width = 216;            // 
             // m_Rectangle1
@@ -322,7 +322,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_SymbolControl3.RequiresTransparency = true;
             this.m_SymbolControl3.ScreenOwnerName = "Network_Settings";
             this.m_SymbolControl3.Top = 163;
-            this.m_SymbolControl3.Value = ((double)(0d));
+            this.m_SymbolControl3.Value = 0d;
             this.m_SymbolControl3.Visible = false;
             this.m_SymbolControl3.Width = 169;            // 
             // m_AnalogNumeric1
@@ -432,10 +432,10 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Button1.ScreenOwnerName = "Network_Settings";
             this.m_Button1.SymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
             this.m_Button1.TextHeight = 30;
-            this.m_Button1.TextValue = ((double)(0d));
+            this.m_Button1.TextValue = 0d;
             this.m_Button1.TextWidth = 404;
             this.m_Button1.Top = 215;
-            this.m_Button1.Value = ((double)(0d));
+            this.m_Button1.Value = 0d;
             this.m_Button1.VisibleDynamicsValue = true;
             this.m_Button1.VisualPropertiesHashCode = 1351022077;
             this.m_Button1.Width = 414;
@@ -463,10 +463,10 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Button2.ScreenOwnerName = "Network_Settings";
             this.m_Button2.SymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
             this.m_Button2.TextHeight = 30;
-            this.m_Button2.TextValue = ((double)(0d));
+            this.m_Button2.TextValue = 0d;
             this.m_Button2.TextWidth = 404;
             this.m_Button2.Top = 289;
-            this.m_Button2.Value = ((double)(0d));
+            this.m_Button2.Value = 0d;
             this.m_Button2.VisibleDynamicsValue = true;
             this.m_Button2.VisualPropertiesHashCode = 1351022077;
             this.m_Button2.Width = 414;
@@ -666,7 +666,7 @@ namespace Neo.ApplicationFramework.Generated
                  // This is a two-way binding that writes on each property change, so an accepted
                  // entry goes to the tag at once. The field limits input to 1 through 4 and
                  // validates on input, but it is created disabled and hidden.
-                 DynamicBinding dynamicPropertyBinding = new DynamicBinding("Value", (object)DataItemProxyFactory.CreateProxy("Tags.Net_Address"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+                 DynamicBinding dynamicPropertyBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Net_Address"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
                  this.m_AnalogNumeric1.DataBindings.Add(dynamicPropertyBinding);
                  // Each binding is also kept in m_DynamicBindings as well as the control's
                  // DataBindings.
@@ -678,7 +678,7 @@ namespace Neo.ApplicationFramework.Generated
                  // The tag value chooses the displayed text through the interval mapper. 1, 2 and
                  // 3 map exactly, and the first interval has no Start or End set. The control is
                  // hidden, so the binding still runs with nothing shown.
-                 DynamicBinding dynamicPropertyBinding = new DynamicBinding("Value", (object)DataItemProxyFactory.CreateProxy("Tags.Net_SerialOutput"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+                 DynamicBinding dynamicPropertyBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Net_SerialOutput"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
                  this.m_ComboBox2.DataBindings.Add(dynamicPropertyBinding);
                  m_DynamicBindings.Add(dynamicPropertyBinding);
             }

@@ -216,7 +216,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_SymbolControl3.RequiresTransparency = true;
 			this.m_SymbolControl3.ScreenOwnerName = "ZeroFlowMeters";
 			this.m_SymbolControl3.Top = 154;
-			this.m_SymbolControl3.Value = ((double)(0D));
+			this.m_SymbolControl3.Value = 0D;
 			this.m_SymbolControl3.VisibleDynamicsValue = true;
 			this.m_SymbolControl3.Width = 267;
 			// 
@@ -283,7 +283,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_MultiPicture1.SymbolIntervalMapper = symbolIntervalMapper1;
 			this.m_MultiPicture1.SymbolName = "redx (1)";
 			this.m_MultiPicture1.Top = 213;
-			this.m_MultiPicture1.Value = ((double)(0D));
+			this.m_MultiPicture1.Value = 0D;
 			this.m_MultiPicture1.VisibleDynamicsValue = true;
 			this.m_MultiPicture1.Width = 215;
 			// 
@@ -367,10 +367,10 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_btnNext.SymbolTransparent = true;
 			this.m_btnNext.SymbolWidth = 42;
 			this.m_btnNext.TextHeight = 12;
-			this.m_btnNext.TextValue = ((double)(0D));
+			this.m_btnNext.TextValue = 0D;
 			this.m_btnNext.TextWidth = 49;
 			this.m_btnNext.Top = 136;
-			this.m_btnNext.Value = ((double)(0D));
+			this.m_btnNext.Value = 0D;
 			this.m_btnNext.VisibleDynamicsValue = true;
 			this.m_btnNext.VisualPropertiesHashCode = -1851567792;
 			this.m_btnNext.Width = 59;
@@ -398,10 +398,10 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_btnPrevious.SymbolName = "previousx";
 			this.m_btnPrevious.SymbolWidth = 46;
 			this.m_btnPrevious.TextHeight = 12;
-			this.m_btnPrevious.TextValue = ((double)(0D));
+			this.m_btnPrevious.TextValue = 0D;
 			this.m_btnPrevious.TextWidth = 49;
 			this.m_btnPrevious.Top = 136;
-			this.m_btnPrevious.Value = ((double)(0D));
+			this.m_btnPrevious.Value = 0D;
 			this.m_btnPrevious.VisibleDynamicsValue = true;
 			this.m_btnPrevious.VisualPropertiesHashCode = 1576881073;
 			this.m_btnPrevious.Width = 59;
@@ -429,10 +429,10 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_ZeroButton.StyleName = "Chrome";
 			this.m_ZeroButton.SymbolIntervalMapper = symbolIntervalMapper4;
 			this.m_ZeroButton.TextHeight = 30;
-			this.m_ZeroButton.TextValue = ((double)(0D));
+			this.m_ZeroButton.TextValue = 0D;
 			this.m_ZeroButton.TextWidth = 160;
 			this.m_ZeroButton.Top = 255;
-			this.m_ZeroButton.Value = ((double)(0D));
+			this.m_ZeroButton.Value = 0D;
 			this.m_ZeroButton.VisibleDynamicsValue = true;
 			this.m_ZeroButton.VisualPropertiesHashCode = 109865045;
 			this.m_ZeroButton.Width = 166;
@@ -519,10 +519,10 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_CancelButton.StyleName = "Chrome";
 			this.m_CancelButton.SymbolIntervalMapper = symbolIntervalMapper5;
 			this.m_CancelButton.TextHeight = 30;
-			this.m_CancelButton.TextValue = ((double)(0D));
+			this.m_CancelButton.TextValue = 0D;
 			this.m_CancelButton.TextWidth = 160;
 			this.m_CancelButton.Top = 352;
-			this.m_CancelButton.Value = ((double)(0D));
+			this.m_CancelButton.Value = 0D;
 			this.m_CancelButton.VisibleDynamicsValue = true;
 			this.m_CancelButton.VisualPropertiesHashCode = 40302628;
 			this.m_CancelButton.Width = 166;
@@ -650,32 +650,32 @@ namespace Neo.ApplicationFramework.Generated
             base.ConnectDataBindings();
             // Zero and cancel are enabled only when the setup type tag converts to true under the
             // true-value-one rule.
-            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
             this.m_ZeroButton.DataBindings.Add(EnabledDynamicsValueDynamicBinding);
             this.m_DynamicBindings.Add(EnabledDynamicsValueDynamicBinding);
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CancelButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CancelButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_CancelButton.DataBindings.Add(m_CancelButtonFontSizePixelsBoundBinding);
             this.m_DynamicBindings.Add(m_CancelButtonFontSizePixelsBoundBinding);
-            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValueDynamicBinding1 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValueDynamicBinding1 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
             this.m_CancelButton.DataBindings.Add(EnabledDynamicsValueDynamicBinding1);
             this.m_DynamicBindings.Add(EnabledDynamicsValueDynamicBinding1);
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_ZeroButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_ZeroButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_ZeroButton.DataBindings.Add(m_ZeroButtonFontSizePixelsBoundBinding);
             this.m_DynamicBindings.Add(m_ZeroButtonFontSizePixelsBoundBinding);
             // The tag value picks the picture. Per the interval mapper, 1 and 2 show their own
             // symbols and anything else falls to the first interval's symbol.
-            Neo.ApplicationFramework.Common.Data.DynamicBinding ValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding ValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_MultiPicture1.DataBindings.Add(ValueDynamicBinding);
             this.m_DynamicBindings.Add(ValueDynamicBinding);
             // The channel number is written back to the tag on validation, not on every keystroke,
             // so partial input does not switch the channel mid-entry. The control limits input to
             // 1 to 12.
-            Neo.ApplicationFramework.Common.Data.DynamicBinding numChemicalValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Channel"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding numChemicalValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Channel"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_numChemical.DataBindings.Add(numChemicalValueDynamicBinding);
             this.m_DynamicBindings.Add(numChemicalValueDynamicBinding);
             // The back label's font size follows a shared tag, so the value set in the designer is
             // only a starting value.
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_Text15FontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.JobSetupTextFontSize"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_Text15FontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.JobSetupTextFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text15.DataBindings.Add(m_Text15FontSizePixelsBoundBinding);
             this.m_DynamicBindings.Add(m_Text15FontSizePixelsBoundBinding);
         }
