@@ -478,7 +478,7 @@ namespace Neo.ApplicationFramework.Generated
             , System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.Vertical);
             this.m_btnToLibrary.BlinkDynamicsValue = false;
             this.m_btnToLibrary.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-            this.m_btnToLibrary.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)))
+            this.m_btnToLibrary.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)
             ;
             this.m_btnToLibrary.DelayMouseInputPeriod = 0;
             this.m_btnToLibrary.EnabledDynamicsValue = true;
@@ -507,7 +507,7 @@ namespace Neo.ApplicationFramework.Generated
             , System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.Vertical);
             this.m_btnToUSB.BlinkDynamicsValue = false;
             this.m_btnToUSB.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-            this.m_btnToUSB.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)))
+            this.m_btnToUSB.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)
             ;
             this.m_btnToUSB.DelayMouseInputPeriod = 0;
             this.m_btnToUSB.EnabledDynamicsValue = true;

@@ -23,14 +23,14 @@ namespace Neo.ApplicationFramework.Generated
             // 
             IndexRegister1.ControllerName = "Controller1";
             IndexRegister1.DataConnection = "Tags.Trend_Index1";
-            IndexRegister1.IndexNumber = ((short)(1));
+            IndexRegister1.IndexNumber = 1;
             IndexRegister1.Name = "IndexRegister1";
             // 
             // IndexRegister2
             // 
             IndexRegister2.ControllerName = "Controller1";
             IndexRegister2.DataConnection = "Tags.Trend_Index2";
-            IndexRegister2.IndexNumber = ((short)(2));
+            IndexRegister2.IndexNumber = 2;
             IndexRegister2.Name = "IndexRegister2";
             this.IndexRegisters.Add(IndexRegister1);
             this.IndexRegisters.Add(IndexRegister2);

@@ -317,7 +317,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_AnalogNumeric9.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric9.Bold = true;
 			this.m_AnalogNumeric9.BorderBrush = new BrushCF(Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_AnalogNumeric9.BorderThickness = new ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)));
+			this.m_AnalogNumeric9.BorderThickness = new ThicknessCF(1, 1, 1, 1);
 			this.m_AnalogNumeric9.DelayMouseInputPeriod = 0;
 			this.m_AnalogNumeric9.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FDot;
 			this.m_AnalogNumeric9.EnabledDynamicsValue = true;
@@ -341,7 +341,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_AnalogNumeric12.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric12.Bold = true;
 			this.m_AnalogNumeric12.BorderBrush = new BrushCF(Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_AnalogNumeric12.BorderThickness = new ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)));
+			this.m_AnalogNumeric12.BorderThickness = new ThicknessCF(1, 1, 1, 1);
 			this.m_AnalogNumeric12.DelayMouseInputPeriod = 0;
 			this.m_AnalogNumeric12.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FDot;
 			this.m_AnalogNumeric12.EnabledDynamicsValue = true;
@@ -365,7 +365,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_AnalogNumeric13.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric13.Bold = true;
 			this.m_AnalogNumeric13.BorderBrush = new BrushCF(Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_AnalogNumeric13.BorderThickness = new ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)));
+			this.m_AnalogNumeric13.BorderThickness = new ThicknessCF(1, 1, 1, 1);
 			this.m_AnalogNumeric13.DelayMouseInputPeriod = 0;
 			this.m_AnalogNumeric13.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FDot;
 			this.m_AnalogNumeric13.EnabledDynamicsValue = true;
@@ -460,7 +460,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_AnalogNumeric.BlinkDynamicsValue = false;
 			this.m_AnalogNumeric.Bold = true;
 			this.m_AnalogNumeric.BorderBrush = new BrushCF(Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_AnalogNumeric.BorderThickness = new ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)));
+			this.m_AnalogNumeric.BorderThickness = new ThicknessCF(1, 1, 1, 1);
 			this.m_AnalogNumeric.DelayMouseInputPeriod = 0;
 			this.m_AnalogNumeric.EnabledDynamicsValue = true;
 			this.m_AnalogNumeric.FontFamily = "Arial Unicode MS";
