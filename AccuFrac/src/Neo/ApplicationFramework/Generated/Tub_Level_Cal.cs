@@ -1056,7 +1056,7 @@ namespace Neo.ApplicationFramework.Generated
         private void Tub_Level_Cal_Opened(object sender, EventArgs e)
         {
             // The value is written as a VariantValue so the tag receives the type it expects.
-            Globals.Tags.Global_CurrentScreen.Value = ((VariantValue)(6));
+            Globals.Tags.Global_CurrentScreen.Value = 6;
         }
 
         /// <summary>
@@ -1091,7 +1091,7 @@ namespace Neo.ApplicationFramework.Generated
         private void btnSave_Click(object sender, EventArgs e)
         {
             // The code is passed as a VariantValue through SetAnalog.
-            Globals.Tags.ButtonPressed.SetAnalog(((VariantValue)(13)));
+            Globals.Tags.ButtonPressed.SetAnalog(13);
         }
     }
 }

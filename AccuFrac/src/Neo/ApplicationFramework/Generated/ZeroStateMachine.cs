@@ -113,88 +113,88 @@ namespace Neo.ApplicationFramework.Generated
             switch (this.index)
             {
                 case 0:
-                    if ((Globals.Tags.RT_Chem1Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem1Type.Value == 1))
                     {
                         // Writing the in-progress flag is what requests the zero. Clearing it back
                         // to 0 is left to the other side, and RunStateMachine waits for that.
-                        Globals.Tags.Chemical1ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical1ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 1:
-                    if ((Globals.Tags.RT_Chem2Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem2Type.Value == 1))
                     {
-                        Globals.Tags.Chemical2ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical2ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 2:
-                    if ((Globals.Tags.RT_Chem3Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem3Type.Value == 1))
                     {
-                        Globals.Tags.Chemical3ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical3ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 3:
-                    if ((Globals.Tags.RT_Chem4Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem4Type.Value == 1))
                     {
-                        Globals.Tags.Chemical4ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical4ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 4:
-                    if ((Globals.Tags.RT_Chem5Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem5Type.Value == 1))
                     {
-                        Globals.Tags.Chemical5ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical5ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 5:
-                    if ((Globals.Tags.RT_Chem6Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem6Type.Value == 1))
                     {
-                        Globals.Tags.Chemical6ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical6ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 6:
-                    if ((Globals.Tags.RT_Chem7Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem7Type.Value == 1))
                     {
-                        Globals.Tags.Chemical7ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical7ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 7:
-                    if ((Globals.Tags.RT_Chem8Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem8Type.Value == 1))
                     {
-                        Globals.Tags.Chemical8ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical8ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 8:
-                    if ((Globals.Tags.RT_Chem9Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem9Type.Value == 1))
                     {
-                        Globals.Tags.Chemical9ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical9ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 9:
-                    if ((Globals.Tags.RT_Chem10Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem10Type.Value == 1))
                     {
-                        Globals.Tags.Chemical10ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical10ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 10:
-                    if ((Globals.Tags.RT_Chem11Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem11Type.Value == 1))
                     {
-                        Globals.Tags.Chemical11ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical11ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
                 case 11:
-                    if ((Globals.Tags.RT_Chem12Type.Value == ((VariantValue)(1))))
+                    if ((Globals.Tags.RT_Chem12Type.Value == 1))
                     {
-                        Globals.Tags.Chemical12ZeroInProgress.SetAnalog(((VariantValue)(1)));
+                        Globals.Tags.Chemical12ZeroInProgress.SetAnalog(1);
                         this.state = ZeroStateMachine.ZeroState.BeginningZero;
                     }
                     break;
@@ -225,8 +225,8 @@ namespace Neo.ApplicationFramework.Generated
                 case 0:
                     // Both conditions must hold. Otherwise the Read calls are skipped, and
                     // RunStateMachine sees whatever values the tags last held.
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(1))) 
-                                && (Globals.Tags.RT_Chem1Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 1) 
+                                && (Globals.Tags.RT_Chem1Type.Value == 1)))
                     {
                         // All three tags are refreshed together so that the next RunStateMachine
                         // evaluates them as one set.
@@ -236,8 +236,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 1:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(2))) 
-                                && (Globals.Tags.RT_Chem2Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 2) 
+                                && (Globals.Tags.RT_Chem2Type.Value == 1)))
                     {
                         Globals.Tags.Chemical2ZeroInProgress.Read();
                         Globals.Tags.Chemical2ZeroFailed.Read();
@@ -245,8 +245,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 2:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(3))) 
-                                && (Globals.Tags.RT_Chem3Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 3) 
+                                && (Globals.Tags.RT_Chem3Type.Value == 1)))
                     {
                         Globals.Tags.Chemical3ZeroInProgress.Read();
                         Globals.Tags.Chemical3ZeroFailed.Read();
@@ -254,8 +254,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 3:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(4))) 
-                                && (Globals.Tags.RT_Chem4Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 4) 
+                                && (Globals.Tags.RT_Chem4Type.Value == 1)))
                     {
                         Globals.Tags.Chemical4ZeroInProgress.Read();
                         Globals.Tags.Chemical4ZeroFailed.Read();
@@ -263,8 +263,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 4:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(5))) 
-                                && (Globals.Tags.RT_Chem5Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 5) 
+                                && (Globals.Tags.RT_Chem5Type.Value == 1)))
                     {
                         Globals.Tags.Chemical5ZeroInProgress.Read();
                         Globals.Tags.Chemical5ZeroFailed.Read();
@@ -272,8 +272,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 5:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(6))) 
-                                && (Globals.Tags.RT_Chem6Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 6) 
+                                && (Globals.Tags.RT_Chem6Type.Value == 1)))
                     {
                         Globals.Tags.Chemical6ZeroInProgress.Read();
                         Globals.Tags.Chemical6ZeroFailed.Read();
@@ -281,8 +281,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 6:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(7))) 
-                                && (Globals.Tags.RT_Chem7Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 7) 
+                                && (Globals.Tags.RT_Chem7Type.Value == 1)))
                     {
                         Globals.Tags.Chemical7ZeroInProgress.Read();
                         Globals.Tags.Chemical7ZeroFailed.Read();
@@ -290,8 +290,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 7:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(8))) 
-                                && (Globals.Tags.RT_Chem8Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 8) 
+                                && (Globals.Tags.RT_Chem8Type.Value == 1)))
                     {
                         Globals.Tags.Chemical8ZeroInProgress.Read();
                         Globals.Tags.Chemical8ZeroFailed.Read();
@@ -299,8 +299,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 8:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(9))) 
-                                && (Globals.Tags.RT_Chem9Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 9) 
+                                && (Globals.Tags.RT_Chem9Type.Value == 1)))
                     {
                         Globals.Tags.Chemical9ZeroInProgress.Read();
                         Globals.Tags.Chemical9ZeroFailed.Read();
@@ -308,8 +308,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 9:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(10))) 
-                                && (Globals.Tags.RT_Chem10Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 10) 
+                                && (Globals.Tags.RT_Chem10Type.Value == 1)))
                     {
                         Globals.Tags.Chemical10ZeroInProgress.Read();
                         Globals.Tags.Chemical10ZeroFailed.Read();
@@ -317,8 +317,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 10:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(11))) 
-                                && (Globals.Tags.RT_Chem11Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 11) 
+                                && (Globals.Tags.RT_Chem11Type.Value == 1)))
                     {
                         Globals.Tags.Chemical11ZeroInProgress.Read();
                         Globals.Tags.Chemical11ZeroFailed.Read();
@@ -326,8 +326,8 @@ namespace Neo.ApplicationFramework.Generated
                     }
                     break;
                 case 11:
-                    if (((Globals.Tags.ChemSetup_Channel.Value == ((VariantValue)(12))) 
-                                && (Globals.Tags.RT_Chem12Type.Value == ((VariantValue)(1)))))
+                    if (((Globals.Tags.ChemSetup_Channel.Value == 12) 
+                                && (Globals.Tags.RT_Chem12Type.Value == 1)))
                     {
                         Globals.Tags.Chemical12ZeroInProgress.Read();
                         Globals.Tags.Chemical12ZeroFailed.Read();
