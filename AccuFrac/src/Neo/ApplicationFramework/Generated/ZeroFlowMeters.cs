@@ -216,7 +216,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_SymbolControl3.RequiresTransparency = true;
 			this.m_SymbolControl3.ScreenOwnerName = "ZeroFlowMeters";
 			this.m_SymbolControl3.Top = 154;
-			this.m_SymbolControl3.Value = ((double)(0D));
+			this.m_SymbolControl3.Value = 0D;
 			this.m_SymbolControl3.VisibleDynamicsValue = true;
 			this.m_SymbolControl3.Width = 267;
 			// 
@@ -283,7 +283,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_MultiPicture1.SymbolIntervalMapper = symbolIntervalMapper1;
 			this.m_MultiPicture1.SymbolName = "redx (1)";
 			this.m_MultiPicture1.Top = 213;
-			this.m_MultiPicture1.Value = ((double)(0D));
+			this.m_MultiPicture1.Value = 0D;
 			this.m_MultiPicture1.VisibleDynamicsValue = true;
 			this.m_MultiPicture1.Width = 215;
 			// 
@@ -367,10 +367,10 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_btnNext.SymbolTransparent = true;
 			this.m_btnNext.SymbolWidth = 42;
 			this.m_btnNext.TextHeight = 12;
-			this.m_btnNext.TextValue = ((double)(0D));
+			this.m_btnNext.TextValue = 0D;
 			this.m_btnNext.TextWidth = 49;
 			this.m_btnNext.Top = 136;
-			this.m_btnNext.Value = ((double)(0D));
+			this.m_btnNext.Value = 0D;
 			this.m_btnNext.VisibleDynamicsValue = true;
 			this.m_btnNext.VisualPropertiesHashCode = -1851567792;
 			this.m_btnNext.Width = 59;
@@ -398,10 +398,10 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_btnPrevious.SymbolName = "previousx";
 			this.m_btnPrevious.SymbolWidth = 46;
 			this.m_btnPrevious.TextHeight = 12;
-			this.m_btnPrevious.TextValue = ((double)(0D));
+			this.m_btnPrevious.TextValue = 0D;
 			this.m_btnPrevious.TextWidth = 49;
 			this.m_btnPrevious.Top = 136;
-			this.m_btnPrevious.Value = ((double)(0D));
+			this.m_btnPrevious.Value = 0D;
 			this.m_btnPrevious.VisibleDynamicsValue = true;
 			this.m_btnPrevious.VisualPropertiesHashCode = 1576881073;
 			this.m_btnPrevious.Width = 59;
@@ -429,10 +429,10 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_ZeroButton.StyleName = "Chrome";
 			this.m_ZeroButton.SymbolIntervalMapper = symbolIntervalMapper4;
 			this.m_ZeroButton.TextHeight = 30;
-			this.m_ZeroButton.TextValue = ((double)(0D));
+			this.m_ZeroButton.TextValue = 0D;
 			this.m_ZeroButton.TextWidth = 160;
 			this.m_ZeroButton.Top = 255;
-			this.m_ZeroButton.Value = ((double)(0D));
+			this.m_ZeroButton.Value = 0D;
 			this.m_ZeroButton.VisibleDynamicsValue = true;
 			this.m_ZeroButton.VisualPropertiesHashCode = 109865045;
 			this.m_ZeroButton.Width = 166;
@@ -519,10 +519,10 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_CancelButton.StyleName = "Chrome";
 			this.m_CancelButton.SymbolIntervalMapper = symbolIntervalMapper5;
 			this.m_CancelButton.TextHeight = 30;
-			this.m_CancelButton.TextValue = ((double)(0D));
+			this.m_CancelButton.TextValue = 0D;
 			this.m_CancelButton.TextWidth = 160;
 			this.m_CancelButton.Top = 352;
-			this.m_CancelButton.Value = ((double)(0D));
+			this.m_CancelButton.Value = 0D;
 			this.m_CancelButton.VisibleDynamicsValue = true;
 			this.m_CancelButton.VisualPropertiesHashCode = 40302628;
 			this.m_CancelButton.Width = 166;
@@ -650,34 +650,32 @@ namespace Neo.ApplicationFramework.Generated
             base.ConnectDataBindings();
             // Zero and cancel are enabled only when the setup type tag converts to true under the
             // true-value-one rule.
-            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
             this.m_ZeroButton.DataBindings.Add(EnabledDynamicsValueDynamicBinding);
             this.m_DynamicBindings.Add(EnabledDynamicsValueDynamicBinding);
-            // Both buttons take their font size from the same tag, so each binding name fits
-            // either button.
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_ZeroButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
-            this.m_CancelButton.DataBindings.Add(m_ZeroButtonFontSizePixelsBoundBinding);
-            this.m_DynamicBindings.Add(m_ZeroButtonFontSizePixelsBoundBinding);
-            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValueDynamicBinding1 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CancelButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            this.m_CancelButton.DataBindings.Add(m_CancelButtonFontSizePixelsBoundBinding);
+            this.m_DynamicBindings.Add(m_CancelButtonFontSizePixelsBoundBinding);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValueDynamicBinding1 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
             this.m_CancelButton.DataBindings.Add(EnabledDynamicsValueDynamicBinding1);
             this.m_DynamicBindings.Add(EnabledDynamicsValueDynamicBinding1);
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CancelButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
-            this.m_ZeroButton.DataBindings.Add(m_CancelButtonFontSizePixelsBoundBinding);
-            this.m_DynamicBindings.Add(m_CancelButtonFontSizePixelsBoundBinding);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_ZeroButtonFontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalManualControlBtnFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            this.m_ZeroButton.DataBindings.Add(m_ZeroButtonFontSizePixelsBoundBinding);
+            this.m_DynamicBindings.Add(m_ZeroButtonFontSizePixelsBoundBinding);
             // The tag value picks the picture. Per the interval mapper, 1 and 2 show their own
             // symbols and anything else falls to the first interval's symbol.
-            Neo.ApplicationFramework.Common.Data.DynamicBinding ValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding ValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_MultiPicture1.DataBindings.Add(ValueDynamicBinding);
             this.m_DynamicBindings.Add(ValueDynamicBinding);
             // The channel number is written back to the tag on validation, not on every keystroke,
             // so partial input does not switch the channel mid-entry. The control limits input to
             // 1 to 12.
-            Neo.ApplicationFramework.Common.Data.DynamicBinding numChemicalValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Channel"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding numChemicalValueDynamicBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemSetup_Channel"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_numChemical.DataBindings.Add(numChemicalValueDynamicBinding);
             this.m_DynamicBindings.Add(numChemicalValueDynamicBinding);
             // The back label's font size follows a shared tag, so the value set in the designer is
             // only a starting value.
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_Text15FontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", ((object)(Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.JobSetupTextFontSize"))), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_Text15FontSizePixelsBoundBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.JobSetupTextFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text15.DataBindings.Add(m_Text15FontSizePixelsBoundBinding);
             this.m_DynamicBindings.Add(m_Text15FontSizePixelsBoundBinding);
         }
@@ -693,7 +691,7 @@ namespace Neo.ApplicationFramework.Generated
         /// One state machine per channel, indexed 0 to 11 for channels 1 to 12. The entries stay
         /// null until the first open, so nothing may touch them before that.
         /// </summary>
-        private ZeroStateMachine[] state = new ZeroStateMachine[12];
+        private ZeroStateMachine[] stateMachines = new ZeroStateMachine[12];
         
         /// <summary>
         /// Handlers are wired after InitializeComponent because the adapters wrap controls that
@@ -733,7 +731,7 @@ namespace Neo.ApplicationFramework.Generated
         protected override void ApplyLanguage()
         {
             // If the screen is cached and we are not yet initialized, we will not apply the language and will exit. When not cached, IsCachedDeactivated will be false.
-            if (((Neo.ApplicationFramework.Interfaces.IScreen)(this)).IsCachedDeactivated == true)
+            if (this.IsCachedDeactivated == true)
             {
                 return;
             }
@@ -760,13 +758,13 @@ namespace Neo.ApplicationFramework.Generated
         {
             for (int i = 0; i < 12; ++i)
             {
-                state[i] = new ZeroStateMachine();
-                state[i].Initialize(i);
+                stateMachines[i] = new ZeroStateMachine();
+                stateMachines[i].Initialize(i);
             }
         }
         
         /// <summary>
-        /// The channel is raised to 1 before anything indexes the state array with it. A value of 0
+        /// The channel is raised to 1 before anything indexes stateMachines with it. A value of 0
         /// or below would give index -1 in the click handlers. There is no upper clamp here; values
         /// above 12 rely on the numeric input's range.
         /// </summary>
@@ -806,27 +804,27 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void TimerEvent(System.Object sender, System.EventArgs myEventArgs)
         {
-            System.Windows.Forms.Timer tmp = (System.Windows.Forms.Timer)(sender);
+            System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)(sender);
             // The timer is disabled for the whole pass and enabled again at the end, so a slow
             // pass cannot stack ticks. If anything in the loop throws, the timer stays disabled
             // and polling stops.
-            tmp.Enabled = false;
+            timer.Enabled = false;
             for (int i = 0; i < 12; ++i)
             {
                 // Tags are refreshed before each step so the machine decides on the current
                 // values.
-                state[i].UpdateTags();
-                string s = state[i].RunStateMachine();
+                stateMachines[i].UpdateTags();
+                string message = stateMachines[i].RunStateMachine();
                 // The channel tag is 1-based and the array is 0-based. Only the selected channel's
                 // status string reaches the screen; the others are computed and dropped.
                 if (i == (int)(Globals.Tags.ChemSetup_Channel.Value) - 1)
                 {
-                    StatusText.Text = s;
+                    StatusText.Text = message;
                 }
             }
             // The rate is refreshed after the loop, once per tick.
             UpdateRate();
-            tmp.Enabled = true;
+            timer.Enabled = true;
         }
         
         /// <summary>
@@ -924,12 +922,12 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void ZeroButton_Click(object sender, System.EventArgs e)
         {
-            state[(int)(Globals.Tags.ChemSetup_Channel.Value) - 1].StartZero();
+            stateMachines[(int)(Globals.Tags.ChemSetup_Channel.Value) - 1].StartZero();
         }
         
         private void CancelButton_Click(object sender, System.EventArgs e)
         {
-            state[(int)(Globals.Tags.ChemSetup_Channel.Value) - 1].Cancel();
+            stateMachines[(int)(Globals.Tags.ChemSetup_Channel.Value) - 1].Cancel();
         }
 	}
 }
