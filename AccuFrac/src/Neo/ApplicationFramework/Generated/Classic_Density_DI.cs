@@ -181,9 +181,9 @@ namespace Neo.ApplicationFramework.Generated
         private void InitializeComponent()
         {
             this.messagelibrarydynamicsconvertercf1 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
-            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper c = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper d = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver e = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper btnNextSymbolMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper btnPreviousSymbolMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver channelLabelGroupResolver = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
 
             this.m_Text1 = new Neo.ApplicationFramework.Controls.Controls.Label();
             this.m_Text3 = new Neo.ApplicationFramework.Controls.Controls.Label();
@@ -353,7 +353,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_btnNext.RequiresTransparency = true;
             this.m_btnNext.ScreenOwnerName = "Classic_Density_DI";
             this.m_btnNext.SymbolHeight = 60;
-            this.m_btnNext.SymbolIntervalMapper = c;
+            this.m_btnNext.SymbolIntervalMapper = btnNextSymbolMapper;
             this.m_btnNext.SymbolName = "nextx";
             this.m_btnNext.SymbolTransparent = true;
             this.m_btnNext.SymbolWidth = 60;
@@ -385,7 +385,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_btnPrevious.RequiresTransparency = true;
             this.m_btnPrevious.ScreenOwnerName = "Classic_Density_DI";
             this.m_btnPrevious.SymbolHeight = 64;
-            this.m_btnPrevious.SymbolIntervalMapper = d;
+            this.m_btnPrevious.SymbolIntervalMapper = btnPreviousSymbolMapper;
             this.m_btnPrevious.SymbolName = "previousx";
             this.m_btnPrevious.SymbolWidth = 64;
             this.m_btnPrevious.TextHeight = 12;
@@ -452,7 +452,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text12.BlinkDynamicsValue = false;
             this.m_Text12.Bold = true;
             this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupName = "AdcDinLabels";
-            this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = e;
+            this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = channelLabelGroupResolver;
             this.m_Text12.DelayMouseInputPeriod = 0;
             this.m_Text12.EnabledDynamicsValue = true;
             this.m_Text12.FontFamily = "Arial Unicode MS";

@@ -630,10 +630,10 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// This screen has exactly one alias instance, named Default, and it holds no alias
 			// values.
-			var aliasInstanceCList = new List<AliasInstanceCF>(1);
-			aliasInstanceCList.Add(this.CreateInstanceData_Default());
+			var instanceList = new List<AliasInstanceCF>(1);
+			instanceList.Add(this.CreateInstanceData_Default());
 
-			AliasInstancesCF aliasInstancesCF = new AliasInstancesCF() { Instances = aliasInstanceCList.ToArray() };
+			AliasInstancesCF aliasInstancesCF = new AliasInstancesCF() { Instances = instanceList.ToArray() };
 
 			return aliasInstancesCF;
 		}

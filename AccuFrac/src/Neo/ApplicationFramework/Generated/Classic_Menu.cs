@@ -275,9 +275,9 @@ namespace Neo.ApplicationFramework.Generated
         #region Alias
         protected override AliasInstancesCF CreateInstanceData()
         {
-            var ret = new List<AliasInstanceCF>(1);
-            ret.Add(CreateInstanceData_Default());
-            return new AliasInstancesCF{Instances = ret.ToArray()};
+            var instanceList = new List<AliasInstanceCF>(1);
+            instanceList.Add(CreateInstanceData_Default());
+            return new AliasInstancesCF{Instances = instanceList.ToArray()};
         }
         private AliasInstanceCF CreateInstanceData_Default()
         {

@@ -440,12 +440,12 @@ namespace Neo.ApplicationFramework.Generated
         protected override AliasInstancesCF CreateInstanceData()
         {
             // The capacity of 1 matches the single "Default" alias instance.
-            List<AliasInstanceCF> addInstances = new List<AliasInstanceCF>(1);
+            List<AliasInstanceCF> instanceList = new List<AliasInstanceCF>(1);
             
-            addInstances.Add(this.CreateInstanceData_Default());
+            instanceList.Add(this.CreateInstanceData_Default());
             return new AliasInstancesCF()
             {
-                Instances = addInstances.ToArray()
+                Instances = instanceList.ToArray()
             };
         }
         
