@@ -320,8 +320,8 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text7.AutoSize = false;
             this.m_Text7.BlinkDynamicsValue = false;
             this.m_Text7.Bold = true;
-            this.m_Text7.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_Text7.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_Text7.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Text7.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Text7.DelayMouseInputPeriod = 0;
             this.m_Text7.EnabledDynamicsValue = true;
             this.m_Text7.FontFamily = "Arial Unicode MS";
@@ -342,8 +342,8 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text11.AutoSize = false;
             this.m_Text11.BlinkDynamicsValue = false;
             this.m_Text11.Bold = true;
-            this.m_Text11.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_Text11.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_Text11.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Text11.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Text11.DelayMouseInputPeriod = 0;
             this.m_Text11.EnabledDynamicsValue = true;
             this.m_Text11.FontFamily = "Arial Unicode MS";
@@ -361,18 +361,18 @@ namespace Neo.ApplicationFramework.Generated
             // 
             // AnalogNumeric2
             // 
-            this.m_AnalogNumeric2.Background = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumeric2.BitmapEffect = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315)));
+            this.m_AnalogNumeric2.Background = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric2.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_AnalogNumeric2.BlinkDynamicsValue = false;
             this.m_AnalogNumeric2.Bold = true;
-            this.m_AnalogNumeric2.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 127, 157, 185), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumeric2.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric2.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 127, 157, 185), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric2.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric2.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric2.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.F;
             this.m_AnalogNumeric2.EnabledDynamicsValue = true;
             this.m_AnalogNumeric2.FontFamily = "Arial Unicode MS";
             this.m_AnalogNumeric2.FontSizePixels = 22;
-            this.m_AnalogNumeric2.Foreground = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
+            this.m_AnalogNumeric2.Foreground = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AnalogNumeric2.Height = 32;
             this.m_AnalogNumeric2.Left = 59;
             this.m_AnalogNumeric2.Name = "m_AnalogNumeric2";
@@ -384,19 +384,19 @@ namespace Neo.ApplicationFramework.Generated
             // 
             // AnalogNumeric4
             // 
-            this.m_AnalogNumeric4.Background = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumeric4.BitmapEffect = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315)));
+            this.m_AnalogNumeric4.Background = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric4.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_AnalogNumeric4.BlinkDynamicsValue = false;
             this.m_AnalogNumeric4.Bold = true;
-            this.m_AnalogNumeric4.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 127, 157, 185), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumeric4.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric4.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 127, 157, 185), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric4.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric4.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric4.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.F;
             this.m_AnalogNumeric4.Enabled = false;
             this.m_AnalogNumeric4.EnabledDynamicsValue = false;
             this.m_AnalogNumeric4.FontFamily = "Arial Unicode MS";
             this.m_AnalogNumeric4.FontSizePixels = 22;
-            this.m_AnalogNumeric4.Foreground = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
+            this.m_AnalogNumeric4.Foreground = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AnalogNumeric4.Height = 32;
             this.m_AnalogNumeric4.Left = 463;
             this.m_AnalogNumeric4.Name = "m_AnalogNumeric4";
@@ -408,18 +408,18 @@ namespace Neo.ApplicationFramework.Generated
             // 
             // AnalogNumeric5
             // 
-            this.m_AnalogNumeric5.Background = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumeric5.BitmapEffect = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315)));
+            this.m_AnalogNumeric5.Background = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric5.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_AnalogNumeric5.BlinkDynamicsValue = false;
             this.m_AnalogNumeric5.Bold = true;
-            this.m_AnalogNumeric5.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 127, 157, 185), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumeric5.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric5.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 127, 157, 185), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric5.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric5.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric5.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.F;
             this.m_AnalogNumeric5.EnabledDynamicsValue = true;
             this.m_AnalogNumeric5.FontFamily = "Arial Unicode MS";
             this.m_AnalogNumeric5.FontSizePixels = 22;
-            this.m_AnalogNumeric5.Foreground = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
+            this.m_AnalogNumeric5.Foreground = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AnalogNumeric5.Height = 32;
             this.m_AnalogNumeric5.Left = 463;
             this.m_AnalogNumeric5.Name = "m_AnalogNumeric5";
@@ -434,8 +434,8 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text10.AutoSize = false;
             this.m_Text10.BlinkDynamicsValue = false;
             this.m_Text10.Bold = true;
-            this.m_Text10.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_Text10.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_Text10.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Text10.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Text10.DelayMouseInputPeriod = 0;
             this.m_Text10.EnabledDynamicsValue = true;
             this.m_Text10.FontFamily = "Arial Unicode MS";
@@ -456,8 +456,8 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text3.AutoSize = false;
             this.m_Text3.BlinkDynamicsValue = false;
             this.m_Text3.Bold = true;
-            this.m_Text3.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_Text3.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_Text3.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Text3.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Text3.DelayMouseInputPeriod = 0;
             this.m_Text3.EnabledDynamicsValue = true;
             this.m_Text3.FontFamily = "Arial Unicode MS";
@@ -475,18 +475,18 @@ namespace Neo.ApplicationFramework.Generated
             // 
             // AnalogNumeric6
             // 
-            this.m_AnalogNumeric6.Background = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumeric6.BitmapEffect = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315)));
+            this.m_AnalogNumeric6.Background = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric6.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_AnalogNumeric6.BlinkDynamicsValue = false;
             this.m_AnalogNumeric6.Bold = true;
-            this.m_AnalogNumeric6.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 127, 157, 185), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumeric6.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric6.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 127, 157, 185), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric6.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric6.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric6.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.F;
             this.m_AnalogNumeric6.EnabledDynamicsValue = true;
             this.m_AnalogNumeric6.FontFamily = "Arial Unicode MS";
             this.m_AnalogNumeric6.FontSizePixels = 22;
-            this.m_AnalogNumeric6.Foreground = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
+            this.m_AnalogNumeric6.Foreground = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AnalogNumeric6.Height = 32;
             this.m_AnalogNumeric6.Left = 59;
             this.m_AnalogNumeric6.Name = "m_AnalogNumeric6";
@@ -501,8 +501,8 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text4.AutoSize = false;
             this.m_Text4.BlinkDynamicsValue = false;
             this.m_Text4.Bold = true;
-            this.m_Text4.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_Text4.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_Text4.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Text4.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Text4.DelayMouseInputPeriod = 0;
             this.m_Text4.EnabledDynamicsValue = true;
             this.m_Text4.FontFamily = "Arial Unicode MS";
@@ -520,18 +520,18 @@ namespace Neo.ApplicationFramework.Generated
             // 
             // AnalogNumeric7
             // 
-            this.m_AnalogNumeric7.Background = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumeric7.BitmapEffect = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315)));
+            this.m_AnalogNumeric7.Background = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric7.BitmapEffect = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, global::Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_AnalogNumeric7.BlinkDynamicsValue = false;
             this.m_AnalogNumeric7.Bold = true;
-            this.m_AnalogNumeric7.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 127, 157, 185), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumeric7.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric7.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 127, 157, 185), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumeric7.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric7.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric7.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.F;
             this.m_AnalogNumeric7.EnabledDynamicsValue = true;
             this.m_AnalogNumeric7.FontFamily = "Arial Unicode MS";
             this.m_AnalogNumeric7.FontSizePixels = 22;
-            this.m_AnalogNumeric7.Foreground = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
+            this.m_AnalogNumeric7.Foreground = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AnalogNumeric7.Height = 32;
             this.m_AnalogNumeric7.Left = 59;
             this.m_AnalogNumeric7.Name = "m_AnalogNumeric7";
@@ -585,16 +585,16 @@ namespace Neo.ApplicationFramework.Generated
             // 
             // m_btnPrevious
             // 
-            this.m_btnPrevious.Background = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
+            this.m_btnPrevious.Background = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_btnPrevious.BlinkDynamicsValue = false;
-            this.m_btnPrevious.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_btnPrevious.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_btnPrevious.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_btnPrevious.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_btnPrevious.DelayMouseInputPeriod = 0;
             this.m_btnPrevious.EnabledDynamicsValue = true;
             this.m_btnPrevious.FontSizePixels = 10;
             this.m_btnPrevious.ForceTransparency = true;
             this.m_btnPrevious.Height = 72;
-            this.m_btnPrevious.ImageMargin = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF()));
+            this.m_btnPrevious.ImageMargin = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF();
             this.m_btnPrevious.ImageStretch = true;
             this.m_btnPrevious.IndicatorMargin = null;
             this.m_btnPrevious.Left = 16;
@@ -616,10 +616,10 @@ namespace Neo.ApplicationFramework.Generated
             // 
             // m_btnNext
             // 
-            this.m_btnNext.Background = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
+            this.m_btnNext.Background = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_btnNext.BlinkDynamicsValue = false;
-            this.m_btnNext.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_btnNext.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_btnNext.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_btnNext.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_btnNext.DelayMouseInputPeriod = 0;
             this.m_btnNext.EnabledDynamicsValue = true;
             this.m_btnNext.FontSizePixels = 10;
@@ -647,16 +647,16 @@ namespace Neo.ApplicationFramework.Generated
             // txtBack
             // 
             this.m_txtBack.AutoSize = false;
-            this.m_txtBack.Background = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
+            this.m_txtBack.Background = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_txtBack.BlinkDynamicsValue = false;
             this.m_txtBack.Bold = true;
-            this.m_txtBack.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_txtBack.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_txtBack.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_txtBack.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_txtBack.DelayMouseInputPeriod = 0;
             this.m_txtBack.EnabledDynamicsValue = true;
             this.m_txtBack.FontFamily = "Arial Unicode MS";
             this.m_txtBack.FontSizePixels = 11;
-            this.m_txtBack.Foreground = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
+            this.m_txtBack.Foreground = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_txtBack.Height = 52;
             this.m_txtBack.Left = 548;
             this.m_txtBack.MultiLine = true;
@@ -671,11 +671,11 @@ namespace Neo.ApplicationFramework.Generated
             // 
             // AnalogNumericChannel
             // 
-            this.m_AnalogNumericChannel.Background = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
+            this.m_AnalogNumericChannel.Background = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AnalogNumericChannel.BlinkDynamicsValue = false;
             this.m_AnalogNumericChannel.Bold = true;
-            this.m_AnalogNumericChannel.BorderBrush = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None)));
-            this.m_AnalogNumericChannel.BorderThickness = ((global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF)(new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumericChannel.BorderBrush = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AnalogNumericChannel.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumericChannel.DelayMouseInputPeriod = 0;
             this.m_AnalogNumericChannel.EnabledDynamicsValue = true;
             this.m_AnalogNumericChannel.FontFamily = "Arial Unicode MS";
