@@ -106,7 +106,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtMaxADC));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtMaxADC);
 			}
 		}
 		
@@ -115,7 +115,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtMinADC));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtMinADC);
 			}
 		}
 		
@@ -124,7 +124,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text13));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text13);
 			}
 		}
 		
@@ -133,7 +133,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text3));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text3);
 			}
 		}
 		
@@ -142,7 +142,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text1));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text1);
 			}
 		}
 		
@@ -151,7 +151,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text5));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text5);
 			}
 		}
 		
@@ -160,7 +160,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtCalMin));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtCalMin);
 			}
 		}
 		
@@ -169,7 +169,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text7));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text7);
 			}
 		}
 		
@@ -178,7 +178,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtCalMax));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtCalMax);
 			}
 		}
 		
@@ -187,7 +187,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text8));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text8);
 			}
 		}
 		
@@ -196,7 +196,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text10));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text10);
 			}
 		}
 		
@@ -205,7 +205,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text11));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text11);
 			}
 		}
 		
@@ -214,7 +214,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric1));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric1);
 			}
 		}
 		
@@ -223,7 +223,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2);
 			}
 		}
 		
@@ -232,7 +232,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric3));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric3);
 			}
 		}
 		
@@ -241,7 +241,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric4));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric4);
 			}
 		}
 		
@@ -250,7 +250,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric5));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric5);
 			}
 		}
 		
@@ -259,7 +259,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text12));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text12);
 			}
 		}
 		
@@ -271,7 +271,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_numCurrentCounts_Hidden));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_numCurrentCounts_Hidden);
 			}
 		}
 		
@@ -280,7 +280,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text4));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text4);
 			}
 		}
 		
@@ -289,7 +289,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnNext));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnNext);
 			}
 		}
 		
@@ -298,7 +298,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnPrevious));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnPrevious);
 			}
 		}
 		
@@ -307,7 +307,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtBack));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtBack);
 			}
 		}
 		
@@ -316,7 +316,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtSet));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_txtSet);
 			}
 		}
 		
@@ -329,7 +329,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			get
 			{
-			   return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumericChannel));
+			   return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumericChannel);
 			}
 		}
 		

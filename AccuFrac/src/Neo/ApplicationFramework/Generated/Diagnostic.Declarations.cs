@@ -1073,7 +1073,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle19)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle19);
             }
         }
         /// <summary>
@@ -1084,7 +1084,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle20)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle20);
             }
         }
         /// <summary>
@@ -1095,7 +1095,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle);
             }
         }
         /// <summary>
@@ -1106,7 +1106,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle18)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle18);
             }
         }
         /// <summary>
@@ -1117,7 +1117,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle17)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle17);
             }
         }
         /// <summary>
@@ -1128,7 +1128,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle16)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle16);
             }
         }
         /// <summary>
@@ -1139,7 +1139,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle15)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle15);
             }
         }
         /// <summary>
@@ -1150,7 +1150,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle14)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle14);
             }
         }
         /// <summary>
@@ -1161,7 +1161,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle13)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle13);
             }
         }
         /// <summary>
@@ -1172,7 +1172,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle11)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle11);
             }
         }
         /// <summary>
@@ -1183,7 +1183,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle12)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle12);
             }
         }
         /// <summary>
@@ -1194,7 +1194,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle8)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle8);
             }
         }
         /// <summary>
@@ -1205,7 +1205,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle1)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle1);
             }
         }
         /// <summary>
@@ -1216,7 +1216,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle10)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle10);
             }
         }
         /// <summary>
@@ -1227,7 +1227,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle9)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle9);
             }
         }
         /// <summary>
@@ -1238,7 +1238,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle6)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle6);
             }
         }
         /// <summary>
@@ -1249,7 +1249,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle3)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle3);
             }
         }
         /// <summary>
@@ -1260,7 +1260,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle2)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle2);
             }
         }
         /// <summary>
@@ -1271,7 +1271,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle4)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle4);
             }
         }
         /// <summary>
@@ -1282,7 +1282,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle5)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle5);
             }
         }
         /// <summary>
@@ -1293,7 +1293,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.LineCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.LineCFAdapter>(this.m_Line1)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.LineCFAdapter>(this.m_Line1);
             }
         }
         /// <summary>
@@ -1304,7 +1304,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text2)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text2);
             }
         }
         /// <summary>
@@ -1315,7 +1315,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text3)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text3);
             }
         }
         /// <summary>
@@ -1326,7 +1326,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text4)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text4);
             }
         }
         /// <summary>
@@ -1337,7 +1337,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric1)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric1);
             }
         }
         /// <summary>
@@ -1348,7 +1348,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric2)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric2);
             }
         }
         /// <summary>
@@ -1359,7 +1359,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text5)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text5);
             }
         }
         /// <summary>
@@ -1370,7 +1370,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric3)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AnalogNumeric3);
             }
         }
         /// <summary>
@@ -1381,7 +1381,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text7)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text7);
             }
         }
         /// <summary>
@@ -1392,7 +1392,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text8)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text8);
             }
         }
         /// <summary>
@@ -1403,7 +1403,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text9)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text9);
             }
         }
         /// <summary>
@@ -1414,7 +1414,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text10)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text10);
             }
         }
         /// <summary>
@@ -1425,7 +1425,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text11)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text11);
             }
         }
         /// <summary>
@@ -1436,7 +1436,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text12)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text12);
             }
         }
         /// <summary>
@@ -1447,7 +1447,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                return ((global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text13)));
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text13);
             }
         }
         #endregion
