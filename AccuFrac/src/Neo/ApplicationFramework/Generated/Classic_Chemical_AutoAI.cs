@@ -1318,16 +1318,16 @@ namespace Neo.ApplicationFramework.Generated
 		private void txtCalMin_MouseUp(object sender, MouseEventArgs e) 
 		{
 			//Get current value of tag (HMI Tag)
-			float adcValue = (float) (float)Globals.Tags.AutoAin_CurrentCounts_Hidden_Acc.Value;
+			float adcValue = (float)Globals.Tags.AutoAin_CurrentCounts_Hidden_Acc.Value;
 			//Set tag's value (HMI Tag)
-			Globals.Tags.AutoAin_MinAdcCounts_Acc.SetAnalog((System.Single)(adcValue));
+			Globals.Tags.AutoAin_MinAdcCounts_Acc.SetAnalog(adcValue);
 		}
 		private void txtCalMax_MouseUp(object sender, MouseEventArgs e) 
 		{
 			//Get current value of tag (HMI Tag)
-			float adcValue = (float) (float)Globals.Tags.AutoAin_CurrentCounts_Hidden_Acc.Value;
+			float adcValue = (float)Globals.Tags.AutoAin_CurrentCounts_Hidden_Acc.Value;
 			//Set tag's value (HMI Tag)
-			Globals.Tags.AutoAin_MaxAdcCounts_Acc.SetAnalog((System.Single)(adcValue));
+			Globals.Tags.AutoAin_MaxAdcCounts_Acc.SetAnalog(adcValue);
 		}
 		private void btnNext_Click(object sender, EventArgs e) 
 		{

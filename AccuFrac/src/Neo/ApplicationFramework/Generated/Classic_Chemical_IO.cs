@@ -245,7 +245,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text5.BlinkDynamicsValue = false;
             this.m_Text5.Bold = true;
             this.m_Text5.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-            this.m_Text5.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1D)), ((double)(1D)), ((double)(1D)), ((double)(1D)));
+            this.m_Text5.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Text5.DelayMouseInputPeriod = 0;
             this.m_Text5.EnabledDynamicsValue = true;
             this.m_Text5.FontFamily = "Arial Unicode MS";
@@ -268,7 +268,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text4.BlinkDynamicsValue = false;
             this.m_Text4.Bold = true;
             this.m_Text4.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-            this.m_Text4.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1D)), ((double)(1D)), ((double)(1D)), ((double)(1D)));
+            this.m_Text4.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Text4.DelayMouseInputPeriod = 0;
             this.m_Text4.EnabledDynamicsValue = true;
             this.m_Text4.FontFamily = "Arial Unicode MS";
@@ -291,7 +291,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text7.BlinkDynamicsValue = false;
             this.m_Text7.Bold = true;
             this.m_Text7.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-            this.m_Text7.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1D)), ((double)(1D)), ((double)(1D)), ((double)(1D)));
+            this.m_Text7.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Text7.DelayMouseInputPeriod = 0;
             this.m_Text7.EnabledDynamicsValue = true;
             this.m_Text7.FontFamily = "Arial Unicode MS";
@@ -314,7 +314,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text9.BlinkDynamicsValue = false;
             this.m_Text9.Bold = true;
             this.m_Text9.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-            this.m_Text9.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1D)), ((double)(1D)), ((double)(1D)), ((double)(1D)));
+            this.m_Text9.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Text9.DelayMouseInputPeriod = 0;
             this.m_Text9.EnabledDynamicsValue = true;
             this.m_Text9.FontFamily = "Arial Unicode MS";
@@ -337,7 +337,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_txtAin.BlinkDynamicsValue = false;
             this.m_txtAin.Bold = true;
             this.m_txtAin.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-            this.m_txtAin.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1D)), ((double)(1D)), ((double)(1D)), ((double)(1D)));
+            this.m_txtAin.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_txtAin.DelayMouseInputPeriod = 0;
             this.m_txtAin.EnabledDynamicsValue = true;
             this.m_txtAin.FontFamily = "Arial Unicode MS";
@@ -360,7 +360,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text3.BlinkDynamicsValue = false;
             this.m_Text3.Bold = true;
             this.m_Text3.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-            this.m_Text3.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1D)), ((double)(1D)), ((double)(1D)), ((double)(1D)));
+            this.m_Text3.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Text3.DelayMouseInputPeriod = 0;
             this.m_Text3.EnabledDynamicsValue = true;
             this.m_Text3.FontFamily = "Arial Unicode MS";
@@ -403,7 +403,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_txtBack.BlinkDynamicsValue = false;
             this.m_txtBack.Bold = true;
             this.m_txtBack.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
-            this.m_txtBack.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1D)), ((double)(1D)), ((double)(1D)), ((double)(1D)));
+            this.m_txtBack.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_txtBack.DelayMouseInputPeriod = 0;
             this.m_txtBack.EnabledDynamicsValue = true;
             this.m_txtBack.FontFamily = "Arial Unicode MS";

@@ -456,12 +456,12 @@ namespace Neo.ApplicationFramework.Generated
         private void txtCalMin_MouseUp(object sender, EventArgs e)
         {
             float adcValue = (float)Globals.Tags.AutoAin_CurrentCounts_Hidden_Adc.Value;
-            Globals.Tags.AutoAin_MinAdcCounts_Adc.SetAnalog((System.Single)(adcValue));
+            Globals.Tags.AutoAin_MinAdcCounts_Adc.SetAnalog(adcValue);
         }
         private void txtCalMax_MouseUp(object sender, EventArgs e)
         {
             float adcValue = (float)Globals.Tags.AutoAin_CurrentCounts_Hidden_Adc.Value;
-            Globals.Tags.AutoAin_MaxAdcCounts_Adc.SetAnalog((System.Single)(adcValue));
+            Globals.Tags.AutoAin_MaxAdcCounts_Adc.SetAnalog(adcValue);
         }
         private void btnNext_MouseUp(object sender, EventArgs e)
         {

@@ -241,7 +241,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Text3.BlinkDynamicsValue = false;
             this.m_Text3.Bold = true;
             this.m_Text3.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            this.m_Text3.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)));
+            this.m_Text3.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Text3.DelayMouseInputPeriod = 0;
             this.m_Text3.EnabledDynamicsValue = true;
             this.m_Text3.FontFamily = "Arial Unicode MS";
@@ -264,7 +264,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_AnalogNumeric6.BlinkDynamicsValue = false;
             this.m_AnalogNumeric6.Bold = true;
             this.m_AnalogNumeric6.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            this.m_AnalogNumeric6.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)));
+            this.m_AnalogNumeric6.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumeric6.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric6.EnabledDynamicsValue = true;
             this.m_AnalogNumeric6.FontFamily = "Arial Unicode MS";
@@ -341,7 +341,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_btnNext.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
             this.m_btnNext.BlinkDynamicsValue = false;
             this.m_btnNext.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            this.m_btnNext.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)));
+            this.m_btnNext.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_btnNext.DelayMouseInputPeriod = 0;
             this.m_btnNext.EnabledDynamicsValue = true;
             this.m_btnNext.FontSizePixels = 10;
@@ -371,7 +371,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_btnPrevious.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
             this.m_btnPrevious.BlinkDynamicsValue = false;
             this.m_btnPrevious.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            this.m_btnPrevious.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)));
+            this.m_btnPrevious.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_btnPrevious.DelayMouseInputPeriod = 0;
             this.m_btnPrevious.EnabledDynamicsValue = true;
             this.m_btnPrevious.FontSizePixels = 10;
@@ -404,7 +404,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_txtBack.BlinkDynamicsValue = false;
             this.m_txtBack.Bold = true;
             this.m_txtBack.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            this.m_txtBack.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)));
+            this.m_txtBack.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_txtBack.DelayMouseInputPeriod = 0;
             this.m_txtBack.EnabledDynamicsValue = true;
             this.m_txtBack.FontFamily = "Arial Unicode MS";
@@ -428,7 +428,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_AnalogNumericChannel.BlinkDynamicsValue = false;
             this.m_AnalogNumericChannel.Bold = true;
             this.m_AnalogNumericChannel.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            this.m_AnalogNumericChannel.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(((double)(1)), ((double)(1)), ((double)(1)), ((double)(1)));
+            this.m_AnalogNumericChannel.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AnalogNumericChannel.DelayMouseInputPeriod = 0;
             this.m_AnalogNumericChannel.EnabledDynamicsValue = true;
             this.m_AnalogNumericChannel.FontFamily = "Arial Unicode MS";
@@ -632,12 +632,12 @@ namespace Neo.ApplicationFramework.Generated
         private void ApplyLanguageInternal()
         {
             MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Classic_Density_DI));
-            this.m_Text1.Text = ((string)(resources.GetText("Classic_Density_DI.Text1.Text", "DIGITAL INPUT")));
-            this.m_Text3.Text = ((string)(resources.GetText("Classic_Density_DI.Text3.Text", "AVERAGE COUNTS")));
-            this.m_Text4.Text = ((string)(resources.GetText("Classic_Density_DI.Text4.Text", "STATE:")));
-            this.m_Text5.Text = ((string)(resources.GetText("Classic_Density_DI.Text5.Text", "0")));
-            this.m_Text9.Text = ((string)(resources.GetText("Classic_Density_DI.Text9.Text", "AUTOMATIC DENSITY CONTROL")));
-            this.m_txtBack.Text = ((string)(resources.GetText("Classic_Density_DI.txtBack.Text", "BACK")));
+            this.m_Text1.Text = resources.GetText("Classic_Density_DI.Text1.Text", "DIGITAL INPUT");
+            this.m_Text3.Text = resources.GetText("Classic_Density_DI.Text3.Text", "AVERAGE COUNTS");
+            this.m_Text4.Text = resources.GetText("Classic_Density_DI.Text4.Text", "STATE:");
+            this.m_Text5.Text = resources.GetText("Classic_Density_DI.Text5.Text", "0");
+            this.m_Text9.Text = resources.GetText("Classic_Density_DI.Text9.Text", "AUTOMATIC DENSITY CONTROL");
+            this.m_txtBack.Text = resources.GetText("Classic_Density_DI.txtBack.Text", "BACK");
             Neo.ApplicationFramework.Common.MultiLanguage.MultiLanguageCFExtension.ApplyResourcesOnForm(this);
         }
         
@@ -732,8 +732,8 @@ namespace Neo.ApplicationFramework.Generated
             // buttons cannot step from in the usual way. For example, a stored 0 or 17 becomes 1,
             // while 5 is left unchanged. Only the range is enforced here; the value is not
             // otherwise adjusted.
-            if (((bool)(Globals.Tags.Din_Channel_Adc.Value < ((VariantValue)((ushort)(1)))))
-                || ((bool)(Globals.Tags.Din_Channel_Adc.Value > ((VariantValue)((ushort)(16))))))
+            if (Globals.Tags.Din_Channel_Adc.Value < ((VariantValue)((ushort)(1)))
+                || Globals.Tags.Din_Channel_Adc.Value > ((VariantValue)((ushort)(16))))
             {
                 Globals.Tags.Din_Channel_Adc.Value = ((VariantValue)((ushort)(1)));
             }
@@ -750,7 +750,7 @@ namespace Neo.ApplicationFramework.Generated
             // to 1. So 15 becomes 16, and 16 becomes 1. The upper limit has to match MaxValue = 16
             // on the channel field and the check in the Opened handler, or the buttons and the
             // field will disagree about the range.
-            if (((bool)(Globals.Tags.Din_Channel_Adc.Value < ((VariantValue)((ushort)(16))))))
+            if (Globals.Tags.Din_Channel_Adc.Value < ((VariantValue)((ushort)(16))))
             {
                 // The increment works on the tag's VariantValue in place. Because the guard caps
                 // the value below 16 first, the result can be at most 16.
@@ -772,7 +772,7 @@ namespace Neo.ApplicationFramework.Generated
             // Previous is the mirror of Next: values above 1 go down by one, and 1, or anything
             // below it, wraps to 16. So 2 becomes 1, and 1 becomes 16. The same 1..16 bounds must
             // be kept here as in the Next handler and the Opened handler.
-            if (((bool)(Globals.Tags.Din_Channel_Adc.Value > ((VariantValue)((ushort)(1))))))
+            if (Globals.Tags.Din_Channel_Adc.Value > ((VariantValue)((ushort)(1))))
             {
                 // Because of the guard, this decrement only runs on values of 2 or more, so the
                 // result never drops below 1.

@@ -103,7 +103,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Line1.BlinkDynamicsValue = false;
             this.m_Line1.DelayMouseInputPeriod = 0;
             this.m_Line1.EnabledDynamicsValue = true;
-            this.m_Line1.Fill = ((Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF)(null));
+            this.m_Line1.Fill = null;
             this.m_Line1.Name = "m_Line1";
             this.m_Line1.ScreenOwnerName = "Classic_Menu";
             this.m_Line1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Solid);

@@ -63,8 +63,8 @@ namespace Neo.ApplicationFramework.Generated
             // ApplyLanguageInitialize checks, and it creates the labels that the handlers below
             // are attached to.
             this.InitializeComponent();
-            ((Neo.ApplicationFramework.Controls.Script.ControlCFAdapter)(this.txtSerial)).MouseUp += new System.Windows.Forms.MouseEventHandler(this.txtSerial_MouseUp);
-            ((Neo.ApplicationFramework.Controls.Script.ControlCFAdapter)(this.txtAddress)).MouseUp += new System.Windows.Forms.MouseEventHandler(this.txtAddress_MouseUp);
+            this.txtSerial.MouseUp += new System.Windows.Forms.MouseEventHandler(this.txtSerial_MouseUp);
+            this.txtAddress.MouseUp += new System.Windows.Forms.MouseEventHandler(this.txtAddress_MouseUp);
             this.m_Text6.MouseUp += new System.EventHandler(this.m_Text6_Action_MouseUp);
             this.ApplyLanguageInitialize();
         }
@@ -618,7 +618,7 @@ namespace Neo.ApplicationFramework.Generated
             // 3 or above, including values outside the range, resets straight to 0. Changing the
             // number of formats means changing the 3 here and the SerialFormat message library
             // group that m_Text5 displays.
-            if ((bool)(Globals.Tags.Net_SerialOutput.Value < 3))
+            if (Globals.Tags.Net_SerialOutput.Value < 3)
             {
                 Globals.Tags.Net_SerialOutput.Value++;
                 return;
@@ -631,7 +631,7 @@ namespace Neo.ApplicationFramework.Generated
             // Steps the address 240→241→242→243→240. Values below 240 are incremented one per tap
             // rather than jumping into range. For example, 238 becomes 239 and then 240. Values of
             // 243 or above wrap to 240.
-            if ((bool)(Globals.Tags.Net_Address.Value < 243))
+            if (Globals.Tags.Net_Address.Value < 243)
             {
                 Globals.Tags.Net_Address.Value++;
                 return;

@@ -809,7 +809,7 @@ namespace Neo.ApplicationFramework.Generated
 		}
 		// screen event handler
 		void Density_Calibration_Opened(object sender, EventArgs e) {
-			Globals.Tags.Global_CurrentScreen.Value = (VariantValue)(6);
+			Globals.Tags.Global_CurrentScreen.Value = 6;
         }
 
         void btnMax_Click(object sender, EventArgs e)
