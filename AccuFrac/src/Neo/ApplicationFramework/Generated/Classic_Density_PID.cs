@@ -633,9 +633,7 @@ namespace Neo.ApplicationFramework.Generated
 			var instanceList = new List<AliasInstanceCF>(1);
 			instanceList.Add(this.CreateInstanceData_Default());
 
-			AliasInstancesCF aliasInstancesCF = new AliasInstancesCF() { Instances = instanceList.ToArray() };
-
-			return aliasInstancesCF;
+			return new AliasInstancesCF() { Instances = instanceList.ToArray() };
 		}
 
 		/// <summary>
@@ -652,12 +650,11 @@ namespace Neo.ApplicationFramework.Generated
 			// Any modification made to this method will be replaced the next time
 			// this screen is edited.
 
-			var aliasInstance = new AliasInstanceCF()
+			return new AliasInstanceCF()
 			{
 				Name = "Default",
 				Values = new AliasValueCF[0]
 			};
-			return aliasInstance;
 		}
 		protected override void BindAliases()
 		{
