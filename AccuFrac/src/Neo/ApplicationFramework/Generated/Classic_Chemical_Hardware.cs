@@ -557,7 +557,7 @@ namespace Neo.ApplicationFramework.Generated
             m_Text.VisibleDynamicsValue = true;
             m_Text.Width = 114;
             m_Text.WordWrap = true;
-            this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)(0);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.IsCacheable = true;
             this.Location = new System.Drawing.Point(0, 0);
