@@ -732,10 +732,10 @@ namespace Neo.ApplicationFramework.Generated
             // buttons cannot step from in the usual way. For example, a stored 0 or 17 becomes 1,
             // while 5 is left unchanged. Only the range is enforced here; the value is not
             // otherwise adjusted.
-            if (Globals.Tags.Din_Channel_Adc.Value < ((VariantValue)((ushort)(1)))
-                || Globals.Tags.Din_Channel_Adc.Value > ((VariantValue)((ushort)(16))))
+            if (Globals.Tags.Din_Channel_Adc.Value < 1
+                || Globals.Tags.Din_Channel_Adc.Value > 16)
             {
-                Globals.Tags.Din_Channel_Adc.Value = ((VariantValue)((ushort)(1)));
+                Globals.Tags.Din_Channel_Adc.Value = 1;
             }
         }
         
@@ -750,7 +750,7 @@ namespace Neo.ApplicationFramework.Generated
             // to 1. So 15 becomes 16, and 16 becomes 1. The upper limit has to match MaxValue = 16
             // on the channel field and the check in the Opened handler, or the buttons and the
             // field will disagree about the range.
-            if (Globals.Tags.Din_Channel_Adc.Value < ((VariantValue)((ushort)(16))))
+            if (Globals.Tags.Din_Channel_Adc.Value < 16)
             {
                 // The increment works on the tag's VariantValue in place. Because the guard caps
                 // the value below 16 first, the result can be at most 16.
@@ -758,7 +758,7 @@ namespace Neo.ApplicationFramework.Generated
             }
             else
             {
-                Globals.Tags.Din_Channel_Adc.Value = ((VariantValue)((ushort)(1)));
+                Globals.Tags.Din_Channel_Adc.Value = 1;
             }
         }
         
@@ -772,7 +772,7 @@ namespace Neo.ApplicationFramework.Generated
             // Previous is the mirror of Next: values above 1 go down by one, and 1, or anything
             // below it, wraps to 16. So 2 becomes 1, and 1 becomes 16. The same 1..16 bounds must
             // be kept here as in the Next handler and the Opened handler.
-            if (Globals.Tags.Din_Channel_Adc.Value > ((VariantValue)((ushort)(1))))
+            if (Globals.Tags.Din_Channel_Adc.Value > 1)
             {
                 // Because of the guard, this decrement only runs on values of 2 or more, so the
                 // result never drops below 1.
@@ -780,7 +780,7 @@ namespace Neo.ApplicationFramework.Generated
             }
             else
             {
-                Globals.Tags.Din_Channel_Adc.Value = ((VariantValue)((ushort)(16)));
+                Globals.Tags.Din_Channel_Adc.Value = 16;
             }
         }
         #endregion
