@@ -28,11 +28,11 @@ namespace Neo.ApplicationFramework.Generated
                 firstTime = false;
                 if (activeTimer != null)
                     activeTimer.Dispose();
-                g_Timer = new Timer();
-                g_Timer.Tick += this.TimerEvent;
-                g_Timer.Interval = 500;
-                g_Timer.Enabled = true;
-                activeTimer = g_Timer;
+                refreshTimer = new Timer();
+                refreshTimer.Tick += this.TimerEvent;
+                refreshTimer.Interval = 500;
+                refreshTimer.Enabled = true;
+                activeTimer = refreshTimer;
             }
         }
 
