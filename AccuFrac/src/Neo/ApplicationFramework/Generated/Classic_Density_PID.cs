@@ -630,12 +630,10 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// This screen has exactly one alias instance, named Default, and it holds no alias
 			// values.
-			var aliasInstanceCList = new List<AliasInstanceCF>(1);
-			aliasInstanceCList.Add(this.CreateInstanceData_Default());
+			var instanceList = new List<AliasInstanceCF>(1);
+			instanceList.Add(this.CreateInstanceData_Default());
 
-			AliasInstancesCF aliasInstancesCF = new AliasInstancesCF() { Instances = aliasInstanceCList.ToArray() };
-
-			return aliasInstancesCF;
+			return new AliasInstancesCF() { Instances = instanceList.ToArray() };
 		}
 
 		/// <summary>
@@ -652,12 +650,11 @@ namespace Neo.ApplicationFramework.Generated
 			// Any modification made to this method will be replaced the next time
 			// this screen is edited.
 
-			var aliasInstance = new AliasInstanceCF()
+			return new AliasInstanceCF()
 			{
 				Name = "Default",
 				Values = new AliasValueCF[0]
 			};
-			return aliasInstance;
 		}
 		protected override void BindAliases()
 		{
