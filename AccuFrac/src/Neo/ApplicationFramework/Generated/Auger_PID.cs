@@ -63,7 +63,7 @@ namespace Neo.ApplicationFramework.Generated
 		#endregion
 		
 		#region Methods
-		private void Auger_Calibration_Opened(object sender, EventArgs e)
+		private void Auger_PID_Opened(object sender, EventArgs e)
 		{
 			// Screen number 6 is written to the global current-screen tag every time this screen
 			// opens, not only the first time.
@@ -106,7 +106,7 @@ namespace Neo.ApplicationFramework.Generated
 
      		// Opened is handled instead of the constructor for per-visit setup because the screen
      		// is cacheable and may be shown again without being rebuilt.
-     		this.Adapter.Opened += new EventHandler(Auger_Calibration_Opened);
+     		this.Adapter.Opened += new EventHandler(Auger_PID_Opened);
 			this.m_Picture5.MouseUp += new EventHandler(this.m_Picture5_Action_MouseUp);
 			this.m_Text15.MouseUp += new EventHandler(this.m_Text15_Action_MouseUp);
 			ApplyLanguageInitialize();

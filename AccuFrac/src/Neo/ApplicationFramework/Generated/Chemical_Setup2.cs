@@ -69,7 +69,7 @@ namespace Neo.ApplicationFramework.Generated
 			btnChem4.Click += new EventHandler(btnChem4_Click);
 			btnChem5.Click += new EventHandler(btnChem5_Click);
 			btnChem6.Click += new EventHandler(btnChem6_Click);
-			Adapter.Opened += new EventHandler(Chemical_Setup_Opened);
+			Adapter.Opened += new EventHandler(Chemical_Setup2_Opened);
 			m_btnBack.MouseUp += new EventHandler(m_btnBack_Action_MouseUp);
 			m_lblBack.MouseUp += new EventHandler(m_lblBack_Action_MouseUp);
 
@@ -1647,7 +1647,7 @@ namespace Neo.ApplicationFramework.Generated
 
 		#region Event Handling
 		
-		private void Chemical_Setup_Opened(object sender, System.EventArgs e)
+		private void Chemical_Setup2_Opened(object sender, System.EventArgs e)
 		{
 		}
 		
