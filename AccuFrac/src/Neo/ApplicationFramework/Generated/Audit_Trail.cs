@@ -285,13 +285,13 @@ namespace Neo.ApplicationFramework.Generated
 			IDatabaseImportExportService importExportService  = ServiceContainerCF.GetService<IDatabaseImportExportService>();
 			Neo.ApplicationFramework.Interfaces.FileDirectory storageType = Neo.ApplicationFramework.Interfaces.FileDirectory.RecipeFolder;
 			string tableName = "AuditLog";
-			string scriptTitle = "AuditLog";
-			string excelsheetname = "Audit Trail";
+			string fileName = "AuditLog";
+			string sheetName = "Audit Trail";
 			 
 			// Reads the AuditLog table from AuditTrail.sdf and writes it as sheet "Audit Trail"
 			// into the recipe folder. The flag arguments are positional, so their order must match
 			// the Export signature.
-			importExportService.Export("AuditTrail.sdf",tableName,storageType,excelsheetname,scriptTitle,"",false,true,false,true,false);
+			importExportService.Export("AuditTrail.sdf",tableName,storageType,sheetName,fileName,"",false,true,false,true,false);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
