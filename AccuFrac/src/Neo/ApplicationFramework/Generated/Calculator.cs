@@ -1710,7 +1710,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
             // The number entered next is the exponent: 3 xⁿ 4 = gives 81.
             btnEquals_Click(sender, e);
             stack = this.GetDisplayValue();
-            lastOp = Calculator.Operator.Exponeniate;
+            lastOp = Calculator.Operator.Exponentiate;
             clearDisplay = true;
         }
         
@@ -1820,7 +1820,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
                         SetDisplayValue(stack);
                     }
                     break;
-                case Calculator.Operator.Exponeniate:
+                case Calculator.Operator.Exponentiate:
                     // The power is computed in double, so the result has double precision only.
                     // For example, 2 xⁿ 10 = gives 1024.
                     double power = System.Math.Pow(((double)(stack)), ((double)(num)));
@@ -1852,7 +1852,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
             
             Divide = 4,
             
-            Exponeniate = 5,
+            Exponentiate = 5,
         }
     }
 }
