@@ -950,9 +950,9 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         protected override AliasInstancesCF CreateInstanceData()
         {
-            List<AliasInstanceCF> globalInstances = new List<AliasInstanceCF>(1);
-            globalInstances.Add(CreateInstanceData_Default());
-            return new AliasInstancesCF() { Instances=globalInstances.ToArray() };
+            List<AliasInstanceCF> instances = new List<AliasInstanceCF>(1);
+            instances.Add(CreateInstanceData_Default());
+            return new AliasInstancesCF() { Instances=instances.ToArray() };
         }
         private AliasInstanceCF CreateInstanceData_Default()
         {

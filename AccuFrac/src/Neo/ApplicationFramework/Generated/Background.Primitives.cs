@@ -64,11 +64,11 @@ namespace Neo.ApplicationFramework.Generated
 		/// </summary>
 		protected override AliasInstancesCF CreateInstanceData()
 		{
-			List<AliasInstanceCF> v_instanceDatas = new List<AliasInstanceCF>(1);
-			v_instanceDatas.Add(CreateInstanceData_Default());
+			List<AliasInstanceCF> instances = new List<AliasInstanceCF>(1);
+			instances.Add(CreateInstanceData_Default());
 			return new AliasInstancesCF
 			{
-				Instances = v_instanceDatas.ToArray()
+				Instances = instances.ToArray()
 			};
 		}
 

@@ -798,9 +798,9 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         protected override Neo.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF CreateInstanceData()
         {
-            List<AliasInstanceCF> instancecollections = new List<AliasInstanceCF>(1);
-            instancecollections.Add(this.CreateInstanceData_Default());
-            return new AliasInstancesCF() {Instances=instancecollections.ToArray()};
+            List<AliasInstanceCF> instances = new List<AliasInstanceCF>(1);
+            instances.Add(this.CreateInstanceData_Default());
+            return new AliasInstancesCF() {Instances=instances.ToArray()};
         }
         
         private AliasInstanceCF CreateInstanceData_Default()
