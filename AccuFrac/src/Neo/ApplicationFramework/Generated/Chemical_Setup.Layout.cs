@@ -51,17 +51,17 @@ namespace Neo.ApplicationFramework.Generated
         Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF mapper6 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
         Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF interval11 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
         Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF interval12 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagegroupmapper1 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver1 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
             Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper mapper7 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagegroupmapper2 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver2 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
             Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper mapper8 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagegroupmapper3 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver3 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
             Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper mapper9 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagegroupmapper4 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver4 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
             Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper mapper10 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagegroupmapper5 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver5 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
             Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper mapper11 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagegroupmapper6 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver6 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
             Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper mapper12 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
         this.m_ComboBox2 = new Neo.ApplicationFramework.Controls.Controls.ComboBox();
         this.m_ComboBox4 = new Neo.ApplicationFramework.Controls.Controls.ComboBox();
@@ -721,7 +721,7 @@ namespace Neo.ApplicationFramework.Generated
         this.m_btnChem1.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
         this.m_btnChem1.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
         this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupName = "AutoManualStatus";
-        this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = messagegroupmapper1;
+        this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = messagelibrarygroupresolver1;
         this.m_btnChem1.DelayMouseInputPeriod = 0;
         this.m_btnChem1.EnabledDynamicsValue = true;
         this.m_btnChem1.FontFamily = "Arial Unicode MS";
@@ -752,7 +752,7 @@ namespace Neo.ApplicationFramework.Generated
         this.m_btnChem2.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
         this.m_btnChem2.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
         this.messagelibrarydynamicsconvertercf2.MessageLibraryGroupName = "AutoManualStatus";
-        this.messagelibrarydynamicsconvertercf2.MessageLibraryGroupResolver = messagegroupmapper2;
+        this.messagelibrarydynamicsconvertercf2.MessageLibraryGroupResolver = messagelibrarygroupresolver2;
         this.m_btnChem2.DelayMouseInputPeriod = 0;
         this.m_btnChem2.EnabledDynamicsValue = true;
         this.m_btnChem2.FontFamily = "Arial Unicode MS";
@@ -783,7 +783,7 @@ namespace Neo.ApplicationFramework.Generated
         this.m_btnChem3.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
         this.m_btnChem3.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
         this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupName = "AutoManualStatus";
-        this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupResolver = messagegroupmapper3;
+        this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupResolver = messagelibrarygroupresolver3;
         this.m_btnChem3.DelayMouseInputPeriod = 0;
         this.m_btnChem3.EnabledDynamicsValue = true;
         this.m_btnChem3.FontFamily = "Arial Unicode MS";
@@ -814,7 +814,7 @@ namespace Neo.ApplicationFramework.Generated
         this.m_btnChem4.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
         this.m_btnChem4.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
         this.messagelibrarydynamicsconvertercf4.MessageLibraryGroupName = "AutoManualStatus";
-        this.messagelibrarydynamicsconvertercf4.MessageLibraryGroupResolver = messagegroupmapper4;
+        this.messagelibrarydynamicsconvertercf4.MessageLibraryGroupResolver = messagelibrarygroupresolver4;
         this.m_btnChem4.DelayMouseInputPeriod = 0;
         this.m_btnChem4.EnabledDynamicsValue = true;
         this.m_btnChem4.FontFamily = "Arial Unicode MS";
@@ -845,7 +845,7 @@ namespace Neo.ApplicationFramework.Generated
         this.m_btnChem5.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
         this.m_btnChem5.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
         this.messagelibrarydynamicsconvertercf5.MessageLibraryGroupName = "AutoManualStatus";
-        this.messagelibrarydynamicsconvertercf5.MessageLibraryGroupResolver = messagegroupmapper5;
+        this.messagelibrarydynamicsconvertercf5.MessageLibraryGroupResolver = messagelibrarygroupresolver5;
         this.m_btnChem5.DelayMouseInputPeriod = 0;
         this.m_btnChem5.EnabledDynamicsValue = true;
         this.m_btnChem5.FontFamily = "Arial Unicode MS";
@@ -876,7 +876,7 @@ namespace Neo.ApplicationFramework.Generated
         this.m_btnChem6.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
         this.m_btnChem6.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
         this.messagelibrarydynamicsconvertercf6.MessageLibraryGroupName = "AutoManualStatus";
-        this.messagelibrarydynamicsconvertercf6.MessageLibraryGroupResolver = messagegroupmapper6;
+        this.messagelibrarydynamicsconvertercf6.MessageLibraryGroupResolver = messagelibrarygroupresolver6;
         this.m_btnChem6.DelayMouseInputPeriod = 0;
         this.m_btnChem6.EnabledDynamicsValue = true;
         this.m_btnChem6.FontFamily = "Arial Unicode MS";

@@ -115,10 +115,10 @@ namespace Neo.ApplicationFramework.Generated
         {
 			this.m_channelLabelConverter = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
 			this.m_sensorTypeConverter = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
-			Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver resource13 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
-			Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver resource14 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
-			Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper resource15 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper resource16 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver sensorTypeGroupResolver = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+			Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver channelLabelGroupResolver = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper nextSymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper previousSymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
 			this.m_Text12 = new Neo.ApplicationFramework.Controls.Controls.Label();
 			this.m_Text4 = new Neo.ApplicationFramework.Controls.Controls.Label();
 			this.m_Text1 = new Neo.ApplicationFramework.Controls.Controls.Label();
@@ -196,7 +196,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_Text4.Bold = true;
 			this.m_Text4.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
 			this.m_sensorTypeConverter.MessageLibraryGroupName = "SensorType";
-			this.m_sensorTypeConverter.MessageLibraryGroupResolver = resource13;
+			this.m_sensorTypeConverter.MessageLibraryGroupResolver = sensorTypeGroupResolver;
 			this.m_Text4.DelayMouseInputPeriod = 0;
 			this.m_Text4.EnabledDynamicsValue = true;
 			this.m_Text4.FontFamily = "Arial Unicode MS";
@@ -523,7 +523,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_Text13.BlinkDynamicsValue = false;
 			this.m_Text13.Bold = true;
 			this.m_channelLabelConverter.MessageLibraryGroupName = "AccAinLabels";
-			this.m_channelLabelConverter.MessageLibraryGroupResolver = resource14;
+			this.m_channelLabelConverter.MessageLibraryGroupResolver = channelLabelGroupResolver;
 			this.m_Text13.DelayMouseInputPeriod = 0;
 			this.m_Text13.EnabledDynamicsValue = true;
 			this.m_Text13.FontFamily = "Arial Unicode MS";
@@ -556,7 +556,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_btnNext.RequiresTransparency = true;
 			this.m_btnNext.ScreenOwnerName = "Classic_Chemical_AI2";
 			this.m_btnNext.SymbolHeight = 60;
-			this.m_btnNext.SymbolIntervalMapper = resource15;
+			this.m_btnNext.SymbolIntervalMapper = nextSymbolIntervalMapper;
 			this.m_btnNext.SymbolName = "nextx";
 			this.m_btnNext.SymbolTransparent = true;
 			this.m_btnNext.SymbolWidth = 60;
@@ -588,7 +588,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_btnPrevious.RequiresTransparency = true;
 			this.m_btnPrevious.ScreenOwnerName = "Classic_Chemical_AI2";
 			this.m_btnPrevious.SymbolHeight = 64;
-			this.m_btnPrevious.SymbolIntervalMapper = resource16;
+			this.m_btnPrevious.SymbolIntervalMapper = previousSymbolIntervalMapper;
 			this.m_btnPrevious.SymbolName = "previousx";
 			this.m_btnPrevious.SymbolWidth = 64;
 			this.m_btnPrevious.TextHeight = 12;
