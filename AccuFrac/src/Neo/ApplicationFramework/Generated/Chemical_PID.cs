@@ -1404,118 +1404,118 @@ namespace Neo.ApplicationFramework.Generated
 			// The limit caption is chosen by Tags.PIDChem_Type. The GPM, LPM and RPM labels are
 			// each visible only when the tag's value equals "UseGPM", "UseLPM" or "UseRPM". Any
 			// other value hides all three.
-			DynamicBinding dynamicbinding1 = new DynamicBinding("VisibleDynamicsValue", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, new BoolDynamicsConverterCF("UseLPM",((int)(BoolDynamicsConverterCF.DynamicsConversionMode.ValueEqualsString)))); 
+			DynamicBinding dynamicbinding1 = new DynamicBinding("VisibleDynamicsValue", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, new BoolDynamicsConverterCF("UseLPM",((int)(BoolDynamicsConverterCF.DynamicsConversionMode.ValueEqualsString)))); 
 			this.m_LimitLPM.DataBindings.Add(dynamicbinding1);
 			this.m_DynamicBindings.Add( dynamicbinding1 );
 			// Several captions read their font size from Tags.AugerPidGainFontSize, so a change to
 			// that tag resizes all of them together. The mode is Never, so the screen never writes
 			// the tag.
-			DynamicBinding dynamicbinding2 = new DynamicBinding("FontSizePixels", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
+			DynamicBinding dynamicbinding2 = new DynamicBinding("FontSizePixels", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
 			this.m_LimitRPM.DataBindings.Add(dynamicbinding2);
 			this.m_DynamicBindings.Add( dynamicbinding2 );
-			DynamicBinding dynamicbinding3 = new DynamicBinding("VisibleDynamicsValue", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, new BoolDynamicsConverterCF("UseRPM",((int)(BoolDynamicsConverterCF.DynamicsConversionMode.ValueEqualsString)))); 
+			DynamicBinding dynamicbinding3 = new DynamicBinding("VisibleDynamicsValue", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, new BoolDynamicsConverterCF("UseRPM",((int)(BoolDynamicsConverterCF.DynamicsConversionMode.ValueEqualsString)))); 
 			this.m_LimitRPM.DataBindings.Add(dynamicbinding3);
 			this.m_DynamicBindings.Add( dynamicbinding3 );
-			DynamicBinding dynamicbinding4 = new DynamicBinding("FontSizePixels", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
+			DynamicBinding dynamicbinding4 = new DynamicBinding("FontSizePixels", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
 			this.m_LimitLPM.DataBindings.Add(dynamicbinding4);
 			this.m_DynamicBindings.Add( dynamicbinding4 );
 			// OnPropertyChanged makes target, feedback, output, gains and limits two-way. A value
 			// entered in the field is written back to its PIDChem_* tag.
-			DynamicBinding dynamicbinding5 = new DynamicBinding("Value", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Setpoint")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
+			DynamicBinding dynamicbinding5 = new DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Setpoint"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
 			this.m_numTarget.DataBindings.Add(dynamicbinding5);
 			this.m_DynamicBindings.Add( dynamicbinding5 );
-			DynamicBinding dynamicbinding6 = new DynamicBinding("Value", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Feedback")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
+			DynamicBinding dynamicbinding6 = new DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Feedback"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
 			this.m_numFeedback.DataBindings.Add(dynamicbinding6);
 			this.m_DynamicBindings.Add( dynamicbinding6 );
-			DynamicBinding dynamicbinding7 = new DynamicBinding("Value", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_OutputPercent")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
+			DynamicBinding dynamicbinding7 = new DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_OutputPercent"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
 			this.m_AnalogNumeric1.DataBindings.Add(dynamicbinding7);
 			this.m_DynamicBindings.Add( dynamicbinding7 );
 			// Each unit label has its own converter instance. Each instance has its own group
 			// resolver: cf1 and cf2 read LiquidChemRateUnits, cf3 and cf4 read
 			// DryChemicalRateUnits. The text is the message in that group selected by the Units_*
 			// tag value.
-			DynamicBinding dynamicbinding8 = new DynamicBinding("Text", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_LiquidChem")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf1); 
+			DynamicBinding dynamicbinding8 = new DynamicBinding("Text", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_LiquidChem"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf1); 
 			this.m_TargetLiquid.DataBindings.Add(dynamicbinding8);
 			this.m_DynamicBindings.Add( dynamicbinding8 );
 			// The Dry unit labels use InverseBoolValue on PIDChem_Type, and the Liquid labels use
 			// TrueValueOne. Both pairs sit at Left 140 on the same rows, so they share the spot
 			// beside target and feedback.
-			DynamicBinding dynamicbinding9 = new DynamicBinding("VisibleDynamicsValue", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, new BoolDynamicsConverterCF("",((int)(BoolDynamicsConverterCF.DynamicsConversionMode.InverseBoolValue)))); 
+			DynamicBinding dynamicbinding9 = new DynamicBinding("VisibleDynamicsValue", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, new BoolDynamicsConverterCF("",((int)(BoolDynamicsConverterCF.DynamicsConversionMode.InverseBoolValue)))); 
 			this.m_TargetDry.DataBindings.Add(dynamicbinding9);
 			this.m_DynamicBindings.Add( dynamicbinding9 );
-			DynamicBinding dynamicbinding10 = new DynamicBinding("Text", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_DryChem")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf4); 
+			DynamicBinding dynamicbinding10 = new DynamicBinding("Text", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_DryChem"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf4); 
 			this.m_FdbkDry.DataBindings.Add(dynamicbinding10);
 			this.m_DynamicBindings.Add( dynamicbinding10 );
-			DynamicBinding dynamicbinding11 = new DynamicBinding("VisibleDynamicsValue", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, new BoolDynamicsConverterCF("",((int)(BoolDynamicsConverterCF.DynamicsConversionMode.InverseBoolValue)))); 
+			DynamicBinding dynamicbinding11 = new DynamicBinding("VisibleDynamicsValue", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, new BoolDynamicsConverterCF("",((int)(BoolDynamicsConverterCF.DynamicsConversionMode.InverseBoolValue)))); 
 			this.m_FdbkDry.DataBindings.Add(dynamicbinding11);
 			this.m_DynamicBindings.Add( dynamicbinding11 );
-			DynamicBinding dynamicbinding12 = new DynamicBinding("Text", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_DryChem")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf3); 
+			DynamicBinding dynamicbinding12 = new DynamicBinding("Text", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_DryChem"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf3); 
 			this.m_TargetDry.DataBindings.Add(dynamicbinding12);
 			this.m_DynamicBindings.Add( dynamicbinding12 );
-			DynamicBinding dynamicbinding13 = new DynamicBinding("VisibleDynamicsValue", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, BoolDynamicsConverterCF.TrueValueOne); 
+			DynamicBinding dynamicbinding13 = new DynamicBinding("VisibleDynamicsValue", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, BoolDynamicsConverterCF.TrueValueOne); 
 			this.m_TargetLiquid.DataBindings.Add(dynamicbinding13);
 			this.m_DynamicBindings.Add( dynamicbinding13 );
-			DynamicBinding dynamicbinding14 = new DynamicBinding("Text", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_LiquidChem")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf2); 
+			DynamicBinding dynamicbinding14 = new DynamicBinding("Text", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_LiquidChem"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, messagelibrarydynamicsconvertercf2); 
 			this.m_FdbkLiquid.DataBindings.Add(dynamicbinding14);
 			this.m_DynamicBindings.Add( dynamicbinding14 );
-			DynamicBinding dynamicbinding15 = new DynamicBinding("VisibleDynamicsValue", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, BoolDynamicsConverterCF.TrueValueOne); 
+			DynamicBinding dynamicbinding15 = new DynamicBinding("VisibleDynamicsValue", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, BoolDynamicsConverterCF.TrueValueOne); 
 			this.m_FdbkLiquid.DataBindings.Add(dynamicbinding15);
 			this.m_DynamicBindings.Add( dynamicbinding15 );
-			DynamicBinding dynamicbinding16 = new DynamicBinding("FontSizePixels", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
+			DynamicBinding dynamicbinding16 = new DynamicBinding("FontSizePixels", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
 			this.m_Text18.DataBindings.Add(dynamicbinding16);
 			this.m_DynamicBindings.Add( dynamicbinding16 );
 			// Kp, Ki and Kd show 4 decimals. Their MaxValue settings differ: Kp 9999999999, Ki
 			// 999999, Kd 9999.
-			DynamicBinding dynamicbinding17 = new DynamicBinding("Value", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Kp")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
+			DynamicBinding dynamicbinding17 = new DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Kp"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
 			this.m_AnalogNumeric9.DataBindings.Add(dynamicbinding17);
 			this.m_DynamicBindings.Add( dynamicbinding17 );
-			DynamicBinding dynamicbinding18 = new DynamicBinding("Value", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Ki")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
+			DynamicBinding dynamicbinding18 = new DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Ki"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
 			this.m_AnalogNumeric12.DataBindings.Add(dynamicbinding18);
 			this.m_DynamicBindings.Add( dynamicbinding18 );
-			DynamicBinding dynamicbinding19 = new DynamicBinding("FontSizePixels", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
+			DynamicBinding dynamicbinding19 = new DynamicBinding("FontSizePixels", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
 			this.m_Text17.DataBindings.Add(dynamicbinding19);
 			this.m_DynamicBindings.Add( dynamicbinding19 );
-			DynamicBinding dynamicbinding20 = new DynamicBinding("FontSizePixels", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
+			DynamicBinding dynamicbinding20 = new DynamicBinding("FontSizePixels", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
 			this.m_LimitGPM.DataBindings.Add(dynamicbinding20);
 			this.m_DynamicBindings.Add( dynamicbinding20 );
-			DynamicBinding dynamicbinding21 = new DynamicBinding("VisibleDynamicsValue", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, new BoolDynamicsConverterCF("UseGPM",((int)(BoolDynamicsConverterCF.DynamicsConversionMode.ValueEqualsString)))); 
+			DynamicBinding dynamicbinding21 = new DynamicBinding("VisibleDynamicsValue", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, new BoolDynamicsConverterCF("UseGPM",((int)(BoolDynamicsConverterCF.DynamicsConversionMode.ValueEqualsString)))); 
 			this.m_LimitGPM.DataBindings.Add(dynamicbinding21);
 			this.m_DynamicBindings.Add( dynamicbinding21 );
-			DynamicBinding dynamicbinding22 = new DynamicBinding("FontSizePixels", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
+			DynamicBinding dynamicbinding22 = new DynamicBinding("FontSizePixels", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
 			this.m_Text14.DataBindings.Add(dynamicbinding22);
 			this.m_DynamicBindings.Add( dynamicbinding22 );
-			DynamicBinding dynamicbinding23 = new DynamicBinding("Value", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Kd")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
+			DynamicBinding dynamicbinding23 = new DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Kd"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
 			this.m_AnalogNumeric13.DataBindings.Add(dynamicbinding23);
 			this.m_DynamicBindings.Add( dynamicbinding23 );
 			// PIDChem_Type also drives the picture. Value 1 shows liquid_adds_scaled and value 2
 			// shows dry_adds_scaled. The first interval is left at its default range and holds the
 			// redx (1) symbol, which is also the starting SymbolName.
-			DynamicBinding dynamicbinding24 = new DynamicBinding("Value", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, VariantValueConverterCF.Default); 
+			DynamicBinding dynamicbinding24 = new DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_Type"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, VariantValueConverterCF.Default); 
 			this.m_MultiPicture1.DataBindings.Add(dynamicbinding24);
 			this.m_DynamicBindings.Add( dynamicbinding24 );
 			// Typing into m_numChemical writes PIDChem_ChemIndex straight away.
 			// ValidateValueOnInput with MinValue 1 and MaxValue 12 turns away entries outside 1 to
 			// 12.
-			DynamicBinding dynamicbinding25 = new DynamicBinding("Value", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_ChemIndex")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
+			DynamicBinding dynamicbinding25 = new DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_ChemIndex"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
 			this.m_numChemical.DataBindings.Add(dynamicbinding25);
 			this.m_DynamicBindings.Add( dynamicbinding25 );
 			// This is the only caption sized from Tags.JobSetupTitleFontSize. m_Text7 starts with
 			// Visible set to false.
-			DynamicBinding dynamicbinding26 = new DynamicBinding("FontSizePixels", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.JobSetupTitleFontSize")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
+			DynamicBinding dynamicbinding26 = new DynamicBinding("FontSizePixels", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.JobSetupTitleFontSize"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
 			this.m_Text7.DataBindings.Add(dynamicbinding26);
 			this.m_DynamicBindings.Add( dynamicbinding26 );
-			DynamicBinding dynamicbinding27 = new DynamicBinding("FontSizePixels", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
+			DynamicBinding dynamicbinding27 = new DynamicBinding("FontSizePixels", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
 			this.m_Text20.DataBindings.Add(dynamicbinding27);
 			this.m_DynamicBindings.Add( dynamicbinding27 );
 			// Low and high limits are each validated on input against 0 to 5000, with 3 decimals.
 			// Nothing here compares low against high.
-			DynamicBinding dynamicbinding28 = new DynamicBinding("Value", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_LowLimit")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
+			DynamicBinding dynamicbinding28 = new DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_LowLimit"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
 			this.m_AnalogNumeric14.DataBindings.Add(dynamicbinding28);
 			this.m_DynamicBindings.Add( dynamicbinding28 );
-			DynamicBinding dynamicbinding29 = new DynamicBinding("Value", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_HighLimit")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
+			DynamicBinding dynamicbinding29 = new DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PIDChem_HighLimit"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default); 
 			this.m_AnalogNumeric15.DataBindings.Add(dynamicbinding29);
 			this.m_DynamicBindings.Add( dynamicbinding29 );
-			DynamicBinding dynamicbinding30 = new DynamicBinding("FontSizePixels", (global::System.Object)(global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize")), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
+			DynamicBinding dynamicbinding30 = new DynamicBinding("FontSizePixels", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AugerPidGainFontSize"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.Never, RawConverterCF.Default); 
 			this.m_Text19.DataBindings.Add(dynamicbinding30);
 			this.m_DynamicBindings.Add( dynamicbinding30 );
 		}
@@ -1538,7 +1538,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// Only values below 1 are clamped on open. A stored 0, for example, becomes 1, so the
 			// screen never opens on chemical 0. Values above 12 are left as they are.
-			if ((bool)(Globals.Tags.PIDChem_ChemIndex.Value < 1)) 
+			if (Globals.Tags.PIDChem_ChemIndex.Value < 1) 
 			{
 				Globals.Tags.PIDChem_ChemIndex.Value = 1;
 			}
@@ -1548,7 +1548,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// Below 12 the index steps up by one. For example, 5 becomes 6. At 12 or above it
 			// wraps to 1.
-			if ((bool)(Globals.Tags.PIDChem_ChemIndex.Value < 12)) 
+			if (Globals.Tags.PIDChem_ChemIndex.Value < 12) 
 			{
 				Globals.Tags.PIDChem_ChemIndex.Value++;
 			}
@@ -1562,7 +1562,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// Above 1 the index steps down by one. For example, 6 becomes 5. At 1 or below it
 			// wraps to 12, so 1 goes to 12.
-			if ((bool)(Globals.Tags.PIDChem_ChemIndex.Value > 1)) 
+			if (Globals.Tags.PIDChem_ChemIndex.Value > 1) 
 			{
 				Globals.Tags.PIDChem_ChemIndex.Value--;
 			}
