@@ -129,7 +129,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_AuditTrailViewer1.Location = new System.Drawing.Point(29, 84);
 			this.m_AuditTrailViewer1.Name = "m_AuditTrailViewer1";
 			this.m_AuditTrailViewer1.Size = new System.Drawing.Size(619, 441);
-			this.m_AuditTrailViewer1.TabIndex = ((int)(Int32.MaxValue));
+			this.m_AuditTrailViewer1.TabIndex = Int32.MaxValue;
 			alarmColumnInfo1.ColumnWidth = 240D;
 			alarmColumnInfo1.HeaderName = "Description";
 			alarmColumnInfo1.MappingName = "Description";

@@ -917,16 +917,16 @@ namespace Neo.ApplicationFramework.Generated
             // Each GetText call falls back to the English literal when the active language has no
             // entry for the key. m_Text12 gets no text here because its binding supplies the text.
             Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager rm = new Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Classic_Chemical_AO));
-            this.m_Text1.Text = ((string)(rm.GetText("Classic_Chemical_AO.Text1.Text", "ANALOG OUTPUT")));
-            this.m_Text5.Text = ((string)(rm.GetText("Classic_Chemical_AO.Text5.Text", "COEFFICIENT 0")));
-            this.m_Text7.Text = ((string)(rm.GetText("Classic_Chemical_AO.Text7.Text", "COEFFICIENT 2")));
-            this.m_Text8.Text = ((string)(rm.GetText("Classic_Chemical_AO.Text8.Text", "AVERAGE COUNTS")));
-            this.m_Text10.Text = ((string)(rm.GetText("Classic_Chemical_AO.Text10.Text", "LOW LIMIT")));
-            this.m_Text11.Text = ((string)(rm.GetText("Classic_Chemical_AO.Text11.Text", "HIGH LIMIT")));
-            this.m_Text3.Text = ((string)(rm.GetText("Classic_Chemical_AO.Text3.Text", "COEFFICIENT 1")));
-            this.m_Text4.Text = ((string)(rm.GetText("Classic_Chemical_AO.Text4.Text", "COEFFICIENT 3")));
-            this.m_Text9.Text = ((string)(rm.GetText("Classic_Chemical_AO.Text9.Text", "AUTOMATIC CHEMICAL CONTROL")));
-            this.m_txtBack.Text = ((string)(rm.GetText("Classic_Chemical_AO.txtBack.Text", "BACK")));
+            this.m_Text1.Text = rm.GetText("Classic_Chemical_AO.Text1.Text", "ANALOG OUTPUT");
+            this.m_Text5.Text = rm.GetText("Classic_Chemical_AO.Text5.Text", "COEFFICIENT 0");
+            this.m_Text7.Text = rm.GetText("Classic_Chemical_AO.Text7.Text", "COEFFICIENT 2");
+            this.m_Text8.Text = rm.GetText("Classic_Chemical_AO.Text8.Text", "AVERAGE COUNTS");
+            this.m_Text10.Text = rm.GetText("Classic_Chemical_AO.Text10.Text", "LOW LIMIT");
+            this.m_Text11.Text = rm.GetText("Classic_Chemical_AO.Text11.Text", "HIGH LIMIT");
+            this.m_Text3.Text = rm.GetText("Classic_Chemical_AO.Text3.Text", "COEFFICIENT 1");
+            this.m_Text4.Text = rm.GetText("Classic_Chemical_AO.Text4.Text", "COEFFICIENT 3");
+            this.m_Text9.Text = rm.GetText("Classic_Chemical_AO.Text9.Text", "AUTOMATIC CHEMICAL CONTROL");
+            this.m_txtBack.Text = rm.GetText("Classic_Chemical_AO.txtBack.Text", "BACK");
             this.ApplyResourcesOnForm();
         }
         
