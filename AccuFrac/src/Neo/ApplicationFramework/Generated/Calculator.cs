@@ -1429,7 +1429,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
             if ((myval > new decimal(999999999999L))) {
                 error = true;
                 this.Display.Text = "Overflow Error ";
-                ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Display)).Value = this.Display.Text;
+                Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Display.Value = this.Display.Text;
                 return;
             }
             // Each tier gives one fewer decimal as the integer part gains a digit. For example,
@@ -1492,7 +1492,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
             // Rounding never adds decimals and never strips trailing zeros. An entry of 1.50 times
             // 2 therefore shows as "3.00".
             this.Display.Text = val.ToString();
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Display)).Value = this.Display.Text;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Display.Value = this.Display.Text;
         }
         
         /// <summary>
@@ -1501,12 +1501,12 @@ using Neo.ApplicationFramework.Common.Toolkit;
         /// </summary>
         private void SetDisplayValue(string s) {
             this.Display.Text = s;
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Display)).Value = s;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Display.Value = s;
         }
         
         private void AppendDisplayValue(string s) {
             this.Display.Text = (this.Display.Text + s);
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Display)).Value = this.Display.Text;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Display.Value = this.Display.Text;
         }
         
         /// <summary>
@@ -1534,7 +1534,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         /// restarts the idle timer held in that tag.
         /// </summary>
         private void btn_NumPad_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1553,7 +1553,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnDecimal_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1571,7 +1571,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnCE_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             // CE keeps stack and the pending operator so the entry can be retyped. The exception
             // is after an error, when the pending operator is dropped too.
             if (error) {
@@ -1585,7 +1585,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         /// Resets everything except memory, which only MC clears.
         /// </summary>
         private void btnC_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             this.error = false;
             this.SetDisplayValue("0");
             this.lastOp = Calculator.Operator.None;
@@ -1593,7 +1593,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnSquare_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1607,7 +1607,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnSquareRoot_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1629,7 +1629,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnReciprocal_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1647,7 +1647,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnSign_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1655,7 +1655,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnMultiply_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1670,7 +1670,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnSubtract_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1681,7 +1681,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnAdd_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1692,7 +1692,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnDivide_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1703,7 +1703,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnExponent_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1715,7 +1715,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnMemClear_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1725,7 +1725,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnMemRecall_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1734,7 +1734,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnMemAdd_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1751,7 +1751,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnMemSubtract_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1764,7 +1764,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         private void btnBackspace_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }
@@ -1789,7 +1789,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
         /// without precedence: 2 + 3 * 4 = gives 20.
         /// </summary>
         private void btnEquals_Click(object sender, EventArgs e) {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer)).Value = 80;
+            Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Timer.Value = 80;
             if (error) {
                 return;
             }

@@ -1507,9 +1507,9 @@ namespace Neo.ApplicationFramework.Generated
             // Runs each time the screen opens. A channel below 1 is raised to 1, so the channel
             // field (limited to 1–12) and the PID/manual screens start on a real channel. A value
             // above 12 is left as it is here.
-            if (((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value < ((Neo.ApplicationFramework.Interfaces.VariantValue) (1)))
+            if (Globals.Tags.ChemSetup_Channel.Value < ((Neo.ApplicationFramework.Interfaces.VariantValue) (1)))
             {
-                ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value = ((Neo.ApplicationFramework.Interfaces.VariantValue) (1));
+                Globals.Tags.ChemSetup_Channel.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue) (1));
             }
         }
 
@@ -1519,7 +1519,7 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void btnGoToPID_Click(object sender, EventArgs e)
         {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.PIDChem_ChemIndex)).Value = ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value;
+            Globals.Tags.PIDChem_ChemIndex.Value = Globals.Tags.ChemSetup_Channel.Value;
             // PIDChem_ChemIndex is copied from ChemSetup_Channel before Show, so the PID screen
             // opens on the channel being calibrated here. The button and its label run the same
             // steps.
@@ -1532,7 +1532,7 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void lblGoToPID_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.PIDChem_ChemIndex)).Value = ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value;
+            Globals.Tags.PIDChem_ChemIndex.Value = Globals.Tags.ChemSetup_Channel.Value;
             // Same steps as the PID button, so tapping the label works like tapping the arrow.
             // Keep the two handlers matching.
             Globals.Chemical_PID.Show();
@@ -1544,7 +1544,7 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void btnGoToManual_Click(object sender, EventArgs e)
         {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.PIDChem_ChemIndex)).Value = ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value;
+            Globals.Tags.PIDChem_ChemIndex.Value = Globals.Tags.ChemSetup_Channel.Value;
             // The manual screen reads the same PIDChem_ChemIndex tag as the PID screen. The
             // channel is copied before Show for the same reason.
             Globals.Chemical_Manual_Ctrl.Show();
@@ -1556,7 +1556,7 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void lblGoToManual_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.PIDChem_ChemIndex)).Value = ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value;
+            Globals.Tags.PIDChem_ChemIndex.Value = Globals.Tags.ChemSetup_Channel.Value;
             // Same steps as the manual button, for taps on the label. Keep the two handlers
             // matching.
             Globals.Chemical_Manual_Ctrl.Show();
@@ -1570,13 +1570,13 @@ namespace Neo.ApplicationFramework.Generated
         {
             // Steps forward and wraps around: 5 becomes 6, and 12 becomes 1. Any value of 12 or
             // more, including one out of range, also resets to 1.
-            if (((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value < ((Neo.ApplicationFramework.Interfaces.VariantValue) (12)))
+            if (Globals.Tags.ChemSetup_Channel.Value < ((Neo.ApplicationFramework.Interfaces.VariantValue) (12)))
             {
-                ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value = (((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value + ((Neo.ApplicationFramework.Interfaces.VariantValue) (1)));
+                Globals.Tags.ChemSetup_Channel.Value = (Globals.Tags.ChemSetup_Channel.Value + ((Neo.ApplicationFramework.Interfaces.VariantValue) (1)));
             }
             else
             {
-                ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value = ((Neo.ApplicationFramework.Interfaces.VariantValue) (1));
+                Globals.Tags.ChemSetup_Channel.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue) (1));
             }
         }
 
@@ -1588,13 +1588,13 @@ namespace Neo.ApplicationFramework.Generated
         {
             // Steps back and wraps around: 5 becomes 4, and 1 becomes 12. A value of 1 or less,
             // such as 0, also jumps to 12.
-            if (((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value > ((Neo.ApplicationFramework.Interfaces.VariantValue) (1)))
+            if (Globals.Tags.ChemSetup_Channel.Value > ((Neo.ApplicationFramework.Interfaces.VariantValue) (1)))
             {
-                ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value = (((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value - ((Neo.ApplicationFramework.Interfaces.VariantValue) (1)));
+                Globals.Tags.ChemSetup_Channel.Value = (Globals.Tags.ChemSetup_Channel.Value - ((Neo.ApplicationFramework.Interfaces.VariantValue) (1)));
             }
             else
             {
-                ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase) (Globals.Tags.ChemSetup_Channel)).Value = ((Neo.ApplicationFramework.Interfaces.VariantValue) (12));
+                Globals.Tags.ChemSetup_Channel.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue) (12));
             }
         }
 
