@@ -832,8 +832,7 @@ namespace Neo.ApplicationFramework.Generated
 		/// </summary>
 		private void m_Picture1_Action_MouseUp(object sender, EventArgs e)
         {
-            var screenManager = Core.Api.Service.ServiceContainerCF.GetService<IScreenManager>();
-            screenManager.ActionBackScreen();
+            Core.Api.Service.ServiceContainerCF.GetService<IScreenManager>().ActionBackScreen();
 		}
 
 		/// <summary>
@@ -842,8 +841,7 @@ namespace Neo.ApplicationFramework.Generated
 		/// </summary>
 		private void m_Text15_Action_MouseUp(object sender, EventArgs e)
         {
-            var screenManager = Core.Api.Service.ServiceContainerCF.GetService<IScreenManager>();
-            screenManager.ActionBackScreen();
+            Core.Api.Service.ServiceContainerCF.GetService<IScreenManager>().ActionBackScreen();
 		}
 
 		/// <summary>

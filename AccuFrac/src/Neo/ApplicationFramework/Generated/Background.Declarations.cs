@@ -550,8 +550,7 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         void ResizeFonts()
         {
-            FontResizeModule moduleObject = new FontResizeModule();
-            moduleObject.ResizeFonts();
+            new FontResizeModule().ResizeFonts();
         }
 
         /// <summary>
@@ -910,8 +909,7 @@ namespace Neo.ApplicationFramework.Generated
 
         private void RebootButton_Click(object sender, EventArgs e)
         {
-            string sPowerstate = "reboot";
-            CESetSystemPowerState(sPowerstate.ToCharArray(), 0, 0);
+            CESetSystemPowerState("reboot".ToCharArray(), 0, 0);
         }
         #endregion
 

@@ -1773,8 +1773,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
             // digit of "7" (or of "-7") leaves an empty string (or "-"), which becomes "0".
             string txt = this.Display.Text;
             txt = txt.Trim();
-            int len = txt.Length;
-            txt = txt.Remove((len - 1), 1);
+            txt = txt.Remove((txt.Length - 1), 1);
             txt = txt.Trim();
             if ((txt.Length == 0) || (txt == "-")) {
                 txt = "0";
