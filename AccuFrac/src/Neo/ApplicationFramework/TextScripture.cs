@@ -19,21 +19,21 @@ namespace Neo.ApplicationFramework
 
         protected override string EvaluateText()
         {
-            TextScripture scrip = Owner as TextScripture;
+            TextScripture scripture = Owner as TextScripture;
 
-            if (scrip != null)
+            if (scripture != null)
             {
                 int lang = LanguageSwitcher.CurrentLanguage;
                 // A null list returns empty text, not the placeholder below.
-                if (scrip.TextDefinitions == null)
+                if (scripture.TextDefinitions == null)
                     return "";
 
-                int count = scrip.TextDefinitions.Count;
+                int count = scripture.TextDefinitions.Count;
                 // A language number at or past the end of the list has no slot of its own and
                 // falls through to the first non-null entry.
                 if (lang < count)
                 {
-                    string s = scrip.TextDefinitions[lang];
+                    string s = scripture.TextDefinitions[lang];
                     // An empty string is not null, so an empty slot is returned as is and does not
                     // trigger the fallback.
                     if (s != null)
@@ -41,7 +41,7 @@ namespace Neo.ApplicationFramework
                 }
                 // Fallback is the first non-null entry in list order, whichever language it
                 // belongs to.
-                foreach (string s in scrip.TextDefinitions)
+                foreach (string s in scripture.TextDefinitions)
                 {
                     if (s != null)
                         return s;

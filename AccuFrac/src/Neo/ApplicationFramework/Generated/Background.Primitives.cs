@@ -242,34 +242,34 @@ namespace Neo.ApplicationFramework.Generated
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private void ApplyLanguageInternal()
 		{
-			MultiLanguageResourceManager v_ml = new MultiLanguageResourceManager(typeof(Background));
+			MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Background));
 			// Each GetText call takes a resource key and a caption. The caption is the English
 			// text that appears in the designer. A "\n" in a caption splits the button label onto
 			// two lines, as in "START" over "JOB".
-			this.m_btnStart.Text = v_ml.GetText("Background.btnStart.Text","START\nJOB");
-			this.m_btnNext.Text = v_ml.GetText("Background.btnNext.Text","NEXT\nSTAGE");
-			this.m_btnHold.Text = v_ml.GetText("Background.btnHold.Text","HOLD \nSTAGE");
-			this.m_btnAbort.Text = v_ml.GetText("Background.btnAbort.Text","ABORT \nJOB");
-			this.m_btnLogout.Text = v_ml.GetText("Background.btnLogout.Text","LogOut");
-			this.m_btnSpanish.Text = v_ml.GetText("Background.btnSpanish.Text","Spanish");
-			this.m_btnFrench.Text = v_ml.GetText("Background.btnFrench.Text","French");
-			this.m_btnTurkish.Text = v_ml.GetText("Background.btnTurkish.Text","Turkish");
-			this.m_btnChinese.Text = v_ml.GetText("Background.btnChinese.Text","Chinese");
-			this.m_btnIndo.Text = v_ml.GetText("Background.btnIndo.Text","Indonese");
-			this.m_btnHindi.Text = v_ml.GetText("Background.btnHindi.Text","Hindi");
-			this.m_btnPolish.Text = v_ml.GetText("Background.btnPolish.Text","Polish");
-			this.m_btnResume.Text = v_ml.GetText("Background.btnResume.Text","RESUME\nSTAGE");
+			this.m_btnStart.Text = resources.GetText("Background.btnStart.Text","START\nJOB");
+			this.m_btnNext.Text = resources.GetText("Background.btnNext.Text","NEXT\nSTAGE");
+			this.m_btnHold.Text = resources.GetText("Background.btnHold.Text","HOLD \nSTAGE");
+			this.m_btnAbort.Text = resources.GetText("Background.btnAbort.Text","ABORT \nJOB");
+			this.m_btnLogout.Text = resources.GetText("Background.btnLogout.Text","LogOut");
+			this.m_btnSpanish.Text = resources.GetText("Background.btnSpanish.Text","Spanish");
+			this.m_btnFrench.Text = resources.GetText("Background.btnFrench.Text","French");
+			this.m_btnTurkish.Text = resources.GetText("Background.btnTurkish.Text","Turkish");
+			this.m_btnChinese.Text = resources.GetText("Background.btnChinese.Text","Chinese");
+			this.m_btnIndo.Text = resources.GetText("Background.btnIndo.Text","Indonese");
+			this.m_btnHindi.Text = resources.GetText("Background.btnHindi.Text","Hindi");
+			this.m_btnPolish.Text = resources.GetText("Background.btnPolish.Text","Polish");
+			this.m_btnResume.Text = resources.GetText("Background.btnResume.Text","RESUME\nSTAGE");
 			// This is a prefix, not the whole text, so the trailing space separates it from the
 			// stage number shown after it. For stage 3 the result reads "STAGE 3".
-			this.m_AnalogNumeric30.Prefix = v_ml.GetText("Background.AnalogNumeric30.Prefix","STAGE ");
-			this.m_Text2.Text = v_ml.GetText("Background.Text2.Text","%");
-			this.m_Text38.Text = v_ml.GetText("Background.Text38.Text","Status");
+			this.m_AnalogNumeric30.Prefix = resources.GetText("Background.AnalogNumeric30.Prefix","STAGE ");
+			this.m_Text2.Text = resources.GetText("Background.Text2.Text","%");
+			this.m_Text38.Text = resources.GetText("Background.Text38.Text","Status");
 			// The calculator text starts as "0" and is reset to "0" whenever the language is
 			// applied again.
-			this.m_txtCalc.Text = v_ml.GetText("Background.txtCalc.Text","0");
-			this.m_btnEnglish.Text = v_ml.GetText("Background.btnEnglish.Text","English");
-			this.m_btnRussian.Text = v_ml.GetText("Background.btnRussian.Text","Russian");
-			this.m_RebootButton.Text = v_ml.GetText("Background.RebootButton.Text","Reboot");
+			this.m_txtCalc.Text = resources.GetText("Background.txtCalc.Text","0");
+			this.m_btnEnglish.Text = resources.GetText("Background.btnEnglish.Text","English");
+			this.m_btnRussian.Text = resources.GetText("Background.btnRussian.Text","Russian");
+			this.m_RebootButton.Text = resources.GetText("Background.RebootButton.Text","Reboot");
 
 			// This runs after all the individual captions are set. Anything it applies to the form
 			// comes after them.
