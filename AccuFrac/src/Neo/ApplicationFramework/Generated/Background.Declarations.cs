@@ -922,7 +922,7 @@ namespace Neo.ApplicationFramework.Generated
         public Background()
         {
             InitializeComponent();
-            ((Neo.ApplicationFramework.Controls.Script.ControlCFAdapter)(this.btnBlank)).MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnBlank_MouseUp);
+            this.btnBlank.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnBlank_MouseUp);
 
             this.btnHome.Click += new System.EventHandler(this.btnHome_Click);
 
@@ -960,7 +960,7 @@ namespace Neo.ApplicationFramework.Generated
 
             this.btnPolish.Click += new System.EventHandler(this.btnPolish_Click);
 
-            ((Neo.ApplicationFramework.Controls.Script.ControlCFAdapter)(this.btnResume)).MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnResume_MouseUp);
+            this.btnResume.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnResume_MouseUp);
 
 
             this.btnHomeWhite.Click += new System.EventHandler(this.btnHomeWhite_Click);
@@ -983,15 +983,15 @@ namespace Neo.ApplicationFramework.Generated
 
         RebootButton.Click += new System.EventHandler(this.RebootButton_Click);
 
-            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Button16)).MouseUp += new System.EventHandler(this.m_Button16_Action_PreviewMouseUp);
+            this.m_Button16.MouseUp += new System.EventHandler(this.m_Button16_Action_PreviewMouseUp);
 
-            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Button18)).MouseUp += new System.EventHandler(this.m_Button18_Action_PreviewMouseUp);
+            this.m_Button18.MouseUp += new System.EventHandler(this.m_Button18_Action_PreviewMouseUp);
 
-            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_btnLogout)).Click += new System.EventHandler(this.m_btnLogout_Action_Click);
+            this.m_btnLogout.Click += new System.EventHandler(this.m_btnLogout_Action_Click);
 
-            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_picLogo)).MouseUp += new System.EventHandler(this.m_picLogo_Action_MouseUp);
+            this.m_picLogo.MouseUp += new System.EventHandler(this.m_picLogo_Action_MouseUp);
 
-            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_MultiPicture1)).MouseUp += new System.EventHandler(this.m_MultiPicture1_Action_MouseUp);
+            this.m_MultiPicture1.MouseUp += new System.EventHandler(this.m_MultiPicture1_Action_MouseUp);
 
             this.ApplyLanguageInitialize();
         }

@@ -1606,9 +1606,9 @@ namespace Neo.ApplicationFramework.Generated
             // Initializes the object
             InitializeComponent();
 
-            ((Neo.ApplicationFramework.Controls.Script.ControlCFAdapter)(this.lblGoToPID)).MouseUp += new System.Windows.Forms.MouseEventHandler(this.lblGoToPID_MouseUp);
+            this.lblGoToPID.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lblGoToPID_MouseUp);
             this.btnGoToPID.Click += new System.EventHandler(this.btnGoToPID_Click);
-            ((Neo.ApplicationFramework.Controls.Script.ControlCFAdapter)(this.lblGoToManual)).MouseUp += new System.Windows.Forms.MouseEventHandler(this.lblGoToManual_MouseUp);
+            this.lblGoToManual.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lblGoToManual_MouseUp);
             this.btnGoToManual.Click += new System.EventHandler(this.btnGoToManual_Click);
             this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
             this.btnPrevious.Click += new System.EventHandler(this.btnPrevious_Click);
@@ -1616,8 +1616,8 @@ namespace Neo.ApplicationFramework.Generated
             // The channel check is attached to the screen adapter's Opened event, so it runs on
             // every opening, not only on first build.
             this.Adapter.Opened += new System.EventHandler(Chemical_Calibration_Opened);
-            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Picture5)).MouseUp += new System.EventHandler(this.m_Picture5_Action_MouseUp);
-            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text15)).MouseUp += new System.EventHandler(this.m_Text15_Action_MouseUp);
+            this.m_Picture5.MouseUp += new System.EventHandler(this.m_Picture5_Action_MouseUp);
+            this.m_Text15.MouseUp += new System.EventHandler(this.m_Text15_Action_MouseUp);
             // Runs last in the constructor, after InitializeComponent and all handler wiring.
             this.ApplyLanguageInitialize();
         }

@@ -60,7 +60,7 @@ namespace Neo.ApplicationFramework.Generated
             // adapters wrap controls that exist only once it has run.
             btnPrevious.Click += new EventHandler(btnPrevious_Click);
             btnNext.Click += new EventHandler(btnNext_Click);
-            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(m_txtBack)).MouseUp += new EventHandler(m_txtBack_Action_MouseUp);
+            m_txtBack.MouseUp += new EventHandler(m_txtBack_Action_MouseUp);
             // This runs after InitializeComponent has set m_Initialized_Classic_Chemical_AO.
             // Otherwise ApplyLanguageInitialize would return without setting any captions.
             this.ApplyLanguageInitialize();
