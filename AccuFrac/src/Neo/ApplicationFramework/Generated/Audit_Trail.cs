@@ -129,7 +129,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_AuditTrailViewer1.Location = new System.Drawing.Point(29, 84);
 			this.m_AuditTrailViewer1.Name = "m_AuditTrailViewer1";
 			this.m_AuditTrailViewer1.Size = new System.Drawing.Size(619, 441);
-			this.m_AuditTrailViewer1.TabIndex = ((int)(Int32.MaxValue));
+			this.m_AuditTrailViewer1.TabIndex = Int32.MaxValue;
 			alarmColumnInfo1.ColumnWidth = 240D;
 			alarmColumnInfo1.HeaderName = "Description";
 			alarmColumnInfo1.MappingName = "Description";
@@ -285,13 +285,13 @@ namespace Neo.ApplicationFramework.Generated
 			IDatabaseImportExportService importExportService  = ServiceContainerCF.GetService<IDatabaseImportExportService>();
 			Neo.ApplicationFramework.Interfaces.FileDirectory storageType = Neo.ApplicationFramework.Interfaces.FileDirectory.RecipeFolder;
 			string tableName = "AuditLog";
-			string scriptTitle = "AuditLog";
-			string excelsheetname = "Audit Trail";
+			string fileName = "AuditLog";
+			string sheetName = "Audit Trail";
 			 
 			// Reads the AuditLog table from AuditTrail.sdf and writes it as sheet "Audit Trail"
 			// into the recipe folder. The flag arguments are positional, so their order must match
 			// the Export signature.
-			importExportService.Export("AuditTrail.sdf",tableName,storageType,excelsheetname,scriptTitle,"",false,true,false,true,false);
+			importExportService.Export("AuditTrail.sdf",tableName,storageType,sheetName,fileName,"",false,true,false,true,false);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]

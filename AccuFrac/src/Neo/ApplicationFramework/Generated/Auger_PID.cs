@@ -63,7 +63,7 @@ namespace Neo.ApplicationFramework.Generated
 		#endregion
 		
 		#region Methods
-		private void Auger_Calibration_Opened(object sender, EventArgs e)
+		private void Auger_PID_Opened(object sender, EventArgs e)
 		{
 			// Screen number 6 is written to the global current-screen tag every time this screen
 			// opens, not only the first time.
@@ -106,7 +106,7 @@ namespace Neo.ApplicationFramework.Generated
 
      		// Opened is handled instead of the constructor for per-visit setup because the screen
      		// is cacheable and may be shown again without being rebuilt.
-     		this.Adapter.Opened += new EventHandler(Auger_Calibration_Opened);
+     		this.Adapter.Opened += new EventHandler(Auger_PID_Opened);
 			this.m_Picture5.MouseUp += new EventHandler(this.m_Picture5_Action_MouseUp);
 			this.m_Text15.MouseUp += new EventHandler(this.m_Text15_Action_MouseUp);
 			ApplyLanguageInitialize();
@@ -950,9 +950,9 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         protected override AliasInstancesCF CreateInstanceData()
         {
-            List<AliasInstanceCF> globalInstances = new List<AliasInstanceCF>(1);
-            globalInstances.Add(CreateInstanceData_Default());
-            return new AliasInstancesCF() { Instances=globalInstances.ToArray() };
+            List<AliasInstanceCF> instances = new List<AliasInstanceCF>(1);
+            instances.Add(CreateInstanceData_Default());
+            return new AliasInstancesCF() { Instances=instances.ToArray() };
         }
         private AliasInstanceCF CreateInstanceData_Default()
         {

@@ -69,7 +69,7 @@ namespace Neo.ApplicationFramework.Generated
 			btnChem4.Click += new EventHandler(btnChem4_Click);
 			btnChem5.Click += new EventHandler(btnChem5_Click);
 			btnChem6.Click += new EventHandler(btnChem6_Click);
-			Adapter.Opened += new EventHandler(Chemical_Setup_Opened);
+			Adapter.Opened += new EventHandler(Chemical_Setup2_Opened);
 			m_btnBack.MouseUp += new EventHandler(m_btnBack_Action_MouseUp);
 			m_lblBack.MouseUp += new EventHandler(m_lblBack_Action_MouseUp);
 
@@ -1459,13 +1459,13 @@ namespace Neo.ApplicationFramework.Generated
 			base.ConnectDataBindings();
 
 			//Auto generate DynamicBindings from binding['DynamicsValue'] members.
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding1 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem11Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", (System.Int32)2));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding1 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem11Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", 2));
 			this.m_AnalogNumeric14.DataBindings.Add(DynamicBinding1);
 			this.m_DynamicBindings.Add(DynamicBinding1);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding2 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem11BulkDensity"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_AnalogNumeric14.DataBindings.Add(DynamicBinding2);
 			this.m_DynamicBindings.Add(DynamicBinding2);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding3 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem11Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem11Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding3 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem11Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem11Enabled", 1));
 			this.m_AnalogNumeric13.DataBindings.Add(DynamicBinding3);
 			this.m_DynamicBindings.Add(DynamicBinding3);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding4 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem12Name"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
@@ -1474,7 +1474,7 @@ namespace Neo.ApplicationFramework.Generated
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding5 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem12BulkDensity"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_AnalogNumeric17.DataBindings.Add(DynamicBinding5);
 			this.m_DynamicBindings.Add(DynamicBinding5);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding6 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem12Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem12Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding6 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem12Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem12Enabled", 1));
 			this.m_AnalogNumeric16.DataBindings.Add(DynamicBinding6);
 			this.m_DynamicBindings.Add(DynamicBinding6);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding7 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalSetupFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
@@ -1489,84 +1489,84 @@ namespace Neo.ApplicationFramework.Generated
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding10 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem10Name"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_AnalogNumeric10.DataBindings.Add(DynamicBinding10);
 			this.m_DynamicBindings.Add(DynamicBinding10);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding11 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem9Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", (System.Int32)2));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding11 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem9Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", 2));
 			this.m_AnalogNumeric8.DataBindings.Add(DynamicBinding11);
 			this.m_DynamicBindings.Add(DynamicBinding11);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding12 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem10Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem10Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding12 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem10Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem10Enabled", 1));
 			this.m_AnalogNumeric10.DataBindings.Add(DynamicBinding12);
 			this.m_DynamicBindings.Add(DynamicBinding12);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding13 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem11Name"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_AnalogNumeric13.DataBindings.Add(DynamicBinding13);
 			this.m_DynamicBindings.Add(DynamicBinding13);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding14 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem10Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", (System.Int32)2));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding14 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem10Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", 2));
 			this.m_AnalogNumeric11.DataBindings.Add(DynamicBinding14);
 			this.m_DynamicBindings.Add(DynamicBinding14);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding15 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem10BulkDensity"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_AnalogNumeric11.DataBindings.Add(DynamicBinding15);
 			this.m_DynamicBindings.Add(DynamicBinding15);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding16 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem11Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem11Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding16 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem11Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem11Enabled", 1));
 			this.m_btnChem5.DataBindings.Add(DynamicBinding16);
 			this.m_DynamicBindings.Add(DynamicBinding16);
 	
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding17 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Text", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem11Status"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf5);
 			this.m_btnChem5.DataBindings.Add(DynamicBinding17);
 			this.m_DynamicBindings.Add(DynamicBinding17);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding18 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem10Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem10Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding18 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem10Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem10Enabled", 1));
 			this.m_btnChem4.DataBindings.Add(DynamicBinding18);
 			this.m_DynamicBindings.Add(DynamicBinding18);
 	
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding19 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Text", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem12Status"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf6);
 			this.m_btnChem6.DataBindings.Add(DynamicBinding19);
 			this.m_DynamicBindings.Add(DynamicBinding19);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding20 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_DryChem"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("UseSIBulkDensity", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding20 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_DryChem"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("UseSIBulkDensity", 1));
 			this.m_Text7.DataBindings.Add(DynamicBinding20);
 			this.m_DynamicBindings.Add(DynamicBinding20);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding21 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_DryChem"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("UseImpBulkDensity", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding21 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_DryChem"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("UseImpBulkDensity", 1));
 			this.m_Text2.DataBindings.Add(DynamicBinding21);
 			this.m_DynamicBindings.Add(DynamicBinding21);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding22 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem12Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem12Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding22 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem12Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem12Enabled", 1));
 			this.m_btnChem6.DataBindings.Add(DynamicBinding22);
 			this.m_DynamicBindings.Add(DynamicBinding22);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding23 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Text", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem10Status"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf4);
 			this.m_btnChem4.DataBindings.Add(DynamicBinding23);
 			this.m_DynamicBindings.Add(DynamicBinding23);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding24 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem7Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem7Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding24 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem7Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem7Enabled", 1));
 			this.m_btnChem1.DataBindings.Add(DynamicBinding24);
 			this.m_DynamicBindings.Add(DynamicBinding24);
 	
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding25 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Text", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem7Status"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf1);
 			this.m_btnChem1.DataBindings.Add(DynamicBinding25);
 			this.m_DynamicBindings.Add(DynamicBinding25);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding26 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem12Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", (System.Int32)2));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding26 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem12Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", 2));
 			this.m_AnalogNumeric17.DataBindings.Add(DynamicBinding26);
 			this.m_DynamicBindings.Add(DynamicBinding26);
 	
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding27 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Text", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem8Status"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf2);
 			this.m_btnChem2.DataBindings.Add(DynamicBinding27);
 			this.m_DynamicBindings.Add(DynamicBinding27);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding28 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem9Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem9Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding28 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem9Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem9Enabled", 1));
 			this.m_btnChem3.DataBindings.Add(DynamicBinding28);
 			this.m_DynamicBindings.Add(DynamicBinding28);
 	
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding29 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Text", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem9Status"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf3);
 			this.m_btnChem3.DataBindings.Add(DynamicBinding29);
 			this.m_DynamicBindings.Add(DynamicBinding29);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding30 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem8Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem8Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding30 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem8Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem8Enabled", 1));
 			this.m_btnChem2.DataBindings.Add(DynamicBinding30);
 			this.m_DynamicBindings.Add(DynamicBinding30);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding31 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem12BaseFluid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox12.DataBindings.Add(DynamicBinding31);
 			this.m_DynamicBindings.Add(DynamicBinding31);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding32 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem11Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem11Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding32 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem11Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem11Enabled", 1));
 			this.m_ComboBox10.DataBindings.Add(DynamicBinding32);
 			this.m_DynamicBindings.Add(DynamicBinding32);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding33 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem11BaseFluid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox10.DataBindings.Add(DynamicBinding33);
 			this.m_DynamicBindings.Add(DynamicBinding33);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding34 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem12Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem12Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding34 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem12Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem12Enabled", 1));
 			this.m_ComboBox12.DataBindings.Add(DynamicBinding34);
 			this.m_DynamicBindings.Add(DynamicBinding34);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding35 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem7Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem7Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding35 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem7Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem7Enabled", 1));
 			this.m_AnalogNumeric1.DataBindings.Add(DynamicBinding35);
 			this.m_DynamicBindings.Add(DynamicBinding35);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding36 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalSetupFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
@@ -1575,37 +1575,37 @@ namespace Neo.ApplicationFramework.Generated
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding37 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem7Name"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_AnalogNumeric1.DataBindings.Add(DynamicBinding37);
 			this.m_DynamicBindings.Add(DynamicBinding37);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding38 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem10Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem10Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding38 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem10Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem10Enabled", 1));
 			this.m_ComboBox8.DataBindings.Add(DynamicBinding38);
 			this.m_DynamicBindings.Add(DynamicBinding38);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding39 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem8BaseFluid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox4.DataBindings.Add(DynamicBinding39);
 			this.m_DynamicBindings.Add(DynamicBinding39);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding40 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem7Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem7Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding40 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem7Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem7Enabled", 1));
 			this.m_ComboBox2.DataBindings.Add(DynamicBinding40);
 			this.m_DynamicBindings.Add(DynamicBinding40);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding41 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem7BaseFluid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox2.DataBindings.Add(DynamicBinding41);
 			this.m_DynamicBindings.Add(DynamicBinding41);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding42 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem8Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem8Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding42 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem8Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem8Enabled", 1));
 			this.m_ComboBox4.DataBindings.Add(DynamicBinding42);
 			this.m_DynamicBindings.Add(DynamicBinding42);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding43 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem10BaseFluid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox8.DataBindings.Add(DynamicBinding43);
 			this.m_DynamicBindings.Add(DynamicBinding43);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding44 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem9Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem9Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding44 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem9Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem9Enabled", 1));
 			this.m_ComboBox6.DataBindings.Add(DynamicBinding44);
 			this.m_DynamicBindings.Add(DynamicBinding44);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding45 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem9BaseFluid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_ComboBox6.DataBindings.Add(DynamicBinding45);
 			this.m_DynamicBindings.Add(DynamicBinding45);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding46 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem8Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", (System.Int32)2));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding46 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem8Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", 2));
 			this.m_AnalogNumeric5.DataBindings.Add(DynamicBinding46);
 			this.m_DynamicBindings.Add(DynamicBinding46);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding47 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem8BulkDensity"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_AnalogNumeric5.DataBindings.Add(DynamicBinding47);
 			this.m_DynamicBindings.Add(DynamicBinding47);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding48 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem8Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem8Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding48 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem8Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem8Enabled", 1));
 			this.m_AnalogNumeric4.DataBindings.Add(DynamicBinding48);
 			this.m_DynamicBindings.Add(DynamicBinding48);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding49 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem9Name"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
@@ -1614,7 +1614,7 @@ namespace Neo.ApplicationFramework.Generated
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding50 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem9BulkDensity"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_AnalogNumeric8.DataBindings.Add(DynamicBinding50);
 			this.m_DynamicBindings.Add(DynamicBinding50);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding51 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem9Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem9Enabled", (System.Int32)1));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding51 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem9Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("IsChem9Enabled", 1));
 			this.m_AnalogNumeric7.DataBindings.Add(DynamicBinding51);
 			this.m_DynamicBindings.Add(DynamicBinding51);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding52 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ChemicalSetupFontSize"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
@@ -1638,7 +1638,7 @@ namespace Neo.ApplicationFramework.Generated
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding58 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.RT_Chem8Name"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
 			this.m_AnalogNumeric4.DataBindings.Add(DynamicBinding58);
 			this.m_DynamicBindings.Add(DynamicBinding58);
-			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding59 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem7Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", (System.Int32)2));
+			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding59 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem7Type"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, new Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF("", 2));
 			this.m_AnalogNumeric2.DataBindings.Add(DynamicBinding59);
 			this.m_DynamicBindings.Add(DynamicBinding59);
 			Neo.ApplicationFramework.Common.Data.DynamicBinding DynamicBinding60 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Chem_Chem7BulkDensity"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
@@ -1647,7 +1647,7 @@ namespace Neo.ApplicationFramework.Generated
 
 		#region Event Handling
 		
-		private void Chemical_Setup_Opened(object sender, System.EventArgs e)
+		private void Chemical_Setup2_Opened(object sender, System.EventArgs e)
 		{
 		}
 		
