@@ -18,7 +18,7 @@ namespace Tests.Tools
     [Collection("Program")]
     public class PanelToolsTests : IDisposable
     {
-        private static readonly string[] s_ErrorTags = { "Alarm_IOX1_Error", "Alarm_Plus1_PVG_Error", "Alarm_SuctionGH_Error" };
+        private static readonly string[] s_ErrorTags = { "Alarm_IOX1_Error", "Alarm_Plus1_PVG_Error", "Alarm_Plus1_S90_Error", "Alarm_SuctionGH_Error" };
 
         private readonly ProgramFixture m_Program;
 
@@ -42,6 +42,8 @@ namespace Tests.Tools
         [Theory]
         [InlineData("Alarm_IOX1_Error", 5, "Active_IOX1", "I/O Expansion Module #1 Error")]
         [InlineData("Alarm_Plus1_PVG_Error", 2, "Active_Plus1_PVG1", "Plus1 PVG Module Error Code")]
+        [InlineData("Alarm_Plus1_PVG_Error", 1, "Active_Plus1_PVG1", "Plus1 PVG Module Com Error")]
+        [InlineData("Alarm_Plus1_S90_Error", 1, "Active_Plus1_S90", "Plus1 S90 Module Com Error")]
         public void ErrorTagRaisesItsAlarmWhileAlarmSetupEnablesTheDevice(string errorTag, int error, string activeTag, string text)
         {
             m_Program.Run(() =>
@@ -58,13 +60,15 @@ namespace Tests.Tools
         }
 
         [Theory]
-        [InlineData("Alarm_Plus1_PVG_Error", 1)]
+        [InlineData("Alarm_Plus1_PVG_Error", 3)]
+        [InlineData("Alarm_Plus1_S90_Error", 0)]
         [InlineData("Alarm_IOX1_Error", 0)]
         public void NoAlarmForAHealthyValueOrAStatusOfAnotherItem(string errorTag, int value)
         {
             m_Program.Run(() =>
             {
                 Globals.Tags.Active_Plus1_PVG1.Value = 1;
+                Globals.Tags.Active_Plus1_S90.Value = 1;
                 Globals.Tags.Active_IOX1.Value = 1;
                 Tag(errorTag).Value = value;
                 Assert.False(Globals.AlarmServer.IsAnyActive);

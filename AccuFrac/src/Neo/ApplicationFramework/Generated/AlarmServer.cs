@@ -380,8 +380,7 @@ namespace Neo.ApplicationFramework.Generated
 
         /// <summary>
         /// Each item watches its Alarm_*_Error tag through its Active* expression, so the Alarm_Setup box of its
-        /// device (the expression's Active_* tag) also switches it. Not joined: AlarmESX3XL (no tag), AlarmPlus1PVG and
-        /// AlarmPlus1S90 (trigger 9999 fits neither the status code nor the expression).
+        /// device (the expression's Active_* tag) also switches it. Not joined: AlarmESX3XL (no tag).
         /// </summary>
         public override void ConnectDataBindings()
         {
@@ -391,6 +390,8 @@ namespace Neo.ApplicationFramework.Generated
             Bind(m_Default_AlarmAxiomatic, "Alarm_Axiomatic_Error", "ActiveAxiomatic");
             Bind(m_Default_AlarmPlus1PVGError, "Alarm_Plus1_PVG_Error", "ActivePVG_ErrorCode");
             Bind(m_Default_AlarmPlus1S90Error, "Alarm_Plus1_S90_Error", "ActiveS90_ErrorCode");
+            Bind(m_Default_AlarmPlus1PVG, "Alarm_Plus1_PVG_Error", "ActivePVG_ComError");
+            Bind(m_Default_AlarmPlus1S90, "Alarm_Plus1_S90_Error", "ActiveS90_ComError");
             Bind(m_Default_AlarmGHAugers, "Alarm_AugerGH_Error", "ActiveAugerGH");
             Bind(m_Default_AlarmGHChem1, "Alarm_Chem1GH_Error", "ActiveChem1");
             Bind(m_Default_AlarmGHChem2, "Alarm_Chem2GH_Error", "ActiveChem2");
@@ -519,8 +520,7 @@ namespace Neo.ApplicationFramework.Generated
 			// History and distribution are off for every item, and no contacts or output devices
 			// are attached.
 			Default_AlarmIOX1.History = false;
-			// With IsDigitalValue false, the value is compared as a number against TriggerValue,
-			// which is what lets the 9999 items work.
+			// With IsDigitalValue false, the value is compared as a number against TriggerValue.
 			Default_AlarmIOX1.IsDigitalValue = false;
 			Default_AlarmIOX1.Name = "Default_AlarmIOX1";
 			Default_AlarmIOX1.OutputDevices = null;
@@ -569,8 +569,7 @@ namespace Neo.ApplicationFramework.Generated
 			Default_AlarmPlus1PVGError.AcknowledgeRequired = true;
 			Default_AlarmPlus1PVGError.ComparerType = Neo.ApplicationFramework.Interfaces.ComparerTypes.NotEqual;
 			Default_AlarmPlus1PVGError.Contacts = null;
-			// The "Error Code" items use 0 as healthy, while the matching "Com Error" items below
-			// use 9999.
+			// The "Error Code" items and the matching "Com Error" items below use 0 as healthy.
 			Default_AlarmPlus1PVGError.DefaultText = "Plus1 PVG Module Error Code";
 			Default_AlarmPlus1PVGError.DisplayName = "AlarmPlus1PVGError";
 			Default_AlarmPlus1PVGError.DynamicString = new Neo.ApplicationFramework.Common.Dynamics.DynamicString { Text = "Plus1 PVG Module Error Code" };
@@ -870,10 +869,7 @@ namespace Neo.ApplicationFramework.Generated
 			Default_AlarmPlus1PVG.Name = "Default_AlarmPlus1PVG";
 			Default_AlarmPlus1PVG.OutputDevices = null;
 			Default_AlarmPlus1PVG.RepeatCount = true;
-			// With NotEqual, this alarm is active whenever the value differs from 9999, not from 0
-			// like the others. For example, a value of 0 raises it and only exactly 9999 keeps it
-			// inactive.
-			Default_AlarmPlus1PVG.TriggerValue = 9999;
+			Default_AlarmPlus1PVG.TriggerValue = 0;
 			// 
 			// Default_AlarmPlus1S90
 			// 
@@ -891,8 +887,7 @@ namespace Neo.ApplicationFramework.Generated
 			Default_AlarmPlus1S90.Name = "Default_AlarmPlus1S90";
 			Default_AlarmPlus1S90.OutputDevices = null;
 			Default_AlarmPlus1S90.RepeatCount = true;
-			// Same rule as the PVG com alarm: any value other than 9999, including 0, raises it.
-			Default_AlarmPlus1S90.TriggerValue = 9999;
+			Default_AlarmPlus1S90.TriggerValue = 0;
 			// 
 			// Default
 			// 
