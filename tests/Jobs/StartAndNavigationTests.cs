@@ -136,6 +136,8 @@ namespace Tests.Jobs
                 Assert.Equal(42.5, new VariantValue(Element<AnalogNumeric>(main, "m_AnalogNumeric6").Value).Double);
                 Assert.Equal(" kgal", Element<Label>(main, "m_SuctionUnit").Text);
                 Assert.False(Element<Control>(main, "m_C2Rate").Visible);
+                Touch(main, "m_C7Rate");
+                Assert.Empty(Element<Control>(main, "m_C7Rate").Controls);
 
                 Globals.Tags.Chem_Chem2Type.Value = 1;
                 Assert.True(Element<Control>(main, "m_C2Rate").Visible);

@@ -545,6 +545,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.m_C7Rate.MinValue = 0.5;
 			this.m_C7Rate.Name = "m_C7Rate";
 			this.m_C7Rate.NumberOfDecimals = 2;
+			this.m_C7Rate.ReadOnly = true;
 			this.m_C7Rate.ScreenOwnerName = "Main_Screen";
 			this.m_C7Rate.TextHorizontalAlignment = "Right";
 			this.m_C7Rate.Top = 452;
