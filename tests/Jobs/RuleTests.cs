@@ -142,6 +142,8 @@ namespace Tests.Jobs
         [InlineData("m_btn5 m_btnSign m_btnBackspace m_btnAdd m_btn2 m_btnEquals", "2")]
         [InlineData("m_btn1 m_btnDivide m_btn3 m_btnEquals", "0.33333333333")]
         [InlineData("m_btn2 m_btnExponent m_btn1 m_btn0 m_btnEquals m_btnMemAdd m_btnC m_btnMemRecall", "1024")]
+        [InlineData("m_btn5 m_btnAdd m_btn3 m_btnSquare m_btnEquals", "14")]
+        [InlineData("m_btn3 m_btnSquare m_btn4", "4")]
         public void Calculator_ShowsItsResultsAndErrorTexts(string keys, string display)
         {
             m_Program.Run(() =>

@@ -1600,10 +1600,9 @@ using Neo.ApplicationFramework.Common.Toolkit;
             decimal num = GetDisplayValue();
             num = (num * num);
             SetDisplayValue(num);
-            // Squaring drops any pending operator: after 5 + 3 x² the display shows 9, and =
-            // leaves it at 9. clearDisplay is not changed here, so a digit typed next is appended
-            // unless clearDisplay was already set.
-            lastOp = Calculator.Operator.None;
+            // Like √, keeps lastOp, so 5 + 3 x² = gives 5 + 9 = 14, and the next digit starts a new
+            // number: 3 x² 4 shows 4.
+            clearDisplay = true;
         }
         
         private void btnSquareRoot_Click(object sender, EventArgs e) {
