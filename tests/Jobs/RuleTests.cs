@@ -144,6 +144,7 @@ namespace Tests.Jobs
         [InlineData("m_btn2 m_btnExponent m_btn1 m_btn0 m_btnEquals m_btnMemAdd m_btnC m_btnMemRecall", "1024")]
         [InlineData("m_btn5 m_btnAdd m_btn3 m_btnSquare m_btnEquals", "14")]
         [InlineData("m_btn3 m_btnSquare m_btn4", "4")]
+        [InlineData("m_btn1 m_btnDecimal m_btn5 m_btnAdd m_btn1 m_btnEquals", "2.5")]
         public void Calculator_ShowsItsResultsAndErrorTexts(string keys, string display)
         {
             m_Program.Run(() =>
@@ -152,8 +153,18 @@ namespace Tests.Jobs
                 Calculator calculator = GlobalsBase.GetObject<Calculator>();
                 Touch(calculator, "m_btnMemClear");
                 Touch(calculator, "m_btnC");
-                foreach (string key in keys.Split(' '))
-                    Touch(calculator, key);
+                // Keyed in under a culture whose decimal separator is a comma; the display keeps the point.
+                System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try
+                {
+                    foreach (string key in keys.Split(' '))
+                        Touch(calculator, key);
+                }
+                finally
+                {
+                    System.Globalization.CultureInfo.CurrentCulture = culture;
+                }
                 Assert.Equal(display, Element<Control>(calculator, "m_Display").Text);
                 Assert.Equal(display, Globals.Tags.Calc_Display.Value.String);
             });

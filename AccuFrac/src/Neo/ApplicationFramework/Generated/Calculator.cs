@@ -1491,7 +1491,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
             }
             // Rounding never adds decimals and never strips trailing zeros. An entry of 1.50 times
             // 2 therefore shows as "3.00".
-            this.Display.Text = val.ToString();
+            this.Display.Text = val.ToString(System.Globalization.CultureInfo.InvariantCulture);
             Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Display.Value = this.Display.Text;
         }
         
@@ -1510,11 +1510,12 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         /// <summary>
-        /// Parses with the current culture and throws FormatException on text that is not a number,
-        /// such as "error". This is why the key handlers return early while error is set.
+        /// Parses with the invariant culture, like the "." key that always writes a point, and
+        /// throws FormatException on text that is not a number, such as "error". This is why the
+        /// key handlers return early while error is set.
         /// </summary>
         private decimal GetDisplayValue() {
-            return System.Convert.ToDecimal(this.Display.Text);
+            return System.Convert.ToDecimal(this.Display.Text, System.Globalization.CultureInfo.InvariantCulture);
         }
         
         /// <summary>
