@@ -1491,7 +1491,7 @@ using Neo.ApplicationFramework.Common.Toolkit;
             }
             // Rounding never adds decimals and never strips trailing zeros. An entry of 1.50 times
             // 2 therefore shows as "3.00".
-            this.Display.Text = val.ToString();
+            this.Display.Text = val.ToString(System.Globalization.CultureInfo.InvariantCulture);
             Neo.ApplicationFramework.Generated.Globals.Tags.Calc_Display.Value = this.Display.Text;
         }
         
@@ -1510,11 +1510,12 @@ using Neo.ApplicationFramework.Common.Toolkit;
         }
         
         /// <summary>
-        /// Parses with the current culture and throws FormatException on text that is not a number,
-        /// such as "error". This is why the key handlers return early while error is set.
+        /// Parses with the invariant culture, like the "." key that always writes a point, and
+        /// throws FormatException on text that is not a number, such as "error". This is why the
+        /// key handlers return early while error is set.
         /// </summary>
         private decimal GetDisplayValue() {
-            return System.Convert.ToDecimal(this.Display.Text);
+            return System.Convert.ToDecimal(this.Display.Text, System.Globalization.CultureInfo.InvariantCulture);
         }
         
         /// <summary>
@@ -1600,10 +1601,9 @@ using Neo.ApplicationFramework.Common.Toolkit;
             decimal num = GetDisplayValue();
             num = (num * num);
             SetDisplayValue(num);
-            // Squaring drops any pending operator: after 5 + 3 x² the display shows 9, and =
-            // leaves it at 9. clearDisplay is not changed here, so a digit typed next is appended
-            // unless clearDisplay was already set.
-            lastOp = Calculator.Operator.None;
+            // Like √, keeps lastOp, so 5 + 3 x² = gives 5 + 9 = 14, and the next digit starts a new
+            // number: 3 x² 4 shows 4.
+            clearDisplay = true;
         }
         
         private void btnSquareRoot_Click(object sender, EventArgs e) {
