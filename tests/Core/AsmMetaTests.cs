@@ -60,7 +60,7 @@ namespace Tests.Core
             {
                 var type = TypeDescriptor.GetAttributes(typeof(Gauge));
                 Assert.Equal("Rate", ((DefaultPropertyAttribute)type[typeof(DefaultPropertyAttribute)]).Name);
-                Assert.Equal("Pumps.GaugeDesigner, Pumps", ((DesignerAttribute)type[typeof(DesignerAttribute)]).DesignerTypeName);
+                Assert.Equal("Pumps.GaugeDesigner, Pumps", Assert.Single(type.OfType<DesignerAttribute>()).DesignerTypeName);
                 Assert.Equal(ToolboxItemAttribute.Default, type[typeof(ToolboxItemAttribute)]);
 
                 var rate = TypeDescriptor.GetProperties(typeof(Gauge))["Rate"];

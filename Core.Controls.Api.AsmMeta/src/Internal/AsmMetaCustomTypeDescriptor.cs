@@ -304,7 +304,6 @@ namespace Core.Controls.Api.AsmMeta.Internal
                 if (neoDesignerAttribute != null)
                 {
                     attributes.Add(new DesignerAttribute(neoDesignerAttribute.DesignerTypeName, neoDesignerAttribute.DesignerBaseTypeName));
-                    attributes.Add(new DesignerAttribute(neoDesignerAttribute.DesignerTypeName, neoDesignerAttribute.DesignerBaseTypeName));
                     continue;
                 }
 
