@@ -16,6 +16,7 @@ namespace Tests.Core
     {
         [NeoDefaultProperty("Rate")]
         [NeoDesigner("Pumps.GaugeDesigner, Pumps", "System.ComponentModel.Design.IDesigner")]
+        [NeoMappedCFEvent("Click"), NeoMappedCFEvent("DoubleClick")]
         public class Gauge
         {
             [NeoBrowsable(false), NeoCategory("Pump"), NeoDisplayName("Flow rate"), NeoDescription("Clean rate")]
@@ -61,6 +62,7 @@ namespace Tests.Core
                 var type = TypeDescriptor.GetAttributes(typeof(Gauge));
                 Assert.Equal("Rate", ((DefaultPropertyAttribute)type[typeof(DefaultPropertyAttribute)]).Name);
                 Assert.Equal("Pumps.GaugeDesigner, Pumps", Assert.Single(type.OfType<DesignerAttribute>()).DesignerTypeName);
+                Assert.Equal(new[] { "Click", "DoubleClick" }, type.OfType<MappedCFEventAttribute>().Select(a => a.MappedEventName).OrderBy(n => n));
                 Assert.Equal(ToolboxItemAttribute.Default, type[typeof(ToolboxItemAttribute)]);
 
                 var rate = TypeDescriptor.GetProperties(typeof(Gauge))["Rate"];

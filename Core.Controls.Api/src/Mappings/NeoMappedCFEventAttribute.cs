@@ -13,6 +13,10 @@ namespace Core.Controls.Api.Mappings
         private readonly string m_EventName;
         private readonly string m_MappedEventName;
         private readonly TargetPlatform[] m_SupportedTargets;
+        /// <summary>
+        /// This is filled on first read of TypeId and reused afterwards.
+        /// </summary>
+        private string m_TypeId;
 
         /// <summary>
         /// Public callers can only map by name; EventName becomes empty and SupportedTargets stays
@@ -40,5 +44,22 @@ namespace Core.Controls.Api.Mappings
         /// Returns the stored array itself, so callers can alter its elements.
         /// </summary>
         public TargetPlatform[] SupportedTargets { get { return m_SupportedTargets; } }
+
+        /// <summary>
+        /// Gets a unique identifier for this mapping.
+        /// </summary>
+        public override object TypeId
+        {
+            get
+            {
+                if (m_TypeId == null)
+                {
+                    // Mappings that differ get different keys, so TypeDescriptor keeps every one of them.
+                    m_TypeId = GetType().FullName + m_EventName + "." + m_MappedEventName;
+                }
+
+                return m_TypeId;
+            }
+        }
     }
 }
