@@ -188,6 +188,8 @@ namespace Tests.Core
             Assert.IsType<Clock>(container.GetService(typeof(IClock)));
             Assert.IsType<Clock>(container.GetService(typeof(ICoreClock)));
             Assert.Equal(new[] { typeof(IPrinter) }, refused);
+            ((IServiceContainerSetup)container).AllowResolvingLazyRegisteredServices = true;
+            Assert.IsType<Printer>(container.GetService(typeof(IPrinter)));
         }
 
         [Fact]

@@ -173,8 +173,6 @@ namespace Core.Api.Service
 
         public bool IsServicePresent(Type serviceType)
         {
-            // A key whose value was set to null by a refused lazy resolution still counts as
-            // present.
             return Services.ContainsKey(serviceType);
         }
 
@@ -407,7 +405,10 @@ namespace Core.Api.Service
 
                 //This makes services creator callbacks be removed from 
                 //the service list when service has once been created.
-                Services[serviceType] = service;
+                if (service != null)
+                {
+                    Services[serviceType] = service;
+                }
             }
 
             if (service == null && m_ParentProvider != null)
