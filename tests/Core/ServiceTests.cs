@@ -145,7 +145,8 @@ namespace Tests.Core
             container.AddService(typeof(IJournal), new Journal(), false, false);
             Assert.Throws<ArgumentException>(() => container.RemoveService(typeof(IJournal)));
             Assert.Throws<ArgumentException>(() => container.AddService(typeof(IJournal), new Journal()));
-            Assert.Throws<ArgumentException>(() => container.AddService(typeof(IPrinter), new Journal()));
+            Assert.Throws<ArgumentException>(() => container.AddService(typeof(IPrinter), new Journal(), false, false));
+            container.AddService(typeof(IPrinter), new Printer(), false, false);
             Assert.Throws<ArgumentNullException>(() => container.AddService(typeof(IPrinter), (object)null));
             container.RemoveService(typeof(IClock));
             Assert.Same(container, container.GetService(typeof(IServiceContainerCF)));

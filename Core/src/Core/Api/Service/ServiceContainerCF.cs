@@ -321,14 +321,11 @@ namespace Core.Api.Service
 
         public void AddService(Type serviceType, object serviceInstance, bool promote, bool isRemovable)
         {
+            AddService(serviceType, serviceInstance, promote);
             if (!isRemovable)
             {
-                // This is recorded before AddService runs, so if AddService throws, the type stays
-                // marked as non-removable even though it was never added. A duplicate key makes
-                // Hashtable.Add throw.
                 NonRemovableServices.Add(serviceType, serviceInstance);
             }
-            AddService(serviceType, serviceInstance, promote);
         }
 
         public void Dispose()
