@@ -29,25 +29,23 @@ namespace Neo.ApplicationFramework
                     return "";
 
                 int count = scripture.TextDefinitions.Count;
-                // A language number at or past the end of the list has no slot of its own and
-                // falls through to the first non-null entry.
+                // A language number at or past the end of the list, or one whose slot is empty,
+                // has no text of its own and falls through to the first non-empty entry.
                 if (lang < count)
                 {
                     string s = scripture.TextDefinitions[lang];
-                    // An empty string is not null, so an empty slot is returned as is and does not
-                    // trigger the fallback.
-                    if (s != null)
+                    if (!string.IsNullOrEmpty(s))
                         return s;
                 }
-                // Fallback is the first non-null entry in list order, whichever language it
+                // Fallback is the first non-empty entry in list order, whichever language it
                 // belongs to.
                 foreach (string s in scripture.TextDefinitions)
                 {
-                    if (s != null)
+                    if (!string.IsNullOrEmpty(s))
                         return s;
                 }
             }
-            // Reached when the owner is not a TextScripture or every entry is null.
+            // Reached when the owner is not a TextScripture or every entry is null or empty.
             return "<TextScripture Lang Present>";
         }
     }
