@@ -30,12 +30,12 @@ namespace Core.Api.ProjectTarget {
         /// Инициализирует экземпляр класса <see cref="TargetInfo"/>.
         /// </summary>
         public TargetInfo() {
-            // All paths start as empty strings except SymbolsPath, which stays null until set, so
-            // readers of SymbolsPath must handle null.
+            // All paths start as empty strings.
             m_ProjectPath = String.Empty;
             m_TempPath = String.Empty;
             m_OutputPath = String.Empty;
             m_BuildFilesPath = String.Empty;
+            m_SymbolsPath = String.Empty;
             m_ProjectFilesPath = String.Empty;
         }
         #endregion
