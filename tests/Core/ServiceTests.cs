@@ -145,7 +145,8 @@ namespace Tests.Core
             container.AddService(typeof(IJournal), new Journal(), false, false);
             Assert.Throws<ArgumentException>(() => container.RemoveService(typeof(IJournal)));
             Assert.Throws<ArgumentException>(() => container.AddService(typeof(IJournal), new Journal()));
-            Assert.Throws<ArgumentException>(() => container.AddService(typeof(IPrinter), new Journal()));
+            Assert.Throws<ArgumentException>(() => container.AddService(typeof(IPrinter), new Journal(), false, false));
+            container.AddService(typeof(IPrinter), new Printer(), false, false);
             Assert.Throws<ArgumentNullException>(() => container.AddService(typeof(IPrinter), (object)null));
             container.RemoveService(typeof(IClock));
             Assert.Same(container, container.GetService(typeof(IServiceContainerCF)));
@@ -188,6 +189,8 @@ namespace Tests.Core
             Assert.IsType<Clock>(container.GetService(typeof(IClock)));
             Assert.IsType<Clock>(container.GetService(typeof(ICoreClock)));
             Assert.Equal(new[] { typeof(IPrinter) }, refused);
+            ((IServiceContainerSetup)container).AllowResolvingLazyRegisteredServices = true;
+            Assert.IsType<Printer>(container.GetService(typeof(IPrinter)));
         }
 
         [Fact]

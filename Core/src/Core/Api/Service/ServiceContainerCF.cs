@@ -173,8 +173,6 @@ namespace Core.Api.Service
 
         public bool IsServicePresent(Type serviceType)
         {
-            // A key whose value was set to null by a refused lazy resolution still counts as
-            // present.
             return Services.ContainsKey(serviceType);
         }
 
@@ -323,14 +321,11 @@ namespace Core.Api.Service
 
         public void AddService(Type serviceType, object serviceInstance, bool promote, bool isRemovable)
         {
+            AddService(serviceType, serviceInstance, promote);
             if (!isRemovable)
             {
-                // This is recorded before AddService runs, so if AddService throws, the type stays
-                // marked as non-removable even though it was never added. A duplicate key makes
-                // Hashtable.Add throw.
                 NonRemovableServices.Add(serviceType, serviceInstance);
             }
-            AddService(serviceType, serviceInstance, promote);
         }
 
         public void Dispose()
@@ -407,7 +402,10 @@ namespace Core.Api.Service
 
                 //This makes services creator callbacks be removed from 
                 //the service list when service has once been created.
-                Services[serviceType] = service;
+                if (service != null)
+                {
+                    Services[serviceType] = service;
+                }
             }
 
             if (service == null && m_ParentProvider != null)
