@@ -79,6 +79,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
     {
         private int m_NumberOfDecimals;
         private System.Windows.Forms.TextBox m_Editor;
+        private bool m_Entering;
 
         public AnalogNumeric()
         {
@@ -189,14 +190,28 @@ namespace Neo.ApplicationFramework.Controls.Controls
         {
             double number;
             if (IsText)
-                Value = text;
+                Enter(text);
             else if (!double.TryParse(text.TrimEnd('%'), NumberStyles.Float, CultureInfo.CurrentCulture, out number))
                 return;
             else if (ValidateValueOnInput && (number < MinValue || number > MaxValue))
                 return;
             else
-                Value = number;
-            WriteBindings(this, "Value");
+                Enter(number);
+        }
+
+        /// <summary>An operator's entry is written to the tags before the screen's ValueChanged handlers, which read them, run.</summary>
+        private void Enter(object value)
+        {
+            m_Entering = true;
+            Value = value;
+            m_Entering = false;
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            if (m_Entering)
+                WriteBindings(this, "Value");
+            base.OnValueChanged(e);
         }
     }
 

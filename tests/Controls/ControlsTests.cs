@@ -19,15 +19,16 @@ namespace Tests.Controls
         }
 
         [Theory]
-        [InlineData(4, "TIME CONSTANT")]
-        [InlineData(3, "Ki")]
-        public void PidChannel_ChoosesTheIntegralLabelThroughTheIntervalMapper(int channel, string text)
+        [InlineData(4, "TIME CONSTANT", 4)]
+        [InlineData(3, "Ki", 3)]
+        public void PidChannel_ChoosesTheIntegralLabelThroughTheIntervalMapper(int channel, string text, int kpDecimals)
         {
             m_Program.Run(() =>
             {
                 Form screen = Show("Classic_Density_PID");
-                Tag("Pid_Channel_Adc").Value = channel;
+                Type(screen, "m_AnalogNumericChannel", channel.ToString());
                 Assert.Equal(text, Element<Label>(screen, "m_Text7").Text);
+                Assert.Equal(kpDecimals, Element<AnalogNumeric>(screen, "m_KpNumeric").NumberOfDecimals);
             });
         }
     }
