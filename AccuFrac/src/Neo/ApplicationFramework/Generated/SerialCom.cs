@@ -147,23 +147,14 @@ namespace Neo.ApplicationFramework.Generated
 		try
 		{
 			SendData(dataOut, true);
-		}
-		catch (Exception)
-		{
-			return;
-		}
 
-
-		try
-		{
 			// Reading whatever has arrived clears the receive buffer, so unread input does not
 			// build up between ticks. The text read is not used.
 			dataOut = sPort.ReadExisting();
 		}
 		catch (Exception) 
 		{
-			// A read failure only ends this tick, and the next tick still sends. A write failure
-			// in SendData also only ends this tick.
+			// A write or read failure only ends this tick, and the next tick still sends.
 			return;		// result is an error, but then so what?
 		}
 
