@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Neo.ApplicationFramework.Generated;
 using Neo.ApplicationFramework.Interfaces;
@@ -141,8 +142,14 @@ namespace Tests.Jobs
 
                 Globals.Tags.Chem_Chem2Type.Value = 1;
                 Assert.True(Element<Control>(main, "m_C2Rate").Visible);
+                Globals.Tags.Chem_Chem7Type.Value = 1;
                 Globals.Tags.Global_ConcentrationsSelected.Value = true;
                 Assert.False(Element<Control>(main, "m_C2Rate").Visible);
+                Touch(main, "m_C7PPT");
+                Control entry = Element<Control>(main, "m_C7PPT").Controls[0];
+                entry.Text = "2.25";
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(entry, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(2.25, Globals.Tags.RT_Chem7PPT.Value.Double);
             });
         }
 

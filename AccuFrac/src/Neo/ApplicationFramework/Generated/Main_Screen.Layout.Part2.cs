@@ -115,7 +115,6 @@ namespace Neo.ApplicationFramework.Generated
             this.m_C7PPT.MinValue = 0.5D;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C7PPT)).Name = "m_C7PPT";
             this.m_C7PPT.NumberOfDecimals = 2;
-            ((Neo.ApplicationFramework.Controls.Controls.TextBox)(this.m_C7PPT)).ReadOnly = true;
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C7PPT)).ScreenOwnerName = "Main_Screen";
             ((Neo.ApplicationFramework.Controls.Controls.FontObject)(this.m_C7PPT)).TextHorizontalAlignment = "Right";
             ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(this.m_C7PPT)).Top = 452;
