@@ -145,6 +145,8 @@ namespace Tests.Jobs
         [InlineData("m_btn5 m_btnAdd m_btn3 m_btnSquare m_btnEquals", "14")]
         [InlineData("m_btn3 m_btnSquare m_btn4", "4")]
         [InlineData("m_btn1 m_btnDecimal m_btn5 m_btnAdd m_btn1 m_btnEquals", "2.5")]
+        [InlineData("m_btn4 m_btnReciprocal m_btn5", "5")]
+        [InlineData("m_btn1 m_btn2 m_btnMemAdd m_btn7 m_btnMemRecall m_btn3", "3")]
         public void Calculator_ShowsItsResultsAndErrorTexts(string keys, string display)
         {
             m_Program.Run(() =>

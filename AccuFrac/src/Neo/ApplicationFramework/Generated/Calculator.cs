@@ -1642,8 +1642,9 @@ using Neo.ApplicationFramework.Common.Toolkit;
                 return;
             }
             // In decimal, 1/3 carries 28 significant digits; SetDisplayValue cuts it to
-            // 0.33333333333.
+            // 0.33333333333. Like √, keeps lastOp, and the next digit starts a new number.
             this.SetDisplayValue((new decimal(1) / num));
+            clearDisplay = true;
         }
         
         private void btnSign_Click(object sender, EventArgs e) {
@@ -1729,8 +1730,10 @@ using Neo.ApplicationFramework.Common.Toolkit;
             if (error) {
                 return;
             }
-            // Recall goes through the same rounding and overflow check as any computed result.
+            // Recall goes through the same rounding and overflow check as any computed result; the
+            // next digit starts a new number.
             SetDisplayValue(memory);
+            clearDisplay = true;
         }
         
         private void btnMemAdd_Click(object sender, EventArgs e) {
