@@ -192,7 +192,7 @@ namespace Tests.Jobs
             throw new MissingFieldException(screen.GetType().Name, element);
         }
 
-        private static void Raise(Control control, string method, EventArgs e)
+        public static void Raise(Control control, string method, EventArgs e)
         {
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }

@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Windows.Forms;
 using Neo.ApplicationFramework.Generated;
 using Neo.ApplicationFramework.Interfaces;
@@ -148,7 +147,7 @@ namespace Tests.Jobs
                 Touch(main, "m_C7PPT");
                 Control entry = Element<Control>(main, "m_C7PPT").Controls[0];
                 entry.Text = "2.25";
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(entry, new object[] { new KeyEventArgs(Keys.Enter) });
+                Raise(entry, "OnKeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(2.25, Globals.Tags.RT_Chem7PPT.Value.Double);
             });
         }
