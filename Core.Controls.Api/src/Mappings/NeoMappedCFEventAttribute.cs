@@ -13,10 +13,6 @@ namespace Core.Controls.Api.Mappings
         private readonly string m_EventName;
         private readonly string m_MappedEventName;
         private readonly TargetPlatform[] m_SupportedTargets;
-        /// <summary>
-        /// This is filled on first read of TypeId and reused afterwards.
-        /// </summary>
-        private string m_TypeId;
 
         /// <summary>
         /// Public callers can only map by name; EventName becomes empty and SupportedTargets stays
@@ -52,13 +48,9 @@ namespace Core.Controls.Api.Mappings
         {
             get
             {
-                if (m_TypeId == null)
-                {
-                    // Mappings that differ get different keys, so TypeDescriptor keeps every one of them.
-                    m_TypeId = GetType().FullName + m_EventName + "." + m_MappedEventName;
-                }
-
-                return m_TypeId;
+                // Mappings that differ get different keys, so TypeDescriptor keeps every one of them. Built
+                // on each read: the class keeps Attribute's Equals, which compares every field.
+                return GetType().FullName + m_EventName + "." + m_MappedEventName;
             }
         }
     }
