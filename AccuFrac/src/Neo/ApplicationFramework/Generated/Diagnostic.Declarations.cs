@@ -1063,7 +1063,7 @@ namespace Neo.ApplicationFramework.Generated
         /// <summary>
         /// timer of the presentation
         /// </summary>
-		private global::System.Windows.Forms.Timer refreshTimer ;
+		private static global::System.Windows.Forms.Timer refreshTimer ;
         #region The embedded controls adapters
         /// <summary>
         /// Gets the rectangle 19.

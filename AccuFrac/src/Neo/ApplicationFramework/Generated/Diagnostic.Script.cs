@@ -12,7 +12,6 @@ namespace Neo.ApplicationFramework.Generated
         /// the timer of an earlier instance is stopped then.
         /// </summary>
         private bool firstTime = true;
-        private static Timer activeTimer;
         #endregion
         /// <summary>
         /// This event handler is executed when the screen opens.
@@ -26,13 +25,12 @@ namespace Neo.ApplicationFramework.Generated
             if (firstTime)
             {
                 firstTime = false;
-                if (activeTimer != null)
-                    activeTimer.Dispose();
+                if (refreshTimer != null)
+                    refreshTimer.Dispose();
                 refreshTimer = new Timer();
                 refreshTimer.Tick += this.TimerEvent;
                 refreshTimer.Interval = 500;
                 refreshTimer.Enabled = true;
-                activeTimer = refreshTimer;
             }
         }
 
