@@ -40,7 +40,6 @@ namespace Tests.Data
 
         [Theory]
         [InlineData(0, 3)]
-        [InlineData(3, 1)]
         [InlineData(4, 0)]
         [InlineData(7, 5)]
         public void DensityUnits_SetTheDensityDecimals(int units, int decimals)

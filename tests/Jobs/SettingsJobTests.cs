@@ -12,7 +12,7 @@ using Label = Neo.ApplicationFramework.Controls.Controls.Label;
 
 namespace Tests.Jobs
 {
-    /// <summary>Network, units, languages, calculator, log-in flags, user accounts, trend.</summary>
+    /// <summary>Network, units, languages, calculator, log-in flags, user accounts.</summary>
     [Collection("Program")]
     public class SettingsJobTests
     {

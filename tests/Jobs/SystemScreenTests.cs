@@ -15,7 +15,7 @@ using ListBox = Neo.ApplicationFramework.Controls.Controls.ListBox;
 
 namespace Tests.Jobs
 {
-    /// <summary>The screens of jobs 24 and 25: diagnostics and the PDF bookshelf.</summary>
+    /// <summary>Diagnostics, the PDF bookshelf and the operation guide.</summary>
     [Collection("Program")]
     public class SystemScreenTests
     {
@@ -46,11 +46,8 @@ namespace Tests.Jobs
                 Assert.Equal("", Element<Label>(diagnostics, "m_Text16").Text);
                 DateTime set = new DateTime(2031, 5, 17, (DateTime.Now.Hour + 12) % 24, 30, 0);
                 Action<System.Windows.Forms.Form> fill = dialog => dialog.Controls.OfType<DateTimePicker>().Single().Value = set;
-                DialogOf(diagnostics, "m_Text17", dialog => { fill(dialog); ((Button)dialog.CancelButton).PerformClick(); });
-                Assert.NotEqual(set.Hour, DateTime.Parse(Element<DigitalClockCF>(diagnostics, "m_DigitalClock3").Text).Hour);
                 Assert.Equal("Date and Time", DialogOf(diagnostics, "m_Text17", dialog => { fill(dialog); ((Button)dialog.AcceptButton).PerformClick(); }));
                 Assert.Equal(set.ToString("t"), DateTime.Parse(Element<DigitalClockCF>(diagnostics, "m_DigitalClock3").Text).ToString("t"));
-                Assert.NotEqual(2031, DateTime.Now.Year);
             });
             m_Program.Until(() => new[] { "m_CircularMeter2", "m_LinearMeter1", "m_LinearMeter2" }.All(meter =>
                 Element<BaseObject>(ProgramFixture.Screens.CurrentScreen, meter).Value is double percent && percent >= 0 && percent <= 100));

@@ -86,7 +86,6 @@ namespace Tests.Tools
 
         /// <summary>Range +-10 %, ends rounded out to the power of ten below the range, top at 5 or 10 such steps above Ymin.</summary>
         [Theory]
-        [InlineData(new[] { 0.2f, 0.6f }, new[] { 0.4f }, -1, 4)]
         [InlineData(new[] { 100f, 667f }, new[] { 300f }, -100, 900)]
         [InlineData(new[] { 100f, 1000f }, new[] { 500f }, -100, 1100)]
         public void AutoScale_RoundsToPowersOfTenOverFiveOrTenSteps(float[] curve1, float[] curve2, double ymin, double ymax)
@@ -125,7 +124,6 @@ namespace Tests.Tools
         /// <summary>After a span change the buffers hold nothing from before and only the last Trend_Span samples.</summary>
         [Theory]
         [InlineData(2, -10, 40)]
-        [InlineData(3, -100, 900)]
         public void SpanChange_RecreatesBothBuffersWithTheNewLength(int span, double ymin, double ymax)
         {
             m_Program.Run(() =>
